@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Namtuk;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using TextBox.Net;
 using PedidoLojas.Net.Tabelas;
 using PedidoLojas.Net.UserControls;

@@ -4,10 +4,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using Microsoft.VisualBasic.CompilerServices;
 using Namtuk;
-using PedidoLojas.Net.My;
 using TextBox.Net;
 
 namespace PedidoLojas.Net

@@ -1,11 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
-using PedidoLojas.Net.ExtensionMethods;
-using PedidoLojas.Net.My;
+using ExtensionMethods;
 using PedidoLojas.Net.Tabelas;
 using TextBox.Net;
 

@@ -88,7 +88,7 @@ namespace PedidoLojas.Net
 
         private void MontarInserir(string byChave, string byDado)
         {
-            CentralCompumateCS.net.Recordset rs = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset rs = new CentralDranolixCS.net.Recordset();
             rs.Clear();
             rs.Add("Chave", byChave);
             rs.Add("Dado", byDado);

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TextBox.Net;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using System.Linq;
 

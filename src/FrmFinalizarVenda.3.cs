@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net.Telas;
 using PedidoLojas.Net.UserControls;

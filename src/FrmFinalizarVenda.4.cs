@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net.UserControls;
 using PedidoLojas.Net.Telas;

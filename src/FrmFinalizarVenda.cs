@@ -4,19 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
-using PedidoLojas.Net.ClassDLL_INET;
+using CentralDranolixCS.net;
 using PedidoLojas.Net.Telas;
-using static CentralCompumateCS.net.ExtensionMethods.MyExtensions;
-using TEF.Classes;
-using CentralNFeCS.net;
-using static CentralNFeCS.net.Funcoes.NFe_NFce.Funcoes;
-using CentralNFeCS.net.Funcoes.NFe_NFce;
+using ExtensionMethods;
 using PedidoLojas.Net.Properties;
 using PedidoLojas.Net.UserControls;
 using System.Data.SqlClient;
 using System.ServiceModel;
-using static CentralNFeCS.net.Db.Banco.FuncoesPDV;
 
 namespace PedidoLojas.Net
 {

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using TextBox.Net;
 using PedidoLojas.Net.UserControls;
-using Namtuk.MyCommandButtonNET;
+using static Namtuk.MyCommandButtonNET;
 
 namespace PedidoLojas.Net
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Compumate.Controles;
-using CentralCompumateCS.net;
-using static PedidoLojas.Net.FrmMovimentoVenda;
-using CentralCompumate.Net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using Microsoft.VisualBasic;
 

@@ -1,8 +1,6 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
-using Namtuk.MyCommandButtonNET;
-using PedidoLojas.Net.Model.Entidades;
-using PedidoLojas.Net.Model.Exceptions;
+using static Namtuk.MyCommandButtonNET;
 using PedidoLojas.Net.Telas;
 using PedidoLojas.Net.UserControls;
 using System;

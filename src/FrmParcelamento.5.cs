@@ -2,10 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using TextBox.Net;
 using ExtensionMethods;
-using Matrix.Classes;
 using PedidoLojas.Net.Telas;
 using PedidoLojas.Net.UserControls;
 

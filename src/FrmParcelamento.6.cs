@@ -1,6 +1,6 @@
 using CentralDranolix.Net;
 using CentralDranolixCS.net;
-using PedidoLojas.Net.ExtensionMethods;
+using ExtensionMethods;
 using PedidoLojas.Net.UserControls;
 using System;
 using System.Windows.Forms;

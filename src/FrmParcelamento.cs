@@ -1,14 +1,11 @@
 using CentralDranolixCS.net;
-using Namtuk.AppSettings;
-using PedidoLojas.Net.Models;
-using PedidoLojas.Net.PedidoLojasService;
 using PedidoLojas.Net.UserControls;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TextBox.Net;
-using static PedidoLojas.Net.FrmPagCredito;
+using ExtensionMethods;
 
 namespace PedidoLojas.Net
 {

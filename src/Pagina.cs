@@ -79,10 +79,10 @@ namespace PedidoLojas.Net
             fCab2 = byCab2;
             fCab3 = byCab3;
             fOperador = byOperador;
-            fTipografia = Font.FontFamily.HELVETICA.ToString();
+            fTipografia = FontFactory.HELVETICA;
         }
 
-        public Tuple<string, string, string, string> Construir(string bySql, string byTabela, string byBase)
+        public Tuple<string, string, string, string> Construir(string bySql, string byTabela, string byBase = "GERAL")
         {
             Recordset tbl = new Recordset();
             string _arquivo = "";
@@ -421,7 +421,7 @@ namespace PedidoLojas.Net
         #region Cells & Grids
         public PdfPCell CriarCelula(string byText, int byStyle = 0, int byAlinhamento = (int)EAlinhamento.Centro, EBorda byBorda = EBorda.SemBorda, float byPaddingLeft = 0, float byPaddingRight = 0)
         {
-            PdfPCell _Cell = new PdfPCell(new Phrase(byText, new Font(Font.FontFamily.HELVETICA, 9, byStyle, BaseColor.BLACK)))
+            PdfPCell _Cell = new PdfPCell(new Phrase(byText, new Font(Font.HELVETICA, 9, byStyle, BaseColor.Black)))
             {
                 HorizontalAlignment = byAlinhamento,
                 Border = (int)byBorda
@@ -433,7 +433,7 @@ namespace PedidoLojas.Net
 
         public PdfPCell CriarBordaEsquerda()
         {
-            PdfPCell _Cell = new PdfPCell(new Phrase("", new Font(Font.FontFamily.HELVETICA, 9, 0, BaseColor.BLACK)))
+            PdfPCell _Cell = new PdfPCell(new Phrase("", new Font(Font.HELVETICA, 9, 0, BaseColor.Black)))
             {
                 Border = 4,
             };
@@ -442,10 +442,10 @@ namespace PedidoLojas.Net
 
         public PdfPCell CriarLinha()
         {
-            PdfPCell _Cell = new PdfPCell(new Phrase("", new Font(Font.FontFamily.HELVETICA, 9, 0, BaseColor.BLACK)))
+            PdfPCell _Cell = new PdfPCell(new Phrase("", new Font(Font.HELVETICA, 9, 0, BaseColor.Black)))
             {
                 Border = 2,
-                BorderColor = BaseColor.BLACK
+                BorderColor = BaseColor.Black
             };
             return _Cell;
         }
@@ -561,7 +561,7 @@ namespace PedidoLojas.Net
             // current fY. Callers lower fY first and then draw.
             _colum.SetSimpleColumn(x, y, x + w, y + h);
             _colum.Alignment = (int)byAlinhamento;
-            _colum.SetIndent(byIndentar, true);
+            _colum.Indent = byIndentar;
             _colum.RunDirection = PdfWriter.RUN_DIRECTION_NO_BIDI;
 
             Font _font = FontFactory.GetFont(byFonte, byTamanho, (int)byEstilo);

@@ -31,8 +31,8 @@ namespace PedidoLojas.Net
         /// </summary>
         public void TEFNovoCarrega(int byFilial)
         {
-            CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
-            CentralCompumateCS.net.Recordset tRsDedicado = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRsDedicado = new CentralDranolixCS.net.Recordset();
 
             // Copia do padrão
             int mTefDedicado = Funcoes.glTermTEFDedicado;
@@ -117,7 +117,7 @@ namespace PedidoLojas.Net
         /// </summary>
         public bool TEFNovoEfetuarOperacaoNovo(double byControle)
         {
-            CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
 
             Funcoes.glSql1 = "";
             Funcoes.glSql1 += " SELECT MovimentoCondicaoPgto.Controle, MovimentoCondicaoPgto.Valor, CondicoesPgto.Codigo, CondicoesPgto.Nome, CondicoesPgto.TipoCartao, CondicoesPgto.IndiceFormaPgto,";
@@ -155,7 +155,7 @@ namespace PedidoLojas.Net
             TEF.TEFCondicaoPgto[] mTefFormasPgto = new TEF.TEFCondicaoPgto[999];
             int mTefFormasPgtoIndice = 0;
             TEF.TEFCondicaoPgto MTefFormasPgto;
-            CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
             DialogResult tResultadoOperacao;
             bool mRetorno = false;
 
@@ -273,7 +273,7 @@ namespace PedidoLojas.Net
                         }
                     }
 
-                    CentralCompumateCS.net.Recordset mRs = new CentralCompumateCS.net.Recordset();
+                    CentralDranolixCS.net.Recordset mRs = new CentralDranolixCS.net.Recordset();
                     // The newest TEFTransacao row with this NSU is taken, so an NSU seen in more
                     // than one transaction resolves to the latest one.
                     mRs.OpenService("SELECT TOP 1 Controle FROM TEFTransacao WHERE NSU = " + mTefDadosTransacao[L].pbNSU.ToString() + " ORDER BY DataHoraTransacao DESC", "TEFTransacao", "GERAL");
@@ -287,8 +287,8 @@ namespace PedidoLojas.Net
 
         private string GerarCupomTEFTransacao(double byControleTEF)
         {
-            CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
-            CentralCompumateCS.net.Recordset tRsTEF = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRsTEF = new CentralDranolixCS.net.Recordset();
 
             try
             {
@@ -328,7 +328,7 @@ namespace PedidoLojas.Net
                         else
                         {
                             NFCe tNFCe = new NFCe();
-                            CentralCompumateCS.net.Recordset mRsStatusNFCe = new CentralCompumateCS.net.Recordset();
+                            CentralDranolixCS.net.Recordset mRsStatusNFCe = new CentralDranolixCS.net.Recordset();
                             Telas.FrmStatusNFCe tFrmStatusNFCe = new Telas.FrmStatusNFCe();
 
                             // The procedure output is used as the MovimentoNFE control of the
@@ -365,7 +365,7 @@ namespace PedidoLojas.Net
                                     // Status 8 is reset to 0 and stamped with date and operator
                                     // before the status form reprocesses the coupon.
                                     case 8:
-                                        CentralCompumateCS.net.Recordset tRsUpdate = new CentralCompumateCS.net.Recordset();
+                                        CentralDranolixCS.net.Recordset tRsUpdate = new CentralDranolixCS.net.Recordset();
 
                                         tRsUpdate.Clear();
                                         tRsUpdate.Add("Status", 0);
@@ -431,7 +431,7 @@ namespace PedidoLojas.Net
             Funcoes.glCommander.GravarLog("TEFNovoGravaTransacao " + DateTime.Now.ToString(), true);
             TEF.TEFDadosTransacao[] mTefDadosTransacao = new TEF.TEFDadosTransacao[999];
             string tSql = "";
-            CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
             string tControleCancelamento = "";
 
             mTefDadosTransacao = GlTEFNovo.DadosTransacaoRetorna(false);
@@ -490,7 +490,7 @@ namespace PedidoLojas.Net
         public void TEFNovoCancelar(string byControle)
         {
             Funcoes.glCommander.GravarLog("TEFNovoCancelar " + DateTime.Now.ToString(), true);
-            CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
             string tSQL1 = "";
 
             // Does nothing when the terminal has no dedicated TEF configured.
@@ -570,7 +570,7 @@ namespace PedidoLojas.Net
             Imprimir();
             if (GlTEFNovo.AlterouConfiguracoes)
             {
-                CentralCompumateCS.net.Recordset tRs = new CentralCompumateCS.net.Recordset();
+                CentralDranolixCS.net.Recordset tRs = new CentralDranolixCS.net.Recordset();
                 string tSQL1 = "";
 
                 tRs.Clear();

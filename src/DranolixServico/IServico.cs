@@ -4,10 +4,10 @@ namespace PedidoLojas.Net.DranolixServico {
     public interface IServico {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServico/OpenClientPage", ReplyAction="http://tempuri.org/IServico/OpenClientPageResponse")]
-        PedidoLojas.Net.DranolixServico.OpenClientPageResponse OpenClientPage(PedidoLojas.Net.DranolixServico.OpenClientPageRequest request);
+        PedidoLojas.Net.CompumateServico.OpenClientPageResponse OpenClientPage(PedidoLojas.Net.CompumateServico.OpenClientPageRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServico/OpenClientPage", ReplyAction="http://tempuri.org/IServico/OpenClientPageResponse")]
-        System.Threading.Tasks.Task<PedidoLojas.Net.DranolixServico.OpenClientPageResponse> OpenClientPageAsync(PedidoLojas.Net.DranolixServico.OpenClientPageRequest request);
+        System.Threading.Tasks.Task<PedidoLojas.Net.CompumateServico.OpenClientPageResponse> OpenClientPageAsync(PedidoLojas.Net.CompumateServico.OpenClientPageRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServico/OpenClient", ReplyAction="http://tempuri.org/IServico/OpenClientResponse")]
         byte[] OpenClient(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut);

@@ -16,12 +16,12 @@ namespace ExtensionMethods
         /// Replaces tbl.DataTable with the service result for source. On any failure the user gets
         /// a message and tbl.EOF is set, so callers test EOF rather than catching.
         /// </summary>
-        public static void OpenService(this CentralDranolixCS.net.Recordset tbl, string source, string table, string database)
+        public static void OpenService(this CentralDranolixCS.net.Recordset tbl, string source, string table = "", string BancoRemoto = "GERAL")
         {
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                byte[] tmp = PedidoLojas.Net.Funcoes.glServico.OpenClient(PedidoLojas.Net.Funcoes.Usr, PedidoLojas.Net.Funcoes.Pwd, 0, Guid.NewGuid(), source, table, database, 0);
+                byte[] tmp = PedidoLojas.Net.Funcoes.glServico.OpenClient(PedidoLojas.Net.Funcoes.Usr, PedidoLojas.Net.Funcoes.Pwd, 0, Guid.NewGuid(), source, table, BancoRemoto, 0);
                 tbl.DataTable = new DataTable();
                 // The service returns bytes that are turned into a string and then loaded through
                 // SetXMLDecompress into the fresh DataTable.

@@ -1,4 +1,4 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net;
 using System;

@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using PedidoLojas.Net.Funcoes;
-using CentralCompumate.Net.Funcoes;
-using CentralCompumateCS.net.Funcoes;
 using System.Runtime;
 using System.ServiceModel;
 using System.Xml.Serialization;
@@ -13,7 +10,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using TextBox.Net;
 using System.Linq;
-using Namtuk.MyCommandButtonNET;
+using static Namtuk.MyCommandButtonNET;
 using TabControl = System.Windows.Forms.TabControl;
 using TabPage = System.Windows.Forms.TabPage;
 

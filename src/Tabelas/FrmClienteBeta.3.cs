@@ -1,4 +1,4 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using System.Windows.Forms;
 using PedidoLojas.Net.ado;
 

@@ -2,6 +2,7 @@ using PedidoLojas.Net.UserControls;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using ExtensionMethods;
 
 namespace PedidoLojas.Net.Tabelas
 {
@@ -64,7 +65,7 @@ namespace PedidoLojas.Net.Tabelas
         /// </summary>
         private void CarregaListTipo()
         {
-            CentralCompumateCS.net.Recordset _tabela = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset _tabela = new CentralDranolixCS.net.Recordset();
             listTipo.Items.Clear();
             ExtensionMethods.MyExtensions.OpenService(_tabela, "SELECT Codigo, Nome FROM TipoForcli WHERE Habilitado = 1 ORDER BY Codigo", "TipoForcli", "GERAL");
             if (!_tabela.EOF)

@@ -2,7 +2,6 @@ using PedidoLojas.Net.UserControls;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using static PedidoLojas.Net.FuncoesWin;
 
 namespace PedidoLojas.Net.Telas
 {
@@ -21,7 +20,7 @@ namespace PedidoLojas.Net.Telas
 
         private Keys fTecla;
         bool fEnterPressionado;
-        private CentralCompumateCS.net.Recordset fTblDados = new CentralCompumateCS.net.Recordset();
+        private CentralDranolixCS.net.Recordset fTblDados = new CentralDranolixCS.net.Recordset();
         public FrmBoletimCaixaNovo()
         {
             InitializeComponent();
@@ -120,7 +119,7 @@ namespace PedidoLojas.Net.Telas
             }
             else
             {
-                CentralCompumateCS.net.Recordset lRegistro = new CentralCompumateCS.net.Recordset();
+                CentralDranolixCS.net.Recordset lRegistro = new CentralDranolixCS.net.Recordset();
                 lRegistro.Clear();
                 lRegistro.Add("Data", pbData);
                 lRegistro.Add("Filial", pbFilial);

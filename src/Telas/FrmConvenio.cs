@@ -1,4 +1,4 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using Namtuk;
 using PedidoLojas.Net.UserControls;
 using System;
@@ -8,6 +8,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using TextBox.Net;
+using ExtensionMethods;
 
 namespace PedidoLojas.Net.Telas;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CentralCompumate.ExtensionMethods;
+using ExtensionMethods;
 
 namespace PedidoLojas.Net.Telas
 {
@@ -32,7 +32,7 @@ namespace PedidoLojas.Net.Telas
         /// </summary>
         public double pbCtrlOrigem = 0;
         public int pbPedidoNovo = 0;
-        CentralCompumateCS.net.Recordset fTbl = new CentralCompumateCS.net.Recordset();
+        CentralDranolixCS.net.Recordset fTbl = new CentralDranolixCS.net.Recordset();
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -85,10 +85,10 @@ namespace PedidoLojas.Net.Telas
 
         private void CmdCriar_Click(object sender, EventArgs e)
         {
-            CentralCompumateCS.net.Recordset fTblMaster = new CentralCompumateCS.net.Recordset();
-            CentralCompumateCS.net.Recordset fTblDetail = new CentralCompumateCS.net.Recordset();
-            CentralCompumateCS.net.Recordset fTblMaster2 = new CentralCompumateCS.net.Recordset();
-            CentralCompumateCS.net.Recordset fTblOrigem = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fTblMaster = new CentralDranolixCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fTblDetail = new CentralDranolixCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fTblMaster2 = new CentralDranolixCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fTblOrigem = new CentralDranolixCS.net.Recordset();
             double fCtrlMov = 0;
             double fCtrlMovItem = 0;
 
@@ -214,7 +214,7 @@ namespace PedidoLojas.Net.Telas
 
                 //Copia Itens do Pedido
 
-                CentralCompumateCS.net.Recordset fTblItens = new CentralCompumateCS.net.Recordset();
+                CentralDranolixCS.net.Recordset fTblItens = new CentralDranolixCS.net.Recordset();
                 ExtensionMethods.MyExtensions.OpenService(fTblItens, "SELECT * FROM MovimentoItem WHERE ItemControle = " + fTblOrigem.Field<string>("Controle") + " ORDER BY Item", "MovimentoItem", "GERAL");
                 // With no items in the source order this whole block is skipped: installments,
                 // texts, sellers, references and service orders are not copied, and no success
@@ -662,9 +662,9 @@ namespace PedidoLojas.Net.Telas
         /// any DATABASE column are skipped. Types not listed are dropped, Int16 is read as int, and
         /// Single is widened to double.
         /// </summary>
-        private CentralCompumateCS.net.Recordset CarregarRecordSet(CentralCompumateCS.net.Recordset byRecordSetOrigem)
+        private CentralDranolixCS.net.Recordset CarregarRecordSet(CentralDranolixCS.net.Recordset byRecordSetOrigem)
         {
-            CentralCompumateCS.net.Recordset fCarregarRecordSet = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fCarregarRecordSet = new CentralDranolixCS.net.Recordset();
 
             //Executado a partir de um campo 1 para pular o campo do Controle
             for (int i = 1; i < byRecordSetOrigem.FieldsCount; i++)

@@ -3,7 +3,7 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using PedidoLojas.Net.UserControls;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using TextBox.Net;
 using ExtensionMethods;
 

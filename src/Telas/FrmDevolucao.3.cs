@@ -1,11 +1,10 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
-using Funcoes;
 using System;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using static Funcoes.Funcoes;
+using static PedidoLojas.Net.Funcoes;
 
 namespace PedidoLojas.Net.Telas
 {
@@ -22,49 +21,49 @@ namespace PedidoLojas.Net.Telas
             long VendasAux = 0L;
             bool vVai = false;
 
-            Funcoes.Funcoes.glSql1 = "";
-            Funcoes.Funcoes.glSql1 += " SELECT Movimento.Controle AS ControleMovimento, MovimentoItem.Controle AS ControleItem, Movimento.Filial, Movimento.Data, Movimento.Nota, Movimento.Forcli, Forcli.Nome AS ForcliNome, Movimento.Representante,";
-            Funcoes.Funcoes.glSql1 += " MovimentoItem.UN, MovimentoItem.Controle, MovimentoItem.Produto, MovimentoItem.Descricao, MovimentoItem.NaturezaItem, MovimentoItem.QuantidadeCaixa, MovimentoItem.TotalItem, MovimentoItem.ValorUnitarioAux, Produto.Unidade, Produto.QtdEstocagemAtacado,";
-            Funcoes.Funcoes.glSql1 += " MovimentoItem.Quantidade, MovimentoItem.ValorDescontoRateio, MovimentoItem.ValorAcrescimoRateio, ValorCustoMedio, ValorCustoRepos, ValorCustoCompra, ValorCustoCompraInfo, MovimentoItem.PrecoVenda, MovimentoItem.AliqICM, MovimentoItem.AliqICMRed,";
-            Funcoes.Funcoes.glSql1 += " ValorUnitario, MovimentoItem.BaseICM, MovimentoItem.ValorICM, Produto.Referencia, Movimento.ValorProdutos,";
-            Funcoes.Funcoes.glSql1 += " MovimentoItem.ValorOutrosItem,";
+            Funcoes.glSql1 = "";
+            Funcoes.glSql1 += " SELECT Movimento.Controle AS ControleMovimento, MovimentoItem.Controle AS ControleItem, Movimento.Filial, Movimento.Data, Movimento.Nota, Movimento.Forcli, Forcli.Nome AS ForcliNome, Movimento.Representante,";
+            Funcoes.glSql1 += " MovimentoItem.UN, MovimentoItem.Controle, MovimentoItem.Produto, MovimentoItem.Descricao, MovimentoItem.NaturezaItem, MovimentoItem.QuantidadeCaixa, MovimentoItem.TotalItem, MovimentoItem.ValorUnitarioAux, Produto.Unidade, Produto.QtdEstocagemAtacado,";
+            Funcoes.glSql1 += " MovimentoItem.Quantidade, MovimentoItem.ValorDescontoRateio, MovimentoItem.ValorAcrescimoRateio, ValorCustoMedio, ValorCustoRepos, ValorCustoCompra, ValorCustoCompraInfo, MovimentoItem.PrecoVenda, MovimentoItem.AliqICM, MovimentoItem.AliqICMRed,";
+            Funcoes.glSql1 += " ValorUnitario, MovimentoItem.BaseICM, MovimentoItem.ValorICM, Produto.Referencia, Movimento.ValorProdutos,";
+            Funcoes.glSql1 += " MovimentoItem.ValorOutrosItem,";
             // The CUPOMSMART base has no MovimentoItemAux join and none of these tax columns, so
             // the else branch selects literal zeros under the same aliases. That lets the loop
             // below read every field by name from either base.
             if (cmbBase.Text != "CUPOMSMART")
             {
-                Funcoes.Funcoes.glSql1 += " MovimentoItem.ValorFreteItem, MovimentoItem.ValorSeguroItem,";
-                Funcoes.Funcoes.glSql1 += " Movimento.Pedido, Movimento.TipoCondPgto, MovimentoItemAux.pST, MovimentoItemAux.vBCSTRet, MovimentoItemAux.vICMSSTRet, MovimentoItemAux.pICMSST, Movimento.Transportadora, Movimento.Parcelas, MovimentoItem.AliqIPI, MovimentoItem.IPIUnidade,";
-                Funcoes.Funcoes.glSql1 += " MovimentoItem.ValorICMSSubst, MovimentoItem.BaseICMSSubst, MovimentoItem.valorIPI, MovimentoItem.BaseIPI, MovimentoItem.PercMVA, MovimentoItem.PercICMSST, MovimentoItem.NumeroSerie, MovimentoItem.ValorDesconto, movimentoItem.PercICMDiferido, MovimentoItem.ValorICMDiferido,";
-                Funcoes.Funcoes.glSql1 += " MovimentoItemAux.DIFALBaseCalcUFDestino, MovimentoItemAux.DIFALAliqICMSUFDestino, MovimentoItemAux.DIFALAliqICMSInterestadual, MovimentoItemAux.DIFALValorICMSUFDestino, MovimentoItemAux.DifalValorPobreza, MovimentoItemAux.DifalPercPobreza, movimento.ValorDesconto as ValorDescontoMovimento, MovimentoItem.valorIPIRateio,";
-                Funcoes.Funcoes.glSql1 += " MovimentoItemAux.vBCFCP, MovimentoItemAux.pFCP, MovimentoItemAux.vFCP";
+                Funcoes.glSql1 += " MovimentoItem.ValorFreteItem, MovimentoItem.ValorSeguroItem,";
+                Funcoes.glSql1 += " Movimento.Pedido, Movimento.TipoCondPgto, MovimentoItemAux.pST, MovimentoItemAux.vBCSTRet, MovimentoItemAux.vICMSSTRet, MovimentoItemAux.pICMSST, Movimento.Transportadora, Movimento.Parcelas, MovimentoItem.AliqIPI, MovimentoItem.IPIUnidade,";
+                Funcoes.glSql1 += " MovimentoItem.ValorICMSSubst, MovimentoItem.BaseICMSSubst, MovimentoItem.valorIPI, MovimentoItem.BaseIPI, MovimentoItem.PercMVA, MovimentoItem.PercICMSST, MovimentoItem.NumeroSerie, MovimentoItem.ValorDesconto, movimentoItem.PercICMDiferido, MovimentoItem.ValorICMDiferido,";
+                Funcoes.glSql1 += " MovimentoItemAux.DIFALBaseCalcUFDestino, MovimentoItemAux.DIFALAliqICMSUFDestino, MovimentoItemAux.DIFALAliqICMSInterestadual, MovimentoItemAux.DIFALValorICMSUFDestino, MovimentoItemAux.DifalValorPobreza, MovimentoItemAux.DifalPercPobreza, movimento.ValorDesconto as ValorDescontoMovimento, MovimentoItem.valorIPIRateio,";
+                Funcoes.glSql1 += " MovimentoItemAux.vBCFCP, MovimentoItemAux.pFCP, MovimentoItemAux.vFCP";
             }
             else
             {
-                Funcoes.Funcoes.glSql1 += " 0 AS Pedido, 0 AS TipoCondPgto, 0 AS pST, 0 AS vBCSTRet, 0 AS vICMSSTRet, 0 AS pICMSST, 0 AS Transportadora, 0 AS Parcelas, 0 AS AliqIPI, 0 AS IPIUnidade, 0 AS ValorICMSSubst, 0 AS BaseICMSSubst,";
-                Funcoes.Funcoes.glSql1 += " 0 AS valorIPI, 0 AS BaseIPI, 0 AS PercMVA, 0 AS PercICMSST, 0 AS NumeroSerie, 0 AS ValorDesconto, 0 as PercICMDiferido, 0 as ValorICMDiferido, 0 as DIFALBaseCalcUFDestino, 0 as DIFALAliqICMSUFDestino,";
-                Funcoes.Funcoes.glSql1 += " 0 as DIFALAliqICMSInterestadual, 0 as DIFALValorICMSUFDestino, 0 as DifalValorPobreza, 0 as DifalPercPobreza, 0 AS valorIPIRateio, 0 as vBCFCP, 0 as pFCP, 0 as vFCP";
+                Funcoes.glSql1 += " 0 AS Pedido, 0 AS TipoCondPgto, 0 AS pST, 0 AS vBCSTRet, 0 AS vICMSSTRet, 0 AS pICMSST, 0 AS Transportadora, 0 AS Parcelas, 0 AS AliqIPI, 0 AS IPIUnidade, 0 AS ValorICMSSubst, 0 AS BaseICMSSubst,";
+                Funcoes.glSql1 += " 0 AS valorIPI, 0 AS BaseIPI, 0 AS PercMVA, 0 AS PercICMSST, 0 AS NumeroSerie, 0 AS ValorDesconto, 0 as PercICMDiferido, 0 as ValorICMDiferido, 0 as DIFALBaseCalcUFDestino, 0 as DIFALAliqICMSUFDestino,";
+                Funcoes.glSql1 += " 0 as DIFALAliqICMSInterestadual, 0 as DIFALValorICMSUFDestino, 0 as DifalValorPobreza, 0 as DifalPercPobreza, 0 AS valorIPIRateio, 0 as vBCFCP, 0 as pFCP, 0 as vFCP";
             }
             // The table names are prefixed with the base chosen in cmbBase. Produto and Forcli
             // carry no prefix, so they come from the connection's own database.
-            Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " FROM " + cmbBase.Text + "..Movimento AS Movimento";
-            Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " INNER JOIN " + cmbBase.Text + "..MovimentoItem AS MovimentoItem ON Movimento.Controle = MovimentoItem.ItemControle";
-            Funcoes.Funcoes.glSql1 += " INNER JOIN Produto ON MovimentoItem.Produto = Produto.Codigo";
-            Funcoes.Funcoes.glSql1 += " LEFT JOIN Forcli ON Movimento.Forcli = Forcli.Codigo";
+            Funcoes.glSql1 = Funcoes.glSql1 + " FROM " + cmbBase.Text + "..Movimento AS Movimento";
+            Funcoes.glSql1 = Funcoes.glSql1 + " INNER JOIN " + cmbBase.Text + "..MovimentoItem AS MovimentoItem ON Movimento.Controle = MovimentoItem.ItemControle";
+            Funcoes.glSql1 += " INNER JOIN Produto ON MovimentoItem.Produto = Produto.Codigo";
+            Funcoes.glSql1 += " LEFT JOIN Forcli ON Movimento.Forcli = Forcli.Codigo";
             if (cmbBase.Text != "CUPOMSMART")
             {
-                Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " LEFT JOIN " + cmbBase.Text + "..MovimentoItemAux AS MovimentoItemAux ON MovimentoItem.Controle = MovimentoItemAux.ControleDoItem and MovimentoItemAux.Tipo = 0";
-                Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " WHERE ItemControle = " + byCtrl.ToString();
+                Funcoes.glSql1 = Funcoes.glSql1 + " LEFT JOIN " + cmbBase.Text + "..MovimentoItemAux AS MovimentoItemAux ON MovimentoItem.Controle = MovimentoItemAux.ControleDoItem and MovimentoItemAux.Tipo = 0";
+                Funcoes.glSql1 = Funcoes.glSql1 + " WHERE ItemControle = " + byCtrl.ToString();
             }
             else
-                Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " WHERE ItemControle = '" + byCtrl.ToString() + "'";
+                Funcoes.glSql1 = Funcoes.glSql1 + " WHERE ItemControle = '" + byCtrl.ToString() + "'";
 
             long produtoFiltro;
             // A product filter applies only when the box holds a parseable number other than "0".
             // Empty or non-numeric text loads every line of the sale.
             if (txtProduto.Text != "0" & txtProduto.Text != "" && long.TryParse(txtProduto.Text.Trim(), out produtoFiltro))
-                Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " AND MovimentoItem.Produto = " + produtoFiltro.ToString();
-            fTbl.OpenService(Funcoes.Funcoes.glSql1, "Movimento", cmbBase.Text);
+                Funcoes.glSql1 = Funcoes.glSql1 + " AND MovimentoItem.Produto = " + produtoFiltro.ToString();
+            fTbl.OpenService(Funcoes.glSql1, "Movimento", cmbBase.Text);
             while (!fTbl.EOF)
             {
                 // fSQL is cleared for each row, so every INSERT carries only the fields added for
@@ -73,7 +72,7 @@ namespace PedidoLojas.Net.Telas
                 fSQL.Add("Agrupa", fTbl.Field<string>("ForcliNome").Trim(), false);
                 // Controle can be numeric or a GUID string. Each form goes to its own pair of
                 // columns, and the other pair stays unset.
-                if (Funcoes.Funcoes.IsNumeric(fTbl.Field<string>("Controle")))
+                if (Funcoes.IsNumeric(fTbl.Field<string>("Controle")))
                 {
                     fSQL.Add("Controle", fTbl.Field<double>("Controle"));
                     fSQL.Add("ControleMovimento", fTbl.Field<double>("ControleMovimento"));
@@ -83,7 +82,7 @@ namespace PedidoLojas.Net.Telas
                     fSQL.Add("CtrlGuid", fTbl.Field<string>("Controle"), false);
                     fSQL.Add("CtrlMovimentoGuid", fTbl.Field<string>("ControleMovimento"), false);
                 }
-                if (Funcoes.Funcoes.IsNumeric(fTbl.Field<string>("ControleItem")))
+                if (Funcoes.IsNumeric(fTbl.Field<string>("ControleItem")))
                     fSQL.Add("ControleItem", fTbl.Field<double>("ControleItem"));
                 else
                     fSQL.Add("ControleItemGuid", fTbl.Field<string>("ControleItem"), false);
@@ -201,29 +200,29 @@ namespace PedidoLojas.Net.Telas
                 // Spaces are stripped because fNaturezas is pasted straight into the IN list
                 // below.
                 fNaturezas = fNaturezas.Replace(" ", "");
-                Funcoes.Funcoes.glSql1 = "";
+                Funcoes.glSql1 = "";
                 // Sums the quantities already returned against this exact sale line. A return line
                 // counts its boxes when it has any, and plain quantity otherwise, the same rule
                 // used for w. Only Origem 9 movements are counted, they are linked through
                 // MovimentoItemVinculo, and orders whose status type is 4 are left out.
-                Funcoes.Funcoes.glSql1 += " SELECT ISNULL(SUM(CASE WHEN QuantidadeCaixa > 0 THEN QuantidadeCaixa ELSE Quantidade END), 0) AS Qtde";
-                Funcoes.Funcoes.glSql1 += " FROM MovimentoItem";
-                Funcoes.Funcoes.glSql1 += " INNER JOIN Movimento ON Movimento.Controle = MovimentoItem.ItemControle AND Movimento.Origem = 9";
-                Funcoes.Funcoes.glSql1 += " INNER JOIN StatusPedido on Movimento.StatusPedido = StatusPedido.Codigo";
-                Funcoes.Funcoes.glSql1 += " LEFT JOIN MovimentoItemVinculo ON MovimentoItem.Controle = MovimentoItemVinculo.ControleDoItem";
-                Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " WHERE MovimentoItem.Produto = " + fTbl.Field<string>("Produto");
+                Funcoes.glSql1 += " SELECT ISNULL(SUM(CASE WHEN QuantidadeCaixa > 0 THEN QuantidadeCaixa ELSE Quantidade END), 0) AS Qtde";
+                Funcoes.glSql1 += " FROM MovimentoItem";
+                Funcoes.glSql1 += " INNER JOIN Movimento ON Movimento.Controle = MovimentoItem.ItemControle AND Movimento.Origem = 9";
+                Funcoes.glSql1 += " INNER JOIN StatusPedido on Movimento.StatusPedido = StatusPedido.Codigo";
+                Funcoes.glSql1 += " LEFT JOIN MovimentoItemVinculo ON MovimentoItem.Controle = MovimentoItemVinculo.ControleDoItem";
+                Funcoes.glSql1 = Funcoes.glSql1 + " WHERE MovimentoItem.Produto = " + fTbl.Field<string>("Produto");
                 // The link column depends on whether the line's controle is numeric or a GUID,
                 // matching the split made at the top of the loop.
-                if (Funcoes.Funcoes.IsNumeric(fTbl.Field<string>("ControleItem")))
-                    Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " AND MovimentoItemVinculo.ControleDoItemOrigem = " + fTbl.Field<string>("ControleItem");
+                if (Funcoes.IsNumeric(fTbl.Field<string>("ControleItem")))
+                    Funcoes.glSql1 = Funcoes.glSql1 + " AND MovimentoItemVinculo.ControleDoItemOrigem = " + fTbl.Field<string>("ControleItem");
                 else
-                    Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " AND MovimentoItemVinculo.ControleDoItemOrigemGuid = '" + fTbl.Field<string>("ControleItem") + "'";
-                if (fNaturezas != "") Funcoes.Funcoes.glSql1 = Funcoes.Funcoes.glSql1 + " AND Movimento.Natureza IN (" + fNaturezas + ")";
-                Funcoes.Funcoes.glSql1 += " AND StatusPedido.Tipo <> 4";
+                    Funcoes.glSql1 = Funcoes.glSql1 + " AND MovimentoItemVinculo.ControleDoItemOrigemGuid = '" + fTbl.Field<string>("ControleItem") + "'";
+                if (fNaturezas != "") Funcoes.glSql1 = Funcoes.glSql1 + " AND Movimento.Natureza IN (" + fNaturezas + ")";
+                Funcoes.glSql1 += " AND StatusPedido.Tipo <> 4";
                 // The value is reset for each line so that a line with nothing returned is not
                 // judged by the previous line's total.
                 VendasAux = 0L;
-                tblTemp.OpenService(Funcoes.Funcoes.glSql1, "#temp", "GERAL");
+                tblTemp.OpenService(Funcoes.glSql1, "#temp", "GERAL");
                 if (!tblTemp.EOF)
                 {
                     // QtdeDevolvida is set only when something was returned. Otherwise it is left
@@ -285,31 +284,31 @@ namespace PedidoLojas.Net.Telas
                                     // Each value is rounded to two decimals through a string
                                     // before being stored. This keeps the base and value
                                     // consistent with the book's rounding.
-                                    decimal valorICMS = Funcoes.Funcoes.CDec(tblTemp.Field<decimal>("vICMS").ToString("0.00"));
-                                    fSQL.Add("BaseICMS", Funcoes.Funcoes.CDec(tblTemp.Field<decimal>("vBC").ToString("0.00")));
+                                    decimal valorICMS = Funcoes.CDec(tblTemp.Field<decimal>("vICMS").ToString("0.00"));
+                                    fSQL.Add("BaseICMS", Funcoes.CDec(tblTemp.Field<decimal>("vBC").ToString("0.00")));
                                     fSQL.Add("ValorICMS", valorICMS);
                                     fSQL.Add("AliqICM", tblTemp.Field<decimal>("pICMS"));
                                     fSQL.Add("PercICMDiferido", tblTemp.Field<decimal>("pDif"));
                                     if (tblTemp.Field<decimal>("vICMSDif") > 0)
                                     {
-                                        fSQL.Add("ValorICMdiferido", Funcoes.Funcoes.CDec(tblTemp.Field<decimal>("vICMSDif").ToString("0.00")));
+                                        fSQL.Add("ValorICMdiferido", Funcoes.CDec(tblTemp.Field<decimal>("vICMSDif").ToString("0.00")));
                                     }
                                     else
                                     {
-                                        decimal vBC = Funcoes.Funcoes.CDec(tblTemp.Field<decimal>("vBC").ToString("0.00"));
+                                        decimal vBC = Funcoes.CDec(tblTemp.Field<decimal>("vBC").ToString("0.00"));
                                         // When the book gives no deferred value, it is derived as
                                         // a percentage. Example: vBC 100 at 18% gives a full ICMS
                                         // of 18.00. With vICMS 12.00 the difference is 6.00, so 6
                                         // * 100 / 18 = 33.3333 is stored. A zero difference or a
                                         // zero full value stores the difference instead, which
                                         // avoids dividing by zero.
-                                        decimal valorICM = Funcoes.Funcoes.CDec(((vBC * tblTemp.Field<decimal>("pICMS")) / 100).ToString("0.00"));
-                                        decimal difICM = Funcoes.Funcoes.CDec((valorICM - valorICMS).ToString("0.00"));
+                                        decimal valorICM = Funcoes.CDec(((vBC * tblTemp.Field<decimal>("pICMS")) / 100).ToString("0.00"));
+                                        decimal difICM = Funcoes.CDec((valorICM - valorICMS).ToString("0.00"));
                                         //LivroFiscal
                                         if (difICM == 0 || valorICM == 0)
                                             fSQL.Add("ValorICMDiferido", difICM);
                                         else
-                                            fSQL.Add("ValorICMDiferido", Funcoes.Funcoes.CDec(((difICM * 100) / valorICM).ToString("0.0000")));
+                                            fSQL.Add("ValorICMDiferido", Funcoes.CDec(((difICM * 100) / valorICM).ToString("0.0000")));
                                     }
                                 }
                             }
@@ -317,13 +316,13 @@ namespace PedidoLojas.Net.Telas
                     }
                     // Each kept line becomes one row in the temporary table, under a fresh GUID
                     // for this call.
-                    Funcoes.Funcoes.ExecuteService("INSERT INTO " + fTemp + fSQL.Insert(false), "TEMPORARIO", Guid.NewGuid());
+                    Funcoes.ExecuteService("INSERT INTO " + fTemp + fSQL.Insert(false), "TEMPORARIO", Guid.NewGuid());
                 }
                 fTbl.MoveNext();
             }
             // A QtdeDev of zero is turned into NULL so that those rows read as having no return
             // quantity entered.
-            Funcoes.Funcoes.ExecuteService("UPDATE " + fTemp + " SET QtdeDev = NULL WHERE QtdeDev = 0", "TEMPORARIO", Guid.NewGuid());
+            Funcoes.ExecuteService("UPDATE " + fTemp + " SET QtdeDev = NULL WHERE QtdeDev = 0", "TEMPORARIO", Guid.NewGuid());
         }
     }
 }

@@ -1,13 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net.UserControls;
-using PedidoLojas.Net.DAO;
 using TextBox.Net;
-using Namtuk.MyCommandButtonNET;
-using CentralNFe.Net;
+using static Namtuk.MyCommandButtonNET;
 using System.ServiceModel;
 
 

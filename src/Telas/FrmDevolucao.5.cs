@@ -1,27 +1,12 @@
-using CentralDranolixCS.CadastroGeral;
 using CentralDranolixCS.net;
 using ExtensionMethods;
 using Microsoft.VisualBasic;
 using Namtuk;
-using Namtuk.Collections;
-using Namtuk.Diagnostics;
-using Namtuk.IO;
-using PedidoLojas.Net.Controles;
-using PedidoLojas.Net.Information;
-using PedidoLojas.Net.Source;
 using PedidoLojas.Net.UserControls;
-using PedidoLojas.Properties;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using CadastroGeral;
-using ClsInformacoes;
-using CentralDranolixCS;
-using It.Negocios;
-using It.My;
 using TextBox.Net;
-using CentralNFe.Net;
-using NFeNet;
 
 namespace PedidoLojas.Net.Telas
 {

@@ -6,23 +6,12 @@ using CentralDranolixCS.net;
 using PedidoLojas.Net.Telas;
 using Microsoft.VisualBasic;
 using System.Linq;
-using PedidoLojas.Net.classes.Entitys;
 using Rectangle = System.Drawing.Rectangle;
-using global::PedidoLojas.Net.classes.LogRecord;
-using global::PedidoLojas.Net.classes;
 using Brushes = System.Drawing.Brushes;
 using Image = System.Drawing.Image;
 using System.Net.Mail;
-using global::PedidoLojas.Net.Telas.ConsultasLotes;
 using ExtensionMethods;
-using PedidoLojas.Net.Telas.PadraoDependenteTela.PadraoSap;
-using PedidoLojas.Net.classes.Database.Migract;
-using PedidoLojas.Net.classes.Control;
-using PedidoLojas.Net.classes.Control.Agency;
-using PadraoSapControleOpera = PedidoLojas.Net.Telas.PadraoDependenteTela.PadraoSap.PadraoSapControleOpera;
-using PedidoLojas.Net.Telas.PadraoDependenteTela.FrenteDeCaixa;
 using System.Linq.Expressions;
-using PedidoLojas.Net.classes.Database.Transfer;
 
 namespace PedidoLojas.Net.Telas;
 

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using CentralCompumate.Net;
 using Namtuk;
 using TextBox.Net;
 

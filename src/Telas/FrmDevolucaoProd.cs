@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using Microsoft.VisualBasic;
 

@@ -1,5 +1,4 @@
-using CentralCompumate.Net;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using Microsoft.VisualBasic;
 using PedidoLojas.Net.Properties;

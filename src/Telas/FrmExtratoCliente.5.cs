@@ -3,7 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Namtuk.MyCommandButtonNET;
+using static Namtuk.MyCommandButtonNET;
 using ExtensionMethods;
 using System.Runtime.CompilerServices;
 

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using PedidoLojas.Net.UserControls;
-using Namtuk.MyCommandButtonNET;
+using static Namtuk.MyCommandButtonNET;
 
 namespace PedidoLojas.Net.Telas
 {

@@ -1411,7 +1411,7 @@ namespace PedidoLojas.Net.Telas
                              ORDER BY StatusPedido.Ordem, StatusPedido.Nome";
 
             // Buscar dados
-            _ = tbl.OpenService(sSql, "StatusPedido", "GERAL");
+            tbl.OpenService(sSql, "StatusPedido", "GERAL");
             cmbStatus.DataSource = tbl.DataTable;
             cmbStatus.DisplayMember = "Nome";
             cmbStatus.ValueMember = "Codigo";

@@ -24,7 +24,7 @@ namespace PedidoLojas.Net.Telas
         /// before the next query runs on it. See how TipoCartao is saved at 197 before the reopen
         /// at 198.
         /// </summary>
-        CentralCompumateCS.net.Recordset fTbl = new CentralCompumateCS.net.Recordset();
+        CentralDranolixCS.net.Recordset fTbl = new CentralDranolixCS.net.Recordset();
         /// <summary>
         /// Set only after a successful save. FormClosing reads it to decide whether used vouchers
         /// must be offered for rollback.
@@ -161,7 +161,7 @@ namespace PedidoLojas.Net.Telas
                     fTbl.OpenService("SELECT * FROM CondicoesPgto WHERE IndiceFormaPgto = 8 AND Codigo = " + txtTipo.Tabela.Field<Int16>("FormaPgtoVinculada").ToString(), "CondicoesPgto", "GERAL");
                     if (!fTbl.EOF)
                     {
-                        CentralCompumateCS.net.Recordset TblChecarCartao = new CentralCompumateCS.net.Recordset();
+                        CentralDranolixCS.net.Recordset TblChecarCartao = new CentralDranolixCS.net.Recordset();
                         TblChecarCartao.OpenService("SELECT TipoDC FROM Cartao", "Cartao", "GERAL");
                         if (!TblChecarCartao.EOF)
                         {
@@ -206,7 +206,7 @@ namespace PedidoLojas.Net.Telas
             fTbl.OpenService("SELECT * FROM OperadorTipoContas WHERE CodOperador = " + Funcoes.glOperCodigo.ToString(), "OperadorTipoContas", "GERAL");
             if (!fTbl.EOF)
             {
-                CentralCompumateCS.net.Recordset TblChecar = new CentralCompumateCS.net.Recordset();
+                CentralDranolixCS.net.Recordset TblChecar = new CentralDranolixCS.net.Recordset();
                 TblChecar.OpenService("SELECT * FROM OperadorTipoContas WHERE CodOperador = " + Funcoes.glOperCodigo.ToString() + " AND TipoContas = " + Funcoes.CInt(txtTipo.Text).ToString(), "OperadorTipoContas", "GERAL");
                 if (TblChecar.EOF)
                 {
@@ -285,8 +285,8 @@ namespace PedidoLojas.Net.Telas
                     }
                 }
             }
-            CentralCompumateCS.net.Recordset tbl;
-            tbl = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset tbl;
+            tbl = new CentralDranolixCS.net.Recordset();
             // A fresh recordset is used as a field list. Add with false marks the value as text
             // for the generated INSERT or UPDATE.
             tbl.Clear();
@@ -567,8 +567,8 @@ namespace PedidoLojas.Net.Telas
                     // under those numbers. No closes and keeps them. Cancel keeps the dialog open.
                     if (EscolherOp == DialogResult.Yes)
                     {
-                        CentralCompumateCS.net.Recordset Tbl;
-                        Tbl = new CentralCompumateCS.net.Recordset();
+                        CentralDranolixCS.net.Recordset Tbl;
+                        Tbl = new CentralDranolixCS.net.Recordset();
                         Tbl.Clear();
                         Tbl.Add("DataRetorno", (string)null, false);
                         Tbl.Add("TerminalRetorno", 0);

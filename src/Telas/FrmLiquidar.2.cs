@@ -1,12 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using static PedidoLojas.Net.DTO;
 using static ExtensionMethods.MyExtensions;
-using CentralCompumateCS.net;
-using PedidoLojas.Net.WSCompumateCSLocalhost;
+using CentralDranolixCS.net;
 using PedidoLojas.Net.Telas;
-using PedidoLojas.Net.Telas.API;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace PedidoLojas.Net.Telas

@@ -1,10 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using TextBox.Net;
 using PedidoLojas.Net.UserControls;
-using PedidoLojas.Net.ExtensionMethods;
+using ExtensionMethods;
 using System.Runtime.CompilerServices;
 
 namespace PedidoLojas.Net.Telas

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CentralDranolix;
 using ExtensionMethods;
-using RandExtensionMethods;
 
 namespace PedidoLojas.Net.Telas
 {

@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TextBox.Net;
-using CentralCompumate.Funcoesdll;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 
 namespace PedidoLojas.Net.Telas
 {

@@ -4,9 +4,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CentralDranolixCS.net;
-using Funcoes;
 using ExtensionMethods;
-using static Funcoes.Funcoes;
+using static PedidoLojas.Net.Funcoes;
 
 namespace PedidoLojas.Net.Telas
 {

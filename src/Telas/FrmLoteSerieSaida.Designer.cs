@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using PedidoLojas.Net;
 using System.Drawing;
 using System.ComponentModel;

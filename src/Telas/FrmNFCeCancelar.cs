@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using ExtensionMethods;
 
 namespace PedidoLojas.Net.Telas
 {
@@ -22,14 +23,14 @@ namespace PedidoLojas.Net.Telas
         }
 
 
-        CentralCompumateCS.net.Recordset fTbl = new CentralCompumateCS.net.Recordset();
+        CentralDranolixCS.net.Recordset fTbl = new CentralDranolixCS.net.Recordset();
 
         private void CmdConfirma_Click(object sender, EventArgs e)
         {
             string fDataDIgitada = "";
             {
                 // Local recordset shadows the field, so the one filled in Load is left untouched.
-                CentralCompumateCS.net.Recordset fTbl = new CentralCompumateCS.net.Recordset();
+                CentralDranolixCS.net.Recordset fTbl = new CentralDranolixCS.net.Recordset();
 
                 // Rejects reasons shorter than 15 characters after trimming; exactly 15 passes
                 // despite the message.

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using PedidoLojas.Net;
 using PedidoLojas.Net.UserControls;
 using TextBox.Net;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Namtuk;
 using Microsoft.VisualBasic;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 
 namespace PedidoLojas.Net.Telas

@@ -88,7 +88,7 @@ namespace PedidoLojas.Net.Telas
 
         private void FrmPedidoLojas_Load(object sender, EventArgs e)
         {
-            ucGridLista.SetoOcultarNavegacao();
+            ucGridLista.SetOcultarNavegacao();
 
             ucDataPedido.SetaDadosLoad(pbTipo, true);
 

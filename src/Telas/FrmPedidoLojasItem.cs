@@ -1,11 +1,11 @@
 using System;
 using Namtuk;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using TextBox.Net;
-using PedidoLojas.Net.ExtensionMethods;
+using ExtensionMethods;
 
 namespace PedidoLojas.Net.Telas
 {

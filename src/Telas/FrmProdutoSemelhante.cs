@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net.UserControls;
 
@@ -392,8 +392,8 @@ namespace PedidoLojas.Net.Telas
         // Dados inicias para exibir o Grid
         //
         public string pbProduto = "";
-        private CentralCompumateCS.net.Recordset fTbl = new CentralCompumateCS.net.Recordset();
-        private CentralCompumateCS.net.Recordset fTblProdBase = new CentralCompumateCS.net.Recordset();
+        private CentralDranolixCS.net.Recordset fTbl = new CentralDranolixCS.net.Recordset();
+        private CentralDranolixCS.net.Recordset fTblProdBase = new CentralDranolixCS.net.Recordset();
         private bool fAtivo = false;
         private String fCamposFilial = "";
         private String fCamposSumFilial = "";

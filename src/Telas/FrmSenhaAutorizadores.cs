@@ -3,8 +3,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
-using CompumateNET;
+using CentralDranolixCS.net;
+using CentralDranolixCS.net;
 using DataTable = System.Data.DataTable;
 
 namespace PedidoLojas.Net.Telas

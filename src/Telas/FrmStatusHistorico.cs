@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CompumateNET;
+using CentralDranolixCS.net;
 using DataTable = System.Data.DataTable;
 
 namespace PedidoLojas.Net.Telas

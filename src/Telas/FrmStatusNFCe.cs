@@ -1,7 +1,5 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
-using PedidoLojas.Net.Telas.Extension;
-using PedidoLojas.Net.Telas.Pdv;
 using System;
 using System.Windows.Forms;
 

@@ -3,7 +3,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using PedidoLojas.Net.UserControls;
 
 namespace PedidoLojas.Net.Telas

@@ -240,9 +240,9 @@ namespace PedidoLojas.Net.Telas
                     // Points the shared delegate at this grid, so whatever runs
                     // Funcoes.glDelegateFuncao after the field form saves refreshes this list.
                     Funcoes.glDelegateFuncao = AtualizarGrid;
-                    principal.AbreAjustaFormulario(
+                    principal.AbrirAjustarFormulario(
                         new frmTelaCampo { pbGuid = "", pbTelaGuid = this.pbGuid },
-                        "Cadastrar Campo na Tela " + txtNome.Text);
+                        "Cadastrar Campo na Tela " + txtNome.Text, 0, "");
                     break;
 
                 case "ITEMALTERAR":
@@ -254,9 +254,9 @@ namespace PedidoLojas.Net.Telas
                     }
 
                     Funcoes.glDelegateFuncao = AtualizarGrid;
-                    principal.AbreAjustaFormulario(
+                    principal.AbrirAjustarFormulario(
                         new frmTelaCampo { pbGuid = ucGridLista.dgvLista.Rows[ucGridLista.dgvLista.CurrentCell.RowIndex].Cells[0].Value.ToString(), pbTelaGuid = this.pbGuid },
-                        "Alterar Campo na Tela " + txtNome.Text);
+                        "Alterar Campo na Tela " + txtNome.Text, 0, "");
                     break;
 
                 case "ITEMEXCLUIR":

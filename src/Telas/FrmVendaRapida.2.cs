@@ -3,20 +3,17 @@ namespace PedidoLojas.Net.Telas
     using System;
     using System.Windows.Forms;
     using System.Drawing;
-    using PedidoLojas.Net.Objetos;
     using ExtensionMethods;
     using System.ServiceModel;
-    using CentralCompumateCS.net;
-    using PedidoLojas.Net.Funcoes;
+    using CentralDranolixCS.net;
     using System.Security.Cryptography;
-    using PedidoLojas.Net.Telas.Relatorios;
-    using static PedidoLojas.Net.Funcoes.Funcoes;
+    using static PedidoLojas.Net.Funcoes;
 
     public partial class FrmVendaRapida : System.Windows.Forms.Form
     {
         private void CmdStatusPedido_Click(System.Object sender, System.EventArgs e)
         {
-            CentralCompumateCS.net.Recordset Tabela = new Recordset();
+            CentralDranolixCS.net.Recordset Tabela = new Recordset();
 
             // The button stays disabled while the change runs, to stop repeated clicks, and every
             // early return below turns it back on.
@@ -226,7 +223,7 @@ namespace PedidoLojas.Net.Telas
                 if (fTbl2.Field<string>("Mensagem").Trim() != "")
                 {
                     //salva log
-                    CentralCompumateCS.net.Recordset Tabela = new Recordset();
+                    CentralDranolixCS.net.Recordset Tabela = new Recordset();
                     Tabela.Clear();
                     Tabela.Add("ControleMovto", byCtrlNota);
                     Tabela.Add("Obs", fTbl2.Field<string>("Mensagem"), false);
@@ -289,7 +286,7 @@ namespace PedidoLojas.Net.Telas
 
             cmdStatusPedido.Visible = true;
 
-            CentralCompumateCS.net.Recordset Tbl = new Recordset();
+            CentralDranolixCS.net.Recordset Tbl = new Recordset();
 
             Tbl.OpenService($"SELECT Codigo, Nome, ISNULL(Cor, 0) AS Cor, Tipo FROM StatusPedido WHERE Codigo = {fTblMov.Field<string>("StatusPedido")}", "StatusPedido", "GERAL");
             // This default tooltip stays in place when no status row is found.
@@ -476,7 +473,7 @@ namespace PedidoLojas.Net.Telas
                     cmdVendaExcluir.Enabled = true;
                     cmdPDF.Enabled = true;
 
-                    CentralCompumateCS.net.Recordset Tabela = new Recordset();
+                    CentralDranolixCS.net.Recordset Tabela = new Recordset();
                     Tabela.Clear();
                     Tabela.Add("PedidoFinalizado", 0);
                     // LiberadoEst is 1 for an order that already has an invoice number and 2
@@ -559,7 +556,7 @@ namespace PedidoLojas.Net.Telas
                             }
                             else
                             {
-                                CentralCompumateCS.net.Recordset Tabela = new Recordset();
+                                CentralDranolixCS.net.Recordset Tabela = new Recordset();
                                 Tabela.Clear();
                                 Tabela.Add("Status", 7);
                                 Tabela.Add("StatusCancelar", 0);
@@ -617,7 +614,7 @@ namespace PedidoLojas.Net.Telas
 
             if (Funcoes.glOperadorValidado == false) return false;
 
-            CentralCompumateCS.net.Recordset Tabela = new Recordset();
+            CentralDranolixCS.net.Recordset Tabela = new Recordset();
             Tabela.Clear();
             Tabela.Add("Filial", Funcoes.glTblEmp.Field<int>("Codigo"));
             Tabela.Add("Data", System.DateTime.Now);

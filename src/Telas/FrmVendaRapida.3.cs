@@ -1,4 +1,3 @@
-using PedidoLojas.Net.Funcoes;
 using PedidoLojas.Net.Properties;
 using System;
 using System.Collections.Generic;
@@ -6,11 +5,10 @@ using System.Data;
 using Microsoft.VisualBasic;
 using System.Drawing;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
-using PedidoLojas.Net.Cls;
-using static PedidoLojas.Net.Funcoes.Funcoes;
+using CentralDranolixCS.net;
+using static PedidoLojas.Net.Funcoes;
 using static ExtensionMethods.MyExtensions;
-using static PedidoLojas.Net.UserControls.ucDesconto;
+using TextBox.Net;
 
 namespace PedidoLojas.Net.Telas
 {
@@ -351,7 +349,7 @@ namespace PedidoLojas.Net.Telas
 
         private void AtualizarTotaisNota() {
             // ISNULL makes an order with no items return 0 rather than a null sum.
-            OpenService(fTbl, "SELECT ISNULL(SUM(TotalItem), 0) AS TotalItem, ISNULL(SUM(ValorGarantia), 0) AS ValorGarantia FROM MovimentoItem WHERE ItemControle = " + Convert.ToString(pbCtrlMovimento), "MovimentoItem", "GERAL");
+            fTbl.OpenService("SELECT ISNULL(SUM(TotalItem), 0) AS TotalItem, ISNULL(SUM(ValorGarantia), 0) AS ValorGarantia FROM MovimentoItem WHERE ItemControle = " + Convert.ToString(pbCtrlMovimento), "MovimentoItem", "GERAL");
 
             if (fTbl.EOF)
             {
@@ -436,7 +434,7 @@ namespace PedidoLojas.Net.Telas
             {
                 // The region stays 1 when the client is not registered or the UF is not in the
                 // table. Quotes are doubled so the UF fits inside the SQL string.
-                OpenService(fTbl, "SELECT Regiao FROM UFRegiao WHERE Estado = '" + (txtCliente.Tabela.Field<string>("UF") ?? "").Replace("'", "''") + "'", "UFRegiao", "GERAL");
+                fTbl.OpenService("SELECT Regiao FROM UFRegiao WHERE Estado = '" + (txtCliente.Tabela.Field<string>("UF") ?? "").Replace("'", "''") + "'", "UFRegiao", "GERAL");
                 if (!fTbl.EOF)
                     viRegiao = fTbl.Field<int>("Regiao");
             }
@@ -450,7 +448,7 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " INNER JOIN Aliquota ON Aliquota.Codigo = Produto.Aliq AND Regiao = " + viRegiao;
             Funcoes.glSql1 += " WHERE ItemControle = " + pbCtrlMovimento;
 
-            OpenService(fTbl, Funcoes.glSql1, "#temp", "GERAL");
+            fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
 
             Recordset tfNot = new Recordset();
 
@@ -508,7 +506,7 @@ namespace PedidoLojas.Net.Telas
 
             // fTblMov is reloaded from its own source so the values read below match the updated
             // record.
-            OpenService(fTblMov, fTblMov.Source, "#temp", "GERAL");
+            fTblMov.OpenService(fTblMov.Source, "#temp", "GERAL");
 
             Funcoes.ExecuteService("EXEC AlterarMovimentoItemTipoES " + fTblMov.Field<string>("Controle") + ", " + fTblMov.Field<string>("TipoOperacaoCod") + ", " + ((KeyValuePair<string, string>)cmbTipoOperacao.SelectedItem).Key, "GERAL", Guid.NewGuid());
 

@@ -1,8 +1,7 @@
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using Microsoft.VisualBasic;
 using Namtuk;
-using PedidoLojas.Net.Class;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -11,7 +10,6 @@ using System.Globalization;
 using System.IO.Ports;
 using System.ServiceModel.Configuration;
 using System.Windows.Forms;
-using TEF;
 using CommandButtonEx = Namtuk.MyCommandButtonNET;
 using TextBoxEx = TextBox.Net.TextBoxEx;
 

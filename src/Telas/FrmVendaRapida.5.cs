@@ -5,11 +5,9 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AESTEF.Net;
-using CentralCompumateCS.net;
-using CentralNFeCS.net;
+using CentralDranolixCS.net;
 using Microsoft.VisualBasic;
-using Namtuk.MyCommandButtonNET;
+using static Namtuk.MyCommandButtonNET;
 using PedidoLojas.Net;
 using static ExtensionMethods.MyExtensions;
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.InteropServices;
 
-using CentralCompumate.Net;
-using PedidoLojas.Net.Regras;
 using Namtuk;
 using PedidoLojas.Net.UserControls;
 using ExtensionMethods;
@@ -16,69 +14,6 @@ namespace PedidoLojas.Net.Telas
 {
     public partial class FrmVendaRapida : Form
     {
-        public bool pbRespSenha;
-
-        private readonly DataGridView fGridLista;
-
-        private int fFilialPadrao;
-
-        public double pbCtrlMovimento;
-        internal MyCommandButtonNET cmdVendaSalvar;
-        internal MyCommandButtonNET cmdVendaExcluir;
-        internal MyCommandButtonNET cmdVendaAlterar;
-        internal MyCommandButtonNET cmdVendaIncluir;
-        internal MyCommandButtonNET cmdCupom;
-        internal MyCommandButtonNET cmdStyle;
-        private TabControl tabControl1;
-        private TabPage tabPage1;
-        private TabPage tabPage2;
-        private Label lblPrecoUsado;
-        private Label lblIgnorarPesquisa;
-        internal TextBox.Net.TextBoxEx txtFiltro;
-        private ucData ucDataPedido;
-        internal TextBox.Net.TextBoxEx txtListaPreco;
-        internal MyCommandButtonNET cmdListaListaPreco;
-        internal TextBox.Net.TextBoxEx txtFormaPgto;
-        internal MyCommandButtonNET cmdListaFormaPgto;
-        internal TextBox.Net.TextBoxEx txtCliente;
-        internal MyCommandButtonNET cmdListaCliente;
-        internal TextBox.Net.TextBoxEx txtVendedor;
-        internal MyCommandButtonNET cmdListaVendedor;
-        private ComboBox cmbTipoOperacao;
-        internal MyCommandButtonNET cmdFormaPgtoMais;
-        internal MyCommandButtonNET cmdListaPedido;
-        internal TextBox.Net.TextBoxEx txtPedido;
-        internal MyCommandButtonNET cmdFinalizar;
-        private Label lblTexto;
-        internal TextBox.Net.TextBoxEx txtFilial;
-        internal MyCommandButtonNET cmdListaFilial;
-        internal MyCommandButtonNET cmdPDF;
-        private UcGrid ucGridLista;
-        private System.Windows.Forms.Panel pnlStatus;
-        private System.Windows.Forms.Label lblStatus;
-
-        public string pbTipo;
-        private bool fAtivo;
-
-        private Keys fTecla;
-        private string fSelect;
-        private bool fUsaListaPreco;
-        private byte fListaPreco;
-        private byte fListaPrecoAnt;
-        private int fListaPrecoUtilizadaConfig;
-        private int fIgnorarPromocao;
-
-        private readonly CentralCompumateCS.net.Recordset fTbl;
-
-        private readonly CentralCompumateCS.net.Recordset fTblMov;
-
-        private bool fVendaAlterada;
-
-        private int fFormaPgtoVincCond;
-
-        private int fCodTipoESPedidoVenda;
-
-        bool fLiberadoPeloOperador = false;
         private void FrmVendaRapida_KeyDown(object sender, KeyEventArgs e)
         {
             fTecla = e.KeyCode;
@@ -348,7 +283,7 @@ namespace PedidoLojas.Net.Telas
         /// </summary>
         private void ValeTrocoRestaurar()
         {
-            CentralCompumateCS.net.Recordset fTblUPD = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fTblUPD = new CentralDranolixCS.net.Recordset();
             Funcoes.glSql3 = "";
             Funcoes.glSql3 = Funcoes.glSql3 + " SELECT MovCond.ItemControle, ValeTroco.NumVale";
             Funcoes.glSql3 = Funcoes.glSql3 + " FROM MovimentoCondicaoPgto AS MovCond";
@@ -382,7 +317,7 @@ namespace PedidoLojas.Net.Telas
         /// </summary>
         private void ExcluirValeCredito(double byCtrlMov = 0)
         {
-            CentralCompumateCS.net.Recordset fTblUPD = new CentralCompumateCS.net.Recordset();
+            CentralDranolixCS.net.Recordset fTblUPD = new CentralDranolixCS.net.Recordset();
 
             fTbl.OpenService("SELECT NumVale FROM ValeTroco WHERE ControleNotaRetorno = " + byCtrlMov + " ORDER BY NumVale", "ValeTroco", "GERAL");
             if (!fTbl.EOF)

@@ -1,11 +1,6 @@
-using CentralDranolixCS.Crypto;
 using CentralDranolixCS.net;
-using CentralNFe.Net;
 using ExtensionMethods;
 using Namtuk;
-using PedidoLojas.Config;
-using PedidoLojas.Net.Services;
-using PedidoLojas.Net.Telas.Configuracoes;
 using PedidoLojas.Net.UserControls;
 using System;
 using System.ComponentModel;

@@ -32,7 +32,7 @@ namespace PedidoLojas.Net.Telas
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmListaPedido));
             cmdAguarde = new MyCommandButtonNET();
-            txtFiltro = new TextBox();
+            txtFiltro = new System.Windows.Forms.TextBox();
             cmbIrPara = new ComboBox();
             cmbFiltro = new ComboBox();
             lblIrPara = new Label();
@@ -542,7 +542,7 @@ namespace PedidoLojas.Net.Telas
         }
 
         internal MyCommandButtonNET cmdAguarde;
-        private TextBox txtFiltro;
+        private System.Windows.Forms.TextBox txtFiltro;
         private ComboBox cmbIrPara;
         private ComboBox cmbFiltro;
         internal Label lblIrPara;

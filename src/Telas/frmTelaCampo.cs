@@ -1,7 +1,7 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using CentralCompumateCS.net;
+using CentralDranolixCS.net;
 using ExtensionMethods;
 using System.Data.Common;
 using System.ServiceModel;
