@@ -39,7 +39,7 @@ namespace PedidoLojas.Net
             CustoProdutoTelaItens = "", DescontoItemUtilizarDescAcre_Item0_Total1 = "0", DiretoNosProdutos = "0", ExigirFinalizarPedidoVenda = "0",
             FilialDeposito = "0", FinalizacaoPeloCaixa = "0", GravaNoTituloSomentePedidoFinalizado = "0", GravaPedidoContasReceber = "0",
             GravarEANItem = "0", GravaTituloPedidoLojas = "0", GruposExigemNFe = "", ImpCupomMostrarPedidoDiasAtras = "0", ImpressaoCupomFilial = "0",
-            ImprimirFreteNOCUPOM = "0", IniciarVendaCorpoPedido = "0", ItensValorAdicional = "0", ManterDiaParcelamento = "0", NaoAlteraFormaPgto = "0",
+            ImprimirFreteNOCUPOM = "0", IniciarVendaCorpoPedido = "False", ItensValorAdicional = "0", ManterDiaParcelamento = "0", NaoAlteraFormaPgto = "0",
             NaoDeixarEmitirCupomEstoqueNegativo = "0", NaoMostrarPedidoImpressoNoImpCupom = "0", OperadorAcessaSomenteSeusPedidos = "0",
             OutraFilial = "0", OutraFilialImpCupom = "0", ParcelamentoFixoLiberado = "0", PesquisarBarraMovimentoItem = "0",
             RelacionarPedidosNotaSaida = "0", SolicitarSenhaParaLiberarVenda = "0", SolicitarTipoSituacaoPortador = "0",

@@ -39,7 +39,6 @@ namespace PedidoLojas.Net
         {
             InitializeComponent();
             Activated += new System.EventHandler(FrmClienteContato_Activated);
-            Load += new System.EventHandler(FrmClienteContato_Load);
             FormClosed += new FormClosedEventHandler(FrmClienteContato_FormClosed);
             cmdIncluir.Click += new System.EventHandler(CmdIncluir_Click);
             cmdSalvar.Click += new System.EventHandler(CmdSalvar_Click);
@@ -83,7 +82,7 @@ namespace PedidoLojas.Net
             {
                 while (!(tbl.EOF == true))
                 {
-                    Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Codigo = " + pbCodigo + "', 1", "GERAL", Guid.NewGuid());
+                    Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Codigo = " + tbl.Field<string>("Codigo") + "', 1", "GERAL", Guid.NewGuid());
                     Funcoes.glSql1 = "";
                     Funcoes.glSql1 += " SELECT OrigemCodigo, Contato, DDI, DDD, Fone, Tipo, ContatoTipoCad.Nome";
                     Funcoes.glSql1 += " FROM Contato";
@@ -194,10 +193,10 @@ namespace PedidoLojas.Net
                     Funcoes.glSql1 += " SELECT * FROM Contato";
                     Funcoes.glSql1 += " LEFT JOIN ContatoTipo ON ContatoTipo.ContatoControle = Contato.Controle";
                     Funcoes.glSql1 += " LEFT JOIN ContatoTipoCad ON ContatoTipoCad.Codigo = ContatoTipo.Tipo";
-                    Funcoes.glSql1 += " WHERE " + sql.Field<string>("CondicaoCampo") + " <> '' AND OrigemCodigo = " + pbCodigo;
+                    Funcoes.glSql1 += " WHERE " + sql.Field<string>("Campo") + " <> '' AND OrigemCodigo = " + pbCodigo;
                     if (sql.Field<string>("CondicaoCampo") != "")
                     {
-                        Funcoes.glSql1 += " AND ContatoTipoCad.Nome IN (SELECT Itens FROM GERAL..Split('" + sql.Field<string>("CondicaoCampo") + "',','))";
+                        Funcoes.glSql1 += " AND ContatoTipoCad.Nome IN (SELECT Items FROM GERAL..Split('" + sql.Field<string>("CondicaoCampo") + "',','))";
                     }
                     tbl.OpenService(Funcoes.glSql1, "Contato", "GERAL");
                     if (tbl.EOF == true)
@@ -532,7 +531,7 @@ namespace PedidoLojas.Net
                 fSQL.Clear();
                 fSQL.Add("Fone", sFone.Substring(0, Math.Min(sFone.Length, 100)));
                 Funcoes.glCommander.AtribuirDataOperador(fSQL);
-                Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + " " + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
                 sFone = "";
                 if (pbTabelaOrigem != "FOLHA..Candidato")
                 {
@@ -540,7 +539,7 @@ namespace PedidoLojas.Net
                     fSQL.Clear();
                     fSQL.Add("Fax", sFone.Substring(0, Math.Min(sFone.Length, 100)));
                     Funcoes.glCommander.AtribuirDataOperador(fSQL);
-                    Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
+                    Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + " " + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
                 }
             }
         }

@@ -139,7 +139,7 @@ namespace PedidoLojas.Net
 						if (DescAcrePerc == 0) { Desc0Acre1Nome = "Acréscimo"; DescAcrePerc = fTbl.Field<double>("Acrescimo"); }
 						
 						descAcre = Convert.ToDouble((Convert.ToDouble(txtValor.Text) * (DescAcrePerc / 100)).ToString("#,##0.00"));
-						if ((fValorInteiro || Convert.ToDouble(txtFormaPgto.Text) + Convert.ToDouble(txtValor.Text) == Convert.ToDouble(txtTotalVenda.Text))) {
+						if ((fValorInteiro || Convert.ToDouble(txtTotalForma.Text) + Convert.ToDouble(txtValor.Text) == Convert.ToDouble(txtTotalVenda.Text))) {
 							if (Desc0Acre1Nome == "Desconto") { txtValor.Text = (Convert.ToDouble(txtValor.Text) - descAcre).ToString(); }
 							if (Desc0Acre1Nome == "Acréscimo") { txtValor.Text = (Convert.ToDouble(txtValor.Text) + descAcre).ToString(); }
 						}
@@ -160,11 +160,11 @@ namespace PedidoLojas.Net
 						
 						tbl.Clear();
 						if (cmbAcreDesc.SelectedIndex == 0) {
-							tbl.Add("ValorDesconto", txtDescAcre.Text, false);
+							tbl.Add("ValorDesconto", Funcoes.CDec(txtDescAcre.Text));
 							tbl.Add("ValorAcrescimo", 0);
 						} else {
 							tbl.Add("ValorDesconto", 0);
-							tbl.Add("ValorAcrescimo", txtDescAcre.Text, false);
+							tbl.Add("ValorAcrescimo", Funcoes.CDec(txtDescAcre.Text));
 						}
 						
 						Funcoes.glCommander.AtribuirDataOperador(tbl);
@@ -296,7 +296,7 @@ namespace PedidoLojas.Net
 							tbl.Clear();
 							tbl.Add("ItemControle", pbCtrlMov);
 							tbl.Add("CondicaoPgto", Funcoes.glGERALConfig.CondPgtoFreteAVista, false);
-							tbl.Add("Valor", txtFrete.Text, false);
+							tbl.Add("Valor", Convert.ToDouble(txtFrete.Text));
 							
 							Funcoes.glCommander.AtribuirDataOperador(tbl);
 							

@@ -122,11 +122,9 @@ namespace PedidoLojas.Net
             if (fTblMov.Field<double>("ValorAcrescimo") >= fTblMov.Field<double>("ValorJuroFinanceiro"))
             {
                 tblUpdate.Add("ValorAcrescimo",
-                              (fTblMov.Field<double>("ValorAcrescimo") - fTblMov.Field<double>("ValorJuroFinanceiro"))
-                                  .ToString("#,##0.00"), false);
+                              Math.Round(fTblMov.Field<double>("ValorAcrescimo") - fTblMov.Field<double>("ValorJuroFinanceiro"), 2));
                 tblUpdate.Add("ValorNota",
-                              (fTblMov.Field<double>("ValorNota") - fTblMov.Field<double>("ValorJuroFinanceiro"))
-                                  .ToString("#,##0.00"), false);
+                              Math.Round(fTblMov.Field<double>("ValorNota") - fTblMov.Field<double>("ValorJuroFinanceiro"), 2));
             }
             Funcoes.ExecuteService("UPDATE GERAL..Movimento " + tblUpdate.Update(false) + " WHERE Controle = " + pbCtrlMov
                 , "GERAL"

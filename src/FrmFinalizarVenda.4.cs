@@ -174,7 +174,7 @@ namespace PedidoLojas.Net
                     txtPercDesconto.Text = fTblMov.Field<string>("PercDesconto");
                     txtDescAcre.Text = fTblMov.Field<string>("ValorDesconto");
                 }
-                else if (fTblMov.Field<int>("ValorAcrescimo") > 0)
+                else if (fTblMov.Field<double>("ValorAcrescimo") > 0)
                 {
                     cmbAcreDesc.SelectedIndex = 1;
                     txtPercDesconto.Text = fTblMov.Field<string>("PercAcrescimo");

@@ -368,7 +368,7 @@ namespace PedidoLojas.Net
 
                 if (cmbAcreDesc.SelectedIndex == 0)
                 {
-                    RecMov.Add("ValorDesconto", txtDescAcre.Text, false);
+                    RecMov.Add("ValorDesconto", Funcoes.CDec(txtDescAcre.Text));
                     RecMov.Add("PercAcrescimo", 0);
                     RecMov.Add("ValorAcrescimo", 0);
                 }
@@ -377,7 +377,7 @@ namespace PedidoLojas.Net
                 {
                     RecMov.Add("PercDesconto", 0);
                     RecMov.Add("ValorDesconto", 0);
-                    RecMov.Add("ValorAcrescimo", txtDescAcre.Text, false);
+                    RecMov.Add("ValorAcrescimo", Funcoes.CDec(txtDescAcre.Text));
                 }
 
                 Funcoes.glCommander.AtribuirDataOperador(RecMov);
@@ -472,12 +472,8 @@ namespace PedidoLojas.Net
                     Funcoes.ProcuraCadastroGeral(objTxt, "", 1, "");
             }
 
-            // F3 finalises only when the button is enabled and no load is running; the next check
-            // calls Finalizar again on any F3, so an allowed F3 runs it twice.
+            // F3 finalises only when the button is enabled and no load is running.
             if (fTecla == Keys.F3 && cmdFinalizar.Enabled && !fCarregandoValores)
-                Finalizar();
-
-            if (fTecla == Keys.F3)
                 Finalizar();
 
             if (fTecla == Keys.Up)
@@ -588,9 +584,8 @@ namespace PedidoLojas.Net
                 else
                     dtAtualizacaoCadastro = Convert.ToDateTime("01/01/1900");
 
-                // Starts at row 1, so the first payment row is never checked for an outdated
-                // customer record.
-                for (int i = 1; i < fGrid.RowCount; i++)
+                // Every payment row is checked for an outdated customer record.
+                for (int i = 0; i < fGrid.RowCount; i++)
                 {
                     int parcelas = Convert.ToInt32(fGrid.Rows[i].Cells["Parcelas"].Value.ToString());
                     int IndiceFormaPgto = Convert.ToInt32(fGrid.Rows[i].Cells["IndiceFormaPgto"].Value.ToString());

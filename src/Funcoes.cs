@@ -880,6 +880,9 @@ namespace PedidoLojas.Net
             s.AppendLine("Valor pago".PadRight(20, '.') + byValor.ToString("#,##0.00", ptBR).PadLeft(20));
         }
 
+        /// <summary>The NFC-e of the movement: printed, or shown in a preview with byVisualizar.</summary>
+        public static void MontarPDF(double byControle, bool byVisualizar = false) => new NFCe().ImprimirCupomNovo(byControle, byVisualizar);
+
         #endregion
     }
     /// <summary>The conversions of Funcoes called on text, as in txtValor.Text.CDec().</summary>

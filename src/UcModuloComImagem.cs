@@ -14,6 +14,9 @@ namespace PedidoLojas.Net
         public UcModuloComImagem()
 		{
 			InitializeComponent();
+			btMenu.Click += BtModulo_Click;
+			btMenu.MouseEnter += BtModulo_MouseEnter;
+			btMenu.MouseLeave += BtModulo_MouseLeave;
 		}
 
 		/// <summary>

@@ -123,7 +123,7 @@ namespace PedidoLojas.Net.CompumateServico {
             inValue.byPage = byPage;
             inValue.byRows = byRows;
             inValue.byRowCount = byRowCount;
-            OpenClientPageResponse retVal = ((IServico)(this)).OpenClientPage(inValue);
+            OpenClientPageResponse retVal = SemContexto(() => ((IServico)(this)).OpenClientPage(inValue));
             byRowCount = retVal.byRowCount;
             return retVal.OpenClientPageResult;
         }
@@ -133,7 +133,7 @@ namespace PedidoLojas.Net.CompumateServico {
         }
 
         public byte[] OpenClient(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut) {
-            return base.Channel.OpenClient(userName, password, bykey, byGuid, bySql, byTable, byDataBase, byTimeOut);
+            return SemContexto(() => base.Channel.OpenClient(userName, password, bykey, byGuid, bySql, byTable, byDataBase, byTimeOut));
         }
 
         public System.Threading.Tasks.Task<byte[]> OpenClientAsync(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut) {
@@ -141,7 +141,7 @@ namespace PedidoLojas.Net.CompumateServico {
         }
 
         public void ExecuteClient(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut) {
-            base.Channel.ExecuteClient(userName, password, bykey, byGuid, bySql, byTable, byDataBase, byTimeOut);
+            SemContexto(() => { base.Channel.ExecuteClient(userName, password, bykey, byGuid, bySql, byTable, byDataBase, byTimeOut); return 0; });
         }
 
         public System.Threading.Tasks.Task ExecuteClientAsync(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut) {
@@ -149,7 +149,7 @@ namespace PedidoLojas.Net.CompumateServico {
         }
 
         public long ExecuteClientID(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut) {
-            return base.Channel.ExecuteClientID(userName, password, bykey, byGuid, bySql, byTable, byDataBase, byTimeOut);
+            return SemContexto(() => base.Channel.ExecuteClientID(userName, password, bykey, byGuid, bySql, byTable, byDataBase, byTimeOut));
         }
 
         public System.Threading.Tasks.Task<long> ExecuteClientIDAsync(string userName, string password, int bykey, System.Guid byGuid, string bySql, string byTable, string byDataBase, int byTimeOut) {
@@ -188,5 +188,18 @@ namespace PedidoLojas.Net.CompumateServico {
             return base.Channel.PutFileAsync(userName, password, byKey, byName, byPath, byDateTime, byFile);
         }
         
+        // Under Mono the HTTP channel completes a request through the caller's
+        // SynchronizationContext, so a call made on the UI thread would wait for itself; the
+        // calls run with none.
+        private static T SemContexto<T>(System.Func<T> byChamada) {
+            System.Threading.SynchronizationContext contexto = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return byChamada();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(contexto);
+            }
+        }
     }
 }

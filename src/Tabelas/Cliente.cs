@@ -126,7 +126,7 @@ namespace PedidoLojas.Net.Tabelas
             sSQL += " Forcli.DataCadastro, Forcli.NaoProtestar, Forcli.Inativo, Forcli.Convenio, Forcli.Natureza, Forcli.Filial, Forcli.Tipo,";
             sSQL += " Forcli.CondicaoPgto, Forcli.SituacaoCC, Forcli.Transportadora, Forcli.Banco, Forcli.Rota, Forcli.Vendedor, Forcli.Grupo,";
             sSQL += " Forcli.EnderecoEnt, Forcli.EnderecoCob, Forcli.EnderecoRed, Forcli.TextoNF, Forcli.ObservacoesNF, Forcli.Nacionalidade,";
-            sSQL += " Forcli.Naturalidade, Forcli.Sexo, Forcli.Pai, Forcli.Mae, Forcli.ConjugeCodigo, Forcli.Conjuge, Forcli.ConjugeCPF,";
+            sSQL += " Forcli.Naturalidade, Forcli.Sexo, Forcli.Pai, Forcli.Mae, Forcli.EstadoCivil, Forcli.ConjugeCodigo, Forcli.Conjuge, Forcli.ConjugeCPF,";
             sSQL += " Forcli.ConjugeRG, Forcli.ConjugeProfissao, Forcli.ConjugeFone, Forcli.ConjugeDataNasc, Forcli.DataNasc, Forcli.RefPessoais,";
             // ISNULL keeps each joined name as '' instead of NULL when the referenced code has no
             // matching row. For example, a Vendedor code that no longer exists still loads, with
@@ -299,7 +299,9 @@ namespace PedidoLojas.Net.Tabelas
                 Sexo = tblForcli.Field<string>("Sexo");
                 Pai = tblForcli.Field<string>("Pai");
                 Mae = tblForcli.Field<string>("Mae");
+                EstadoCivil = tblForcli.Field<int>("EstadoCivil");
                 Conjuge = tblForcli.Field<int>("ConjugeCodigo");
+                ConjugeNome = tblForcli.Field<string>("ConjugeNome");
                 ConjNome = tblForcli.Field<string>("Conjuge");
                 ConjCPF = tblForcli.Field<string>("ConjugeCPF");
                 ConjRG = tblForcli.Field<string>("ConjugeRG");
@@ -387,6 +389,7 @@ namespace PedidoLojas.Net.Tabelas
                 Sexo = "";
                 Pai = "";
                 Mae = "";
+                EstadoCivil = 0;
                 Conjuge = 0;
                 ConjugeNome = "";
                 ConjNome = "";

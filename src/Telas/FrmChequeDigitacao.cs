@@ -107,8 +107,78 @@ namespace PedidoLojas.Net.Telas
 
         private void CmdConfirma_Click(object sender, System.EventArgs e)
         {
+            if (!this.IncluirCheque())
+                return;
             if (this.Verificar())
             {
+                this.GravarCheques();
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// The cheque in the fields (a number and a value) joins the list as a row not saved yet
+        /// (Controle 0), which Verificar checks with the others; the fields are cleared and the
+        /// value offered next is what the cheques still lack. False when its due date is invalid.
+        /// </summary>
+        private bool IncluirCheque()
+        {
+            if (Funcoes.CLng(this.txtCheque.Text) == 0 || Funcoes.CDec(this.txtValor.Text) == 0)
+                return true;
+            if (!Funcoes.IsDate(this.txtDataVcto.Text))
+            {
+                MessageBox.Show("Data Vcto inválida !", "Compumate", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.txtDataVcto.Focus();
+                return false;
+            }
+
+            DataTable byTabela = this.ucGrid.getTabela().DataTable;
+            DataRow byLinha = byTabela.NewRow();
+            byLinha["Controle"] = 0;
+            byLinha["Parcela"] = "Cheque";
+            byLinha["Banco"] = Funcoes.CLng(this.txtBanco.Text);
+            byLinha["Agencia"] = Funcoes.CLng(this.txtAgencia.Text);
+            byLinha["Cheque"] = Funcoes.CLng(this.txtCheque.Text);
+            byLinha["Conta"] = Funcoes.CLng(this.txtConta.Text);
+            byLinha["DataVcto"] = Funcoes.CDate(this.txtDataVcto.Text);
+            byLinha["Valor"] = Funcoes.CDec(this.txtValor.Text);
+            byLinha["Serie"] = this.txtSerie.Text;
+            byLinha["cmc7"] = this.txtConsultaCMC7.Text.Trim();
+            byLinha["TipoCheque"] = Funcoes.CInt(this.cmbTipoCheque.Text.Substring(0, 1));
+            byLinha["Emitente"] = this.txtCliente.Text;
+            byLinha["NomeEmitente"] = this.txtNomeCliente.Text;
+            byTabela.Rows.Add(byLinha);
+
+            decimal byTotal = 0;
+            foreach (DataRow byRow in byTabela.Rows)
+                byTotal += Funcoes.CDec(byRow["Valor"]);
+            this.txtValorTotal.Text = byTotal.ToString("N2");
+            this.txtValor.Text = (fTotal > byTotal ? fTotal - byTotal : 0).ToString("N2");
+            this.LimparCh();
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the list's rows not saved yet (Controle 0) as Cheques of this order (Nivel 1) or
+        /// installment (ControleExterno), with the branch and date of the entry.
+        /// </summary>
+        private void GravarCheques()
+        {
+            foreach (DataGridViewRow byRow in this.fGrid.Rows)
+            {
+                if (Convert.ToDouble(byRow.Cells["Controle"].Value) != 0)
+                    continue;
+                fSQL.Clear();
+                fSQL.Add("ControleExterno", fControle);
+                fSQL.Add("Nivel", fNivel);
+                fSQL.Add("Filial", fFilialPadrao);
+                fSQL.Add("Data", fDataLcto);
+                foreach (string byCampo in new[] { "Banco", "Agencia", "Cheque", "Conta", "DataVcto", "Valor", "Serie", "cmc7", "TipoCheque", "NomeEmitente" })
+                    fSQL.Add(byCampo, byRow.Cells[byCampo].Value);
+                fSQL.Add("Documento", byRow.Cells["Emitente"].Value);
+                Funcoes.glCommander.AtribuirDataOperador(fSQL);
+                fSQL.Add("Controle", "@Controle", true);
+                Funcoes.ExecuteServiceID("INSERT INTO Cheques " + fSQL.Insert(false), "GERAL", System.Guid.NewGuid());
             }
         }
 
@@ -197,9 +267,9 @@ namespace PedidoLojas.Net.Telas
                 byAquivoCMC7 += ">";
                 byAquivoCMC7 += this.txtBanco.Text.Substring(18, 12);
                 byAquivoCMC7 += ":";
-                // After a line that validates, the read fields are reset to their defaults. After
-                // a rejected line, C1 to C3 are computed from whatever the fields hold.
-                if (this.ValidarCmc7(byAquivoCMC7))
+                // After a rejected line the read fields are reset to their defaults. After a line
+                // that validates, C1 to C3 are computed from the fields it filled.
+                if (!this.ValidarCmc7(byAquivoCMC7))
                     this.LimparCh();
                 else
                     this.c123();
@@ -221,9 +291,9 @@ namespace PedidoLojas.Net.Telas
             int byTempI;
             long byTempL;
             // The part compared against the recomputed line skips the leading space, so both sides
-            // are 34 characters long.
+            // are 34 characters long. The line read is shown in the CMC7 box.
             byAquivoCMC7Truncado = bySerial.Substring(1, 34);
-            txtCliente.Text = " " + byAquivoCMC7Truncado;
+            txtConsultaCMC7.Text = " " + byAquivoCMC7Truncado;
             // A '?' in the line is a character the reader could not read. It is rejected before
             // any numeric parsing.
             if (byAquivoCMC7Truncado.Contains("?"))
@@ -558,6 +628,7 @@ namespace PedidoLojas.Net.Telas
             fTecla = e.KeyCode;
             if (e.KeyCode == Keys.F3)
             {
+                this.CmdConfirma_Click(sender, e);
             }
 
             // F4 opens the general search for the focused TextBoxEx only. Other controls ignore
@@ -807,6 +878,12 @@ namespace PedidoLojas.Net.Telas
 
             ucGrid.SetUsarAguarde();
             ucGrid.SetAtualizarGrid(Funcoes.glSql1, "Cheques", "GERAL", 1000, "");
+            // With no cheque there is no row to read the total and the linked cheque from.
+            if (ucGrid.getTabela().EOF)
+            {
+                txtValorTotal.Text = "0,00";
+                return;
+            }
             txtValorTotal.Text = ucGrid.getTabela().Field<decimal>("ValorTotal").ToString("N2");
 
             if (ucGrid.getTabela().Field<int>("ChequeVinculo") == 0)
@@ -824,9 +901,9 @@ namespace PedidoLojas.Net.Telas
         }
 
         /// <summary>
-        /// Fixed, read-only columns bound by DataPropertyName. Controle has width 0 to stay hidden
-        /// while still being readable by the Delete key handler. Verificar reads cells by position,
-        /// so column order matters.
+        /// Fixed, read-only columns bound by DataPropertyName. Controle is hidden (a width of 0 is
+        /// below the column's minimum) while still being readable by the Delete key handler.
+        /// Verificar reads cells by position, so column order matters.
         /// </summary>
         private void MontarGrid()
         {
@@ -855,7 +932,7 @@ namespace PedidoLojas.Net.Telas
             fGrid.Columns["Controle"].ReadOnly = true;
             fGrid.Columns["Controle"].DataPropertyName = "Controle";
             fGrid.Columns["Controle"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            fGrid.Columns["Controle"].Width = 0;
+            fGrid.Columns["Controle"].Visible = false;
 
             fGrid.Columns.Add("Parcela", "Parcela");
             fGrid.Columns["Parcela"].ReadOnly = true;
@@ -2260,6 +2337,7 @@ namespace PedidoLojas.Net.Telas
             Controls.Add(lbl);
             Font = new System.Drawing.Font("Segoe UI", 9F);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            KeyPreview = true;
             Name = "FrmChequeDigitacao";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Digitação de Cheques";

@@ -413,7 +413,7 @@ namespace PedidoLojas.Net.Telas
 				xJuros = 0;
 				xValor = 0;
 
-				for (int x = 0; x < fGrid.RowCount - 1; x++)
+				for (int x = 0; x < fGrid.RowCount; x++)
 				{
 					if (Convert.ToBoolean(fGrid.Rows[x].Cells["PgtoComJuro"].Value) || Convert.ToBoolean(fGrid.Rows[x].Cells["PgtoSemJuro"].Value))
 					{

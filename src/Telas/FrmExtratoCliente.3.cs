@@ -25,7 +25,7 @@ namespace PedidoLojas.Net.Telas {
             string impNota = "";
 
             // Processa todas as linhas do grid
-            for (var i = 0; i < fGrid.RowCount - 1; i++)
+            for (var i = 0; i < fGrid.RowCount; i++)
             {
                 var pgtoComJuro = Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoComJuro"].Value);
                 var pgtoSemJuro = Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoSemJuro"].Value);
@@ -190,9 +190,10 @@ namespace PedidoLojas.Net.Telas {
                     fSQL.Add("Comentario", "LIQUIDADO POR VALE CREDITO NUM " + bTemp0007.Field<string>("NumVale"), false);
                     fSQL.Add("ControleOrigemParcela", bTemp0007.Field<int>("NumVale"));
                     Funcoes.glCommander.AtribuirDataOperador(fSQL);
+                    fSQL.Add("Controle", "@Controle", false);
 
-                    Funcoes.ExecuteService(
-                        "INSERT INTO TituloParcelas " + fSQL.Insert(false),
+                    Funcoes.ExecuteServiceID(
+                        "INSERT INTO TituloParcelas " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"),
                         "CRP0001", Guid.NewGuid()
                     );
 
@@ -235,17 +236,18 @@ namespace PedidoLojas.Net.Telas {
                     fSQL.Add("ECF", Funcoes.glTermECF);
                     fSQL.Add("Terminal", Funcoes.glTerminalCodigo);
                     Funcoes.glCommander.AtribuirDataOperador(fSQL);
+                    fSQL.Add("Controle", "@Controle", false);
 
-                    Funcoes.ExecuteService(
-                        "INSERT INTO TituloParcelas " + fSQL.Insert(false), "CRP0001", Guid.NewGuid());
+                    Funcoes.ExecuteServiceID(
+                        "INSERT INTO TituloParcelas " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"), "CRP0001", Guid.NewGuid());
 
                     if (valorJuroRest > 0)
                     {
                         fSQL.Add("Tipo", Funcoes.glGERALConfig.TipoJuroAberto, false);
                         fSQL.Add("Valor", valorJuroRest);
                         fSQL.Add("Comentario", "Juros calculados ate o dia " + DateTime.Now.ToString("dd/MM/yyyy"), false);
-                        Funcoes.ExecuteService(
-                            "INSERT INTO TituloParcelas " + fSQL.Insert(false), "CRP0001", Guid.NewGuid());
+                        Funcoes.ExecuteServiceID(
+                            "INSERT INTO TituloParcelas " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"), "CRP0001", Guid.NewGuid());
                     }
                 }
 
@@ -366,7 +368,7 @@ namespace PedidoLojas.Net.Telas {
         private void GridValorAlterado() {
             decimal bTotal = 0;
             var i = 0;
-            for (var n = 0; n < fGrid.RowCount - 1; n++)
+            for (var n = 0; n < fGrid.RowCount; n++)
             {
                 var cellSaldoParcela = fGrid.Rows[n].Cells["SaldoParcela"];
                 var cellJuroAtraso = fGrid.Rows[n].Cells["JuroAtraso"];
@@ -450,7 +452,7 @@ namespace PedidoLojas.Net.Telas {
                 decimal novoJuro = Convert.ToDecimal((Convert.ToDecimal(bValRateio) * relativo).ToString("0.00"));
                 totalTemporario += novoJuro;
 
-                if (fTbl.AbsolutePosition == fTbl.RecordCount)
+                if (fTbl.AbsolutePosition == fTbl.RecordCount - 1)
                     novoJuro += Convert.ToDecimal(bValRateio) - totalTemporario;
 
                 fSQL.Clear();

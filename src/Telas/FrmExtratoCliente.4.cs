@@ -28,8 +28,7 @@ namespace PedidoLojas.Net.Telas
             }
             else
             {
-                // A grid with one row or fewer is treated as holding no instalments.
-                if (fGrid.RowCount <= 1) return;
+                if (fGrid.RowCount == 0) return;
 
                 string vModo = Interaction.InputBox("Informe qual modo de 'ATÉ O VALOR' deseja usar ?" + Environment.NewLine +
                                                       "1 - Modo Padrão" + Environment.NewLine + "2 - Modo Avançado", "Modo Até Valor", "1");
@@ -170,7 +169,7 @@ namespace PedidoLojas.Net.Telas
 
         private void ChkSomenteAberto_Click(object sender, EventArgs e)
         {
-            if (fGrid.Rows.Count > 1)
+            if (fGrid.Rows.Count > 0)
             {
                 if (chkSomenteAberto.Checked)
                     AtualizaGrid();
@@ -190,7 +189,7 @@ namespace PedidoLojas.Net.Telas
             // The choice is saved as the default for the next time the screen opens.
             if (chkComProduto.Checked) Funcoes.GravaEntradaPadrao("ExtratoClienteVerProduto", "1");
             if (!chkComProduto.Checked) Funcoes.GravaEntradaPadrao("ExtratoClienteVerProduto", "0");
-            if (fGrid.RowCount > 1)
+            if (fGrid.RowCount > 0)
             {
                 if (chkComProduto.Checked)
                 {

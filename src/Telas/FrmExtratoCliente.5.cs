@@ -319,10 +319,8 @@ namespace PedidoLojas.Net.Telas
             if (pbConsultaBarra != "")
             {
                 string[] wRetirar = pbConsultaBarra.Split(new char[] { Convert.ToChar(",") });
-                // The split count plus one is compared against RowCount, so two scanned codes such
-                // as "A,B" give 2 parts and match only a grid with 3 rows. An empty
-                // pbConsultaBarra skips the check entirely.
-                if (wRetirar.Length + 1 != fGrid.RowCount)
+                // An empty pbConsultaBarra skips the check entirely.
+                if (wRetirar.Length != fGrid.RowCount)
                 {
                     // This loop ends only when OK is pressed. Cancel, which is the default button,
                     // just shows the warning again, so the user cannot dismiss it without

@@ -23,9 +23,7 @@ namespace PedidoLojas.Net.Telas
             DateTime DataVcto;
             decimal apagarTotal, JuroTotal;
 
-            // Both grid loops start at row 1 and stop before the last row, so the first row and
-            // the final row are never settled here.
-            for(int i = 1; i < fGrid.RowCount - 1; i += 1)
+            for(int i = 0; i < fGrid.RowCount; i += 1)
             {
                 if(Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoComJuro"].Value) || Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoSemJuro"].Value))
                 {
@@ -53,7 +51,7 @@ namespace PedidoLojas.Net.Telas
             DataVcto = DateTime.Now;
             apagarTotal = 0;
             JuroTotal = 0;
-            for(int i = 1; i < fGrid.RowCount - 1; i += 1)
+            for(int i = 0; i < fGrid.RowCount; i += 1)
             {
                 if(Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoComJuro"].Value) || Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoSemJuro"].Value))
                 {
@@ -229,18 +227,17 @@ namespace PedidoLojas.Net.Telas
                             return false;
                         }
                         // Only a stored CentroIntegracao of 1 is carried over, as 2. Any other
-                        // value leaves 0. Likewise only operator code 1 is kept.
+                        // value leaves 0.
                         if(fTbl.Field<int>("CentroIntegracao") == 1)
                             TipoCentroIntegracao = fTbl.Field<int>("CentroIntegracao") + 1;
-                        // DataCompetencia is used when IsNull reports it as set. Otherwise the
-                        // installment's own date is used. DataPerido stays "" when the batch
-                        // returns no row.
-                        if(Funcoes.IsNull((object)fTbl.Field<DateTime>("DataCompetencia")))
+                        // DataCompetencia is used when it is set. Otherwise the installment's own
+                        // date is used. DataPerido stays "" when the batch returns no row.
+                        if(fTbl.Field<DateTime>("DataCompetencia") != DateTime.MinValue)
                             DataPerido = fTbl.Field<DateTime>("DataCompetencia").ToString("dd/MM/yyyy");
                         else
                             DataPerido = fTbl.Field<DateTime>("DataParc").ToString("dd/MM/yyyy");
 
-                        if(fTbl.Field<int>("CodigoOperadoraCartao") == 1)
+                        if(fTbl.Field<int>("CodigoOperadoraCartao") > 0)
                             CodigoOperadoraCartao = fTbl.Field<int>("CodigoOperadoraCartao");
                     }
 
@@ -378,12 +375,10 @@ namespace PedidoLojas.Net.Telas
 
                         if(chkComprovante.Checked == false)
                         {
-                            // Se extrato cliente chkJuntarComprovanteNaoFiscal estiver com a opção de juntar o comprovante conforme a data do pagamento
-                            if(Funcoes.glGERALConfig.ExtratoClientechkJuntarComprovanteNaoFiscalConformeDataPgto == "1")
+                            // Sem a opção de juntar o comprovante conforme a data do pagamento, um comprovante por parcela
+                            if(Funcoes.glGERALConfig.ExtratoClientechkJuntarComprovanteNaoFiscalConformeDataPgto == "0")
                             {
-                                // The loop starts at 1, so txtVias of N prints N-1 copies. The
-                                // same applies to the combined receipt and the slip receipts.
-                                for(int j = 1; j < Funcoes.CInt(txtVias.Text); j += 1)
+                                for(int j = 1; j <= Funcoes.CInt(txtVias.Text); j += 1)
                                 {
                                     Funcoes.ImprimirComprovantePgtoNaoFiscal(Filial, PagoValor, Titulo, Parcela, Forcli, Nome, DateTime.Now.ToString("dd/MM/yyyy"), DataVcto.ToString("dd/MM/yyyy"), PagoComJuroAberto, 0, "", "");
                                 }
@@ -394,14 +389,14 @@ namespace PedidoLojas.Net.Telas
             }
 
             // When the join-by-date setting is on, one combined receipt is printed with the totals
-            // and the title list, in addition to the per-row receipts above.
+            // and the title list instead of the per-row receipts above.
             if(cmbRecPag.Text == "Receber")
             {
                 if(chkComprovante.Checked == false)
                 {
                     if(Funcoes.glGERALConfig.ExtratoClientechkJuntarComprovanteNaoFiscalConformeDataPgto == "1")
                     {
-                        for(int j = 1; j < Funcoes.CInt(txtVias.Text); j += 1)
+                        for(int j = 1; j <= Funcoes.CInt(txtVias.Text); j += 1)
                             Funcoes.ImprimirComprovantePgtoNaoFiscal(Filial, apagarTotal, 0, 0, Forcli, Nome, DateTime.Now.ToString("dd/MM/yyyy"), DataVcto.ToString("dd/MM/yyyy"), JuroTotal, 0, Titulos, "");
                     }
                 }
@@ -448,15 +443,14 @@ namespace PedidoLojas.Net.Telas
         }
 
         /// <summary>
-        /// Settles checked slip rows. Unlike Liquidar, this loop starts at row 0, and the Controle
-        /// column holds the MovtoBanco code. The first missing slip stops the loop, and the rows
-        /// before it stay settled.
+        /// Settles checked slip rows. The Controle column holds the MovtoBanco code. The first
+        /// missing slip stops the loop, and the rows before it stay settled.
         /// </summary>
         private void LiquidarBloquetos()
         {
             var fExtratoCC = new Recordset();
 
-            for(int i = 0; i < fGrid.RowCount - 1; i += 1)
+            for(int i = 0; i < fGrid.RowCount; i += 1)
             {
                 if(Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoComJuro"].Value) || Convert.ToBoolean(fGrid.Rows[i].Cells["PgtoSemJuro"].Value))
                 {
@@ -511,7 +505,7 @@ namespace PedidoLojas.Net.Telas
                     {
                         if(chkComprovante.Checked == false)
                         {
-                            for(int j = 1; j < Funcoes.CInt(txtVias.Text); j += 1)
+                            for(int j = 1; j <= Funcoes.CInt(txtVias.Text); j += 1)
                                 Funcoes.ImprimirComprovantePgtoNaoFiscal(Filial, PagoValor, Titulo, Parcela, Forcli, Nome, DateTime.Now.ToString("dd/MM/yyyy"), Funcoes.CDate(DataVcto).ToString("dd/MM/yyyy"), 0, 0, "", "");
                         }
                         // Complemento is built but not passed anywhere in the code shown.

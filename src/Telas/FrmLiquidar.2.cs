@@ -224,7 +224,7 @@ namespace PedidoLojas.Net.Telas
                                 }
                             }
 
-                            if (Funcoes.glOperRenegValorBaixo > 0 && txtParcelas.Text.CInt() > Funcoes.glOperRenegMaxParc)
+                            if (Funcoes.glOperRenegMaxParc > 0 && txtParcelas.Text.CInt() > Funcoes.glOperRenegMaxParc)
                             {
                                 MessageBox.Show("Operador não tem permissão para renegociar com essa quantidade de parcelas.", "Vendamax", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 

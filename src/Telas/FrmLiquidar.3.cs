@@ -34,14 +34,12 @@ namespace PedidoLojas.Net.Telas
             //Monta o texto do termo de reconhecimento de divida
             string byTexto = "";
             byTexto = byTexto + new string(' ', 10) + "Eu, " + rst.Field<string>("RazaoSocial") + ", brasileiro(a), portador(a) do CPF nº " + rst.Field<string>("Documento") + ", residente e domiciliado(a) no endereço " + rst.Field<string>("Endereco") + ", nº " + rst.Field<string>("NumeroEndereco") + ", no bairro " + rst.Field<string>("Bairro") + ", na cidade de " + rst.Field<string>("Cidade");
-            // The debt amount is the total minus the down payment. Substring(1, Length - 2) drops
-            // the first and last characters of fTextoTitulos, so it needs at least two characters
-            // or it throws.
-            byTexto = byTexto + ", declaro estar de acordo com a divida que tenho no valor total de R$ " + (Funcoes.CDec(txtValor.Text) - Funcoes.CDec(txtValorEntrada.Text)).ToString("#,###,##0.00") + " (" + Funcoes.ConversorExtenso.Extenso(Funcoes.CDec(txtValor.Text) - Funcoes.CDec(txtValorEntrada.Text), 0) + "), referente aos carnês " + fTextoTitulos.Substring(1, fTextoTitulos.Length - 2) + ".";
+            // The debt amount is the total minus the down payment. fTextoTitulos ("12/1, 13/2, ")
+            // loses its trailing ", ", so it needs at least two characters or it throws.
+            byTexto = byTexto + ", declaro estar de acordo com a divida que tenho no valor total de R$ " + (Funcoes.CDec(txtValor.Text) - Funcoes.CDec(txtValorEntrada.Text)).ToString("#,###,##0.00") + " (" + Funcoes.ConversorExtenso.Extenso(Funcoes.CDec(txtValor.Text) - Funcoes.CDec(txtValorEntrada.Text), 0) + "), referente aos carnês " + fTextoTitulos.Substring(0, fTextoTitulos.Length - 2) + ".";
 
-            // GetData() is sliced at index 1 for two characters to get the day. This relies on the
-            // control's text layout having one leading character before the day.
-            byTexto = byTexto + " Valor este a ser pago em " + txtParcelas.Text + " parcelas, no valor de R$ " + (fValorParcela + fDif).ToString("#,###,##0.00") + " cada uma, estas serão pagas com o primeiro vencimento no dia " + ucDataVcto.GetData().Substring(1, 2) + " de " + Funcoes.CDate(ucDataVcto.GetData()).ToString("MMMM") + " de " + Funcoes.CDate(ucDataVcto.GetData()).ToString("yyyy") + ", e subseqüentes pagamentos mensais até a quitação total da divida.";
+            // The day is the first two characters of GetData() ("dd/MM/yyyy").
+            byTexto = byTexto + " Valor este a ser pago em " + txtParcelas.Text + " parcelas, no valor de R$ " + (fValorParcela + fDif).ToString("#,###,##0.00") + " cada uma, estas serão pagas com o primeiro vencimento no dia " + ucDataVcto.GetData().Substring(0, 2) + " de " + Funcoes.CDate(ucDataVcto.GetData()).ToString("MMMM") + " de " + Funcoes.CDate(ucDataVcto.GetData()).ToString("yyyy") + ", e subseqüentes pagamentos mensais até a quitação total da divida.";
             byTexto = byTexto + " Caso tenha valores em cartório, a quitação só se dará após o recebimento dos valores referente ao total dos débitos junto ao mesmo.";
 
             //Verifico se o valor está preenchido

@@ -119,7 +119,7 @@ namespace PedidoLojas.Net.Telas
 
       txtSituacaoParcela.ListaPesquisa = "SITUACAO";
       txtSituacaoParcela.Sql = "SELECT * FROM Situacao WHERE Codigo = ?";
-      txtSituacaoParcela.txtNome = this.txtNomeSituacao;
+      txtSituacaoParcela.txtNome = this.txtNomeSituacaoParcela;
       txtSituacaoParcela.Base = "GERAL";
       txtSituacaoParcela.Service = (object) Funcoes.glServico;
       txtSituacaoParcela.TextChanged += (s, ev) =>

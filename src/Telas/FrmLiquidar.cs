@@ -93,21 +93,29 @@ namespace PedidoLojas.Net.Telas
         internal TextBoxEx txtNomeForcli;
         internal TextBoxEx txtForcli;
 
-        public int pbTipo { get; set; } = 0;
-        public int pbForcli { get; set; } = 0;
+        // The pieces read the inputs as f* fields; callers and FrmCartaoOperadora set them as pb*.
+        private int fTipo = 0, fForcli = 0, fRecPag = 0, fComJuro = 0, fCartaoOperadora = 0, fViasComprovante = 0, fNumParcCartao = 0;
+        private bool fContabil = false;
+        private string fTemp = "";
+        private decimal fValorDesconto = 0, fValorSelecao = 0, fValorJuro = 0;
+        private string[] fVetDataCartao;
+        private FrmExtratoCliente fFrmExtrato;
 
-        public bool pbContabil { get; set; } = false;
-        public string pbTemp { get; set; }
-        public int pbRecPag { get; set; }
-        public decimal pbValorDesconto { get; set; } = 0;
-        public int pbComJuro { get; set; } = 0;
-        public decimal pbValorSelecao { get; set; }
-        public decimal pbValorJuro { get; set; }
-        public int pbCartaoOperadora { get; set; }
-        public int pbViasComprovante { get; set; }
-        public int pbNumParcCartao { get; set; } = 0;
-        public string[] pbVetDataCartao { get; set; }
-        public FrmExtratoCliente pbFrmExtrato { get; set; } 
+        public int pbTipo { get => fTipo; set => fTipo = value; }
+        public int pbForcli { get => fForcli; set => fForcli = value; }
+
+        public bool pbContabil { get => fContabil; set => fContabil = value; }
+        public string pbTemp { get => fTemp; set => fTemp = value; }
+        public int pbRecPag { get => fRecPag; set => fRecPag = value; }
+        public decimal pbValorDesconto { get => fValorDesconto; set => fValorDesconto = value; }
+        public int pbComJuro { get => fComJuro; set => fComJuro = value; }
+        public decimal pbValorSelecao { get => fValorSelecao; set => fValorSelecao = value; }
+        public decimal pbValorJuro { get => fValorJuro; set => fValorJuro = value; }
+        public int pbCartaoOperadora { get => fCartaoOperadora; set => fCartaoOperadora = value; }
+        public int pbViasComprovante { get => fViasComprovante; set => fViasComprovante = value; }
+        public int pbNumParcCartao { get => fNumParcCartao; set => fNumParcCartao = value; }
+        public string[] pbVetDataCartao { get => fVetDataCartao; set => fVetDataCartao = value; }
+        public FrmExtratoCliente pbFrmExtrato { get => fFrmExtrato; set => fFrmExtrato = value; }
         /// <summary>
         /// Set false until the form has been activated for the first time, so one-time setup in
         /// Activated can be told apart from later reactivations.

@@ -32,7 +32,7 @@ namespace PedidoLojas.Net.Telas
         private UcModuloComImagem NovoTile(string byTexto, Bitmap byImagem)
         {
             UcModuloComImagem tile = new UcModuloComImagem();
-            tile.DefinirComprimento(pnlMenu.ClientSize.Width - 6);
+            tile.DefinirComprimento(pnlMenu.ClientSize.Width - 12);
             tile.addTexto(byTexto, 10);
             tile.AddImage(byImagem, 5);
             tile.EsticarImagem();

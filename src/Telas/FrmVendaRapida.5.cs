@@ -520,7 +520,7 @@ namespace PedidoLojas.Net.Telas
                         if (byPrincipal == 1)
                         {
                             if (fTbl.Field<double>("CtrlPrincipal") > 0)
-                                Funcoes.ExecuteServiceID("UPDATE MovimentoVendedor " + mTabela.Update(false) + " WHERE Principal = 1 AND ItemControle = " + fTbl.Field<double>("CtrlPrincipal").ToString(), "GERAL", Guid.NewGuid());
+                                Funcoes.ExecuteServiceID("UPDATE MovimentoVendedor " + mTabela.Update(false) + " WHERE Principal = 1 AND Controle = " + fTbl.Field<double>("CtrlPrincipal").ToString(), "GERAL", Guid.NewGuid());
                             else
                             {
                                 mTabela.Add("Controle", "@Controle", false);

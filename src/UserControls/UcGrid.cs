@@ -158,6 +158,12 @@ namespace PedidoLojas.Net.UserControls
             return dgvLista;
         }
 
+        /// <summary>The Recordset of the page on show (the grid's rows), positioned on its first row.</summary>
+        public Recordset getTabela()
+        {
+            return fTblLista;
+        }
+
         public ucPictureBox GetPictureBox()
         {
             return ucPictureBoxProduto;
