@@ -6,6 +6,7 @@
 #   bash stubs/servicos.sh stop    stop both
 # Settings (environment): PEDIDOLOJAS_DADOS  data folder   (default $HOME/.local/share/pedidolojas)
 #                         PEDIDOLOJAS_PORTA  MariaDB port  (default 3307; the service's App.config names it too)
+#                         PEDIDOLOJAS_PORTASERVICO  the service's port (default 8731, as the program's App.config)
 set -e
 RAIZ="$(cd "$(dirname "$0")/.." && pwd)"
 DADOS="${PEDIDOLOJAS_DADOS:-$HOME/.local/share/pedidolojas}"
@@ -14,7 +15,7 @@ BANCO="$DADOS/mariadb"
 SOCKET="$DADOS/mariadb.sock"
 PIDBANCO="$DADOS/mariadb.pid"
 PIDSERVICO="$DADOS/servico.pid"
-PORTASERVICO=8731
+PORTASERVICO="${PEDIDOLOJAS_PORTASERVICO:-8731}"
 
 responde() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
@@ -62,7 +63,7 @@ if ! responde "$PORTASERVICO"; then
         dotnet build "$RAIZ/stubs/Servico/Servico.csproj" > "$DADOS/servico-build.log" 2>&1
         EXE="$RAIZ/stubs/Servico/bin/Debug/net48/Servico.exe"
     fi
-    PEDIDOLOJAS_PORTA="$PORTA" nohup mono "$EXE" > "$DADOS/servico.log" 2>&1 &
+    PEDIDOLOJAS_PORTA="$PORTA" PEDIDOLOJAS_SERVICO="http://127.0.0.1:$PORTASERVICO/Servico" nohup mono "$EXE" > "$DADOS/servico.log" 2>&1 &
     echo $! > "$PIDSERVICO"
     for i in $(seq 120); do responde "$PORTASERVICO" && break; sleep 0.5; done
     responde "$PORTASERVICO" || { echo "O serviço não respondeu (veja $DADOS/servico.log)" >&2; exit 1; }

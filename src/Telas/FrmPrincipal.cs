@@ -22,7 +22,10 @@ namespace PedidoLojas.Net.Telas
             lblOperador.Text = "Operador: " + Funcoes.glOperCodigo + " - " + Funcoes.glOperNome + "   Terminal: " + Funcoes.glTerminalCodigo;
 
             AdicionarModulo("Pedido Lojas", Resources.logo);
+            AdicionarTela("Venda Rápida", Resources.shoping_cart_26, () => new FrmVendaRapida());
             AdicionarTela("Pedidos", Resources.shoping_cart_26, () => new FrmListaPedido());
+            AdicionarTela("Clientes", Resources.Cliente, () => new FrmListaCliente { pbNomeLista = "Forcli" });
+            AdicionarTela("Extrato do Cliente", Resources.Cliente, () => new FrmExtratoCliente());
             AdicionarTela("Devolução", Resources.Estoque24, () => new FrmDevolucao());
             AdicionarTela("Boletim de Caixa", Resources.Home, () => new FrmBoletimCaixa());
             AdicionarTela("Configurações", Resources.ConfigUsuario, () => new PedidoLojas.Net.FrmConfig());

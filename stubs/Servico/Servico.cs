@@ -149,7 +149,7 @@ namespace Servico
 
         static void Main(string[] args)
         {
-            string endereco = ConfigurationManager.AppSettings["Endereco"] ?? "http://127.0.0.1:8731/Servico";
+            string endereco = Environment.GetEnvironmentVariable("PEDIDOLOJAS_SERVICO") ?? ConfigurationManager.AppSettings["Endereco"];
             var cs = new MySqlConnectionStringBuilder(ConfigurationManager.AppSettings["Conexao"]);
             string porta = Environment.GetEnvironmentVariable("PEDIDOLOJAS_PORTA");
             if (!string.IsNullOrEmpty(porta)) cs.Port = uint.Parse(porta);
