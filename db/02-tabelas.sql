@@ -94,11 +94,18 @@ CREATE TABLE GERAL.`Cheques` (
     `NomeEmitente` VARCHAR(255) DEFAULT '',
     `Serie` VARCHAR(255) DEFAULT '',
     `TipoCheque` INT DEFAULT 0,
-    `Valor` DECIMAL(18,4) DEFAULT 0
+    `Valor` DECIMAL(18,4) DEFAULT 0,
+    `Nivel` INT DEFAULT 0,
+    `Filial` INT DEFAULT 0,
+    `Data` DATETIME,
+    `OperadorAlt` INT DEFAULT 0,
+    `DataAlt` DATETIME,
+    `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`ChequesCliente` (
     `Documento` VARCHAR(255) DEFAULT '',
-    `Nome` VARCHAR(255) DEFAULT ''
+    `Nome` VARCHAR(255) DEFAULT '',
+    `Situacao` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`ChequesVinculo` (
     `Controle` DOUBLE DEFAULT 0,
@@ -168,7 +175,8 @@ CREATE TABLE GERAL.`CondicoesPgto` (
     `TipoValorMinimo` INT DEFAULT 0,
     `ValorAdicionalParcela` DECIMAL(18,4) DEFAULT 0,
     `ValorMinParcelamento` DECIMAL(18,4) DEFAULT 0,
-    `ValorTacBancoGE` DECIMAL(18,4) DEFAULT 0
+    `ValorTacBancoGE` DECIMAL(18,4) DEFAULT 0,
+    `ParcelamentoAutomatico` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`ConfigRelatorio` (
     `Chave` VARCHAR(100) DEFAULT '',
@@ -242,7 +250,10 @@ CREATE TABLE GERAL.`DocServer` (
 CREATE TABLE GERAL.`Email` (
     `Email` VARCHAR(255) DEFAULT '',
     `Forcli` INT DEFAULT 0,
-    `Tipo` VARCHAR(50) DEFAULT ''
+    `Tipo` VARCHAR(50) DEFAULT '',
+    `OperadorAlt` INT DEFAULT 0,
+    `DataAlt` DATETIME,
+    `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`Empresa` (
     `Codigo` INT DEFAULT 0,
@@ -321,7 +332,7 @@ CREATE TABLE GERAL.`Forcli` (
     `EnderecoComplemento` VARCHAR(255) DEFAULT '',
     `EnderecoEnt` INT DEFAULT 0,
     `EnderecoRed` INT DEFAULT 0,
-    `EstadoCivil` VARCHAR(255) DEFAULT '',
+    `EstadoCivil` INT DEFAULT 0,
     `FAX` VARCHAR(255) DEFAULT '',
     `Filial` INT DEFAULT 0,
     `Fone` VARCHAR(255) DEFAULT '',
@@ -460,6 +471,13 @@ CREATE TABLE GERAL.`ListaPreco` (
     `Nome` VARCHAR(255) DEFAULT '',
     `TabelaPromocional` INT DEFAULT 0
 );
+-- The price rows of a price list, per product and unit (read by BuscaValorUnitario and the quick sale's list).
+CREATE TABLE GERAL.`ListaPrecoItem` (
+    `ListaPreco` INT DEFAULT 0,
+    `Produto` INT DEFAULT 0,
+    `UN` VARCHAR(10) DEFAULT '',
+    `Preco` DECIMAL(18,4) DEFAULT 0
+);
 CREATE TABLE GERAL.`LIVEmpresa` (
     `Codigo` INT DEFAULT 0,
     `Filial` INT DEFAULT 0
@@ -551,7 +569,7 @@ CREATE TABLE GERAL.`Movimento` (
     `ValorAcrescimo` DOUBLE DEFAULT 0,
     `ValorConvenio` DOUBLE DEFAULT 0,
     `ValorDesconto` DOUBLE DEFAULT 0,
-    `ValorDevolucao` VARCHAR(255) DEFAULT '',
+    `ValorDevolucao` DECIMAL(18,4) DEFAULT 0,
     `ValorDiferencialAliqST` DECIMAL(18,4) DEFAULT 0,
     `ValorFrete` DOUBLE DEFAULT 0,
     `ValorICMS` DECIMAL(18,4) DEFAULT 0,
@@ -568,7 +586,7 @@ CREATE TABLE GERAL.`Movimento` (
     `ValorTotalSeguro` DECIMAL(18,4) DEFAULT 0,
     `ValorVale` DOUBLE DEFAULT 0,
     `ValotTotalSeguro` VARCHAR(255) DEFAULT '',
-    `VolumeQtd` VARCHAR(255) DEFAULT '',
+    `VolumeQtd` DECIMAL(18,4) DEFAULT 0,
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
     `DataTransmissao` DATETIME
@@ -643,6 +661,7 @@ CREATE TABLE GERAL.`MovimentoItem` (
     `ValorUnitario` DECIMAL(18,4) DEFAULT 0,
     `ValorUnitarioAux` DECIMAL(18,4) DEFAULT 0,
     `ValorUnitarioInformado` VARCHAR(255) DEFAULT '',
+    `ControlePedido` DOUBLE DEFAULT 0,
     `DataTransmissao` DATETIME,
     `AliqICM` DECIMAL(18,4) DEFAULT 0,
     `AliqICMRed` DECIMAL(18,4) DEFAULT 0,
@@ -782,17 +801,22 @@ CREATE TABLE GERAL.`MovimentoVendedor` (
     `OperadorAlt` INT DEFAULT 0,
     `DataTransmissao` DATETIME
 );
+-- The bank slips: one table for GERAL and CRP0001 (the CRP0001 queries find it through the fallback to GERAL).
 CREATE TABLE GERAL.`MovtoBanco` (
     `AcrecimosPago` DECIMAL(18,4) DEFAULT 0,
     `Acrescimo` DECIMAL(18,4) DEFAULT 0,
-    `Banco` VARCHAR(255) DEFAULT '',
+    `Banco` INT DEFAULT 0,
     `Codigo` INT DEFAULT 0,
     `DataPgto` DATETIME,
     `DataVcto` DATETIME,
     `DebitoEmConta` INT DEFAULT 0,
-    `ForCli` VARCHAR(255) DEFAULT '',
+    `Filial` INT DEFAULT 0,
+    `ForCli` INT DEFAULT 0,
     `Mensagem` TEXT DEFAULT '',
+    `Parcela` INT DEFAULT 0,
     `Situacao` INT DEFAULT 0,
+    `TipoSituacao` INT DEFAULT 0,
+    `Titulo` INT DEFAULT 0,
     `Valor` DECIMAL(18,4) DEFAULT 0,
     `ValorAbatimento` DECIMAL(18,4) DEFAULT 0,
     `ValorPago` DECIMAL(18,4) DEFAULT 0,
@@ -1026,7 +1050,8 @@ CREATE TABLE GERAL.`ProdutoArquivo` (
 );
 CREATE TABLE GERAL.`ProdutoAux` (
     `Produto` INT DEFAULT 0,
-    `VendaComBarra` INT DEFAULT 0
+    `VendaComBarra` INT DEFAULT 0,
+    `ReceitaAgronomica` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`ProdutoBarra` (
     `Barra` VARCHAR(50) DEFAULT '',
@@ -1102,7 +1127,7 @@ CREATE TABLE GERAL.`TEFTransacao` (
     `NumeroAutorizacaoNFCe` VARCHAR(50) DEFAULT '',
     `NumeroControle` VARCHAR(50) DEFAULT '',
     `NumeroControleCancelamento` VARCHAR(50) DEFAULT '',
-    `PrimeiraVia` VARCHAR(255) DEFAULT '',
+    `PrimeiraVia` TEXT DEFAULT '',
     `Valor` DECIMAL(18,4) DEFAULT 0
 );
 CREATE TABLE GERAL.`TEFTransacaoTituloParcelas` (
@@ -1273,7 +1298,7 @@ CREATE TABLE CRP0001.`ComprovanteTemp` (
 );
 CREATE TABLE CRP0001.`ExtratoCC` (
     `APagar` DECIMAL(18,4) DEFAULT 0,
-    `AutoNumero` DECIMAL(18,4) DEFAULT 0,
+    `AutoNumero` BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     `Comentario` TEXT DEFAULT '',
     `Controle` DOUBLE DEFAULT 0,
     `ControleTituloParcelas` DOUBLE DEFAULT 0,
@@ -1298,13 +1323,14 @@ CREATE TABLE CRP0001.`ExtratoCC` (
     `NomeVendedor` VARCHAR(255) DEFAULT '',
     `Parc` VARCHAR(255) DEFAULT '',
     `Parcela` VARCHAR(255) DEFAULT '',
-    `PgtoComJuro` VARCHAR(255) DEFAULT '',
-    `PgtoSemJuro` VARCHAR(255) DEFAULT '',
+    `PgtoComJuro` INT DEFAULT 0,
+    `PgtoSemJuro` INT DEFAULT 0,
     `Protestado` VARCHAR(255) DEFAULT '',
     `Saldo` DECIMAL(18,4) DEFAULT 0,
     `SaldoFinal` DECIMAL(18,4) DEFAULT 0,
     `SaldoParcela` DECIMAL(18,4) DEFAULT 0,
     `Serie` VARCHAR(255) DEFAULT '',
+    `Tipo` INT DEFAULT 0,
     `TipoPgto` INT DEFAULT 0,
     `Titulo` VARCHAR(255) DEFAULT '',
     `Valor` DECIMAL(18,4) DEFAULT 0,
@@ -1330,10 +1356,6 @@ CREATE TABLE CRP0001.`Filial` (
     `UF` VARCHAR(255) DEFAULT '',
     `PedidoVenda` INT DEFAULT 0
 );
-CREATE TABLE CRP0001.`Forcli` (
-    `Codigo` INT DEFAULT 0,
-    `Nome` VARCHAR(255) DEFAULT ''
-);
 CREATE TABLE CRP0001.`LiquidacaoTemp` (
     `AutoNumero` BIGINT DEFAULT 0,
     `CodigoCartao` INT DEFAULT 0,
@@ -1353,17 +1375,6 @@ CREATE TABLE CRP0001.`LiquidacaoTemp` (
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
     `DataTransmissao` DATETIME
-);
-CREATE TABLE CRP0001.`MovtoBanco` (
-    `Banco` INT DEFAULT 0,
-    `Codigo` INT DEFAULT 0,
-    `DataVcto` DATETIME,
-    `Filial` INT DEFAULT 0,
-    `Forcli` INT DEFAULT 0,
-    `Parcela` INT DEFAULT 0,
-    `Situacao` INT DEFAULT 0,
-    `TipoSituacao` INT DEFAULT 0,
-    `Titulo` INT DEFAULT 0
 );
 CREATE TABLE CRP0001.`PlanoContas` (
     `Reduzido` INT DEFAULT 0,

@@ -3,6 +3,12 @@
 -- Operator 1, password 1234 (FrmSenha compares it as plain text); Permitir = one '0'/'1' flag per permission.
 INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Gerente, Filial, DescontoMaximo, NParcelasMaxReneg, EstoqueFilialVer, BoletimCaixaTipo, NaoPermitirLiquidacaoSemJuros)
     VALUES (1, 'ADMINISTRADOR', '1234', 0, '1111111111', 1, 1, 1, 100, '12', 0, 0, 0);
+-- Operator 2, password 2222: a cashier who may only change prices, so supervisor-only operations ask for operator 1.
+INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Gerente, Filial, DescontoMaximo, NParcelasMaxReneg, EstoqueFilialVer, BoletimCaixaTipo, NaoPermitirLiquidacaoSemJuros)
+    VALUES (2, 'CAIXA', '2222', 0, '0100000000000000000000000000000000000000', 0, 0, 1, 5, '0', 0, 0, 0);
+INSERT INTO GERAL.OperadorFilial (CodOperador, Filial) VALUES (2, 1);
+-- Authorisation 1 (a remote request FrmSenha can send through FrmSenhaAutorizadores): operator 1 may grant it.
+INSERT INTO GERAL.OperadorAutorizacao (Operador, CodigoAutorizacao, NomeAutorizacao, Valor, Inativo) VALUES (1, 1, 'LIBERAR VENDA', 1, 0);
 INSERT INTO GERAL.OperadorFilial (CodOperador, Filial) VALUES (1, 1);
 
 -- The company and its branch 1.
@@ -264,3 +270,182 @@ INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo
 INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (19, 'BoletimCaixaCad', 'Lançamentos do boletim de caixa', 'GERAL', 'BoletimCaixaCad', 'BoletimCaixaCad', '', 'BoletimCaixaCad.Inativo = 0', '', '', 'BoletimCaixaCad.Descricao', 'BoletimCaixaCad.Descricao', 0);
 INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (19, 47, 1, 1, 'BoletimCaixaCad.Codigo', 'Código', 1000, 0);
 INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (19, 48, 2, 0, 'BoletimCaixaCad.Descricao', 'Descrição', 4000, 0);
+
+-- =====================================================================================================================
+-- Shared reference rows: what a sale / order is made with end to end (products, prices, payment conditions, fiscal
+-- operation 5102, stock types, statuses, receivable types, card operator, customer 1) and the search lists the
+-- sale, order and customer screens open. Codes the program's code tests for:
+--   CondicoesPgto.IndiceFormaPgto: 0 inactive, 1 cash (change), 2 instalment plan, 8 card (TEF, FrmCartaoOperadora);
+--     with Parcelas > 0, index 2/4/5/8 is split by FrmParcelamento. IndiceNFe = the NFC-e payment code (must be > 0).
+--     TipoCartao (TEF) 1 debit, 2 credit; TipoCartaoDebCre 0 = any card operator.
+--   TipoES.Tipo 1 sale, 3 return; Acao -1 takes from stock, 1 puts in, 0 none.
+--   TipoOperacao 1 sale, 2 quote, 3 conditional. StatusPedido.Tipo 1 new order, 2 invoiced, 3 no receivables.
+--   Receivable types (CRP0001..TipoContas = GERAL..TipoContasGeral): Grupo 1 debt, 2 payment; TipoAcao +1 / -1;
+--     1 down payment, 2 financing interest, 10 instalment, 60 discount, 65 late interest (the code's defaults).
+-- =====================================================================================================================
+
+-- Tax rate of region 1 (UFRegiao RS), internal ICMS.
+INSERT INTO GERAL.Aliquota (Codigo, Regiao, ClassificacaoAliquota, Tributario, AliqVenda, ISS, SituacaoTributaria) VALUES (1, 1, 0, 'T', 17, 0, 0);
+
+-- Stock types (the company's sale type is 1: Empresa.CodTipoESPedidoVenda).
+INSERT INTO GERAL.TipoES (Codigo, Nome, Tipo, Acao, Terceiros) VALUES (1, 'VENDA', 1, -1, 0);
+INSERT INTO GERAL.TipoES (Codigo, Nome, Tipo, Acao, Terceiros) VALUES (2, 'ORÇAMENTO', 0, 0, 0);
+INSERT INTO GERAL.TipoES (Codigo, Nome, Tipo, Acao, Terceiros) VALUES (3, 'VENDA CONDICIONAL', 0, -1, 0);
+INSERT INTO GERAL.TipoES (Codigo, Nome, Tipo, Acao, Terceiros) VALUES (4, 'DEVOLUÇÃO DE VENDA', 3, 1, 0);
+INSERT INTO GERAL.TipoES (Codigo, Nome, Tipo, Acao, Terceiros) VALUES (5, 'RETORNO DE CONDICIONAL', 3, 1, 0);
+INSERT INTO GERAL.TipoES (Codigo, Nome, Tipo, Acao, Terceiros) VALUES (10, 'COMPRA', 2, 1, 0);
+UPDATE GERAL.Empresa SET CodTipoESPedidoVenda = 1 WHERE Codigo = 1;
+
+-- Operations of the sale screens (quote and conditional print no coupon and make no receivables).
+INSERT INTO GERAL.TipoOperacao (Codigo, Nome, TipoEs, FormaPgto, FormaPgtoBloquear, GerarValeValorVenda, NaoCriarTitulo, NaoImprimeCupom) VALUES (1, 'VENDA', 1, '0', '0', '0', 0, 0);
+INSERT INTO GERAL.TipoOperacao (Codigo, Nome, TipoEs, FormaPgto, FormaPgtoBloquear, GerarValeValorVenda, NaoCriarTitulo, NaoImprimeCupom) VALUES (2, 'ORÇAMENTO', 2, '0', '0', '0', 1, 1);
+INSERT INTO GERAL.TipoOperacao (Codigo, Nome, TipoEs, FormaPgto, FormaPgtoBloquear, GerarValeValorVenda, NaoCriarTitulo, NaoImprimeCupom) VALUES (3, 'CONDICIONAL', 3, '0', '0', '0', 1, 1);
+
+-- Fiscal operations: the sale (TipoOperacao 0 = plain sale; NaturezaDestino = the CFOP of its return) and the return.
+INSERT INTO GERAL.OperacoesFiscais (Codigo, Nome, CodTipoES, CodTipoESPedido, Inativo, NaturezaDestino, TipoOperacao) VALUES ('5102', 'VENDA DE MERCADORIA ADQUIRIDA DE TERCEIROS', 1, 1, 0, '1202', 0);
+INSERT INTO GERAL.OperacoesFiscais (Codigo, Nome, CodTipoES, CodTipoESPedido, Inativo, NaturezaDestino, TipoOperacao) VALUES ('1202', 'DEVOLUÇÃO DE VENDA DE MERCADORIA ADQUIRIDA DE TERCEIROS', 4, 4, 0, '', 3);
+
+-- Order statuses (Perfil 0 = offered in FrmStatusPedido; Cor = OLE colour).
+INSERT INTO GERAL.StatusPedido (Codigo, Nome, Cor, Ordem, Perfil, Tipo, TipoEstoque, NaoCriarTitulo) VALUES ('1', 'EM ABERTO', '8454143', 1, 0, 1, 0, 0);
+INSERT INTO GERAL.StatusPedido (Codigo, Nome, Cor, Ordem, Perfil, Tipo, TipoEstoque, NaoCriarTitulo) VALUES ('2', 'FATURADO', '8454016', 2, 0, 2, 0, 0);
+INSERT INTO GERAL.StatusPedido (Codigo, Nome, Cor, Ordem, Perfil, Tipo, TipoEstoque, NaoCriarTitulo) VALUES ('3', 'CANCELADO', '8421631', 3, 0, 3, 0, 1);
+
+-- Seller, bearer, situation, price list.
+INSERT INTO GERAL.Vendedor (Codigo, Nome, PercComissao) VALUES (1, 'VENDEDOR PADRÃO', 0);
+INSERT INTO GERAL.Portador (Codigo, Nome, Inativo, TipoContasPgto, TipoContasTarifa, ValorPorTitulo) VALUES (1, 'CARTEIRA', 0, 50, 0, 0);
+INSERT INTO GERAL.Situacao (Codigo, Nome) VALUES (1, 'NORMAL');
+INSERT INTO GERAL.ListaPreco (Codigo, Nome, TabelaPromocional) VALUES (1, 'TABELA PADRÃO', 0);
+
+-- Receivable types, the same rows in CRP0001 (titles) and GERAL (order instalments, settlement).
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (1, 'ENTRADA', 1, 1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (2, 'JURO FINANCEIRO', 3, 1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (10, 'DUPLICATA', 1, 1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (11, 'CARTÃO DE DÉBITO', 1, 1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (12, 'CARTÃO DE CRÉDITO', 1, 1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (50, 'PAGAMENTO EM DINHEIRO', 2, -1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (60, 'DESCONTO', 4, -1, 0, '', '');
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas) VALUES (65, 'JURO', 3, 1, 0, '', '');
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (1, 'ENTRADA', 1, 1, 0, 0, 0);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (2, 'JURO FINANCEIRO', 3, 1, 0, 0, 0);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (10, 'DUPLICATA', 1, 1, 0, 1, 0);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (11, 'CARTÃO DE DÉBITO', 1, 1, 0, 1, 0);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (12, 'CARTÃO DE CRÉDITO', 1, 1, 0, 1, 0);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (50, 'PAGAMENTO EM DINHEIRO', 2, -1, 0, 0, 1);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (60, 'DESCONTO', 4, -1, 0, 0, 0);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada) VALUES (65, 'JURO', 3, 1, 0, 0, 0);
+
+-- Payment conditions. Dias1.. = days to each instalment; Indice 0 = no financing interest; the card ones of one
+-- instalment are split without asking (ParcelamentoAutomatico). 6 is the credit voucher (CondPgtoValeCredito).
+INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parcelas, Dias1, Dias2, Dias3, TipoContas, TipoContasEntrada, TipoContasJuroFin, TipoCartao, TipoCartaoDebCre, ClienteNaoObrigatorio, PermitirPrecoPromocional, ParcelamentoAutomatico, Indice, Entrada)
+    VALUES (1, 'DINHEIRO', 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1, 0, 0, 0);
+INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parcelas, Dias1, Dias2, Dias3, TipoContas, TipoContasEntrada, TipoContasJuroFin, TipoCartao, TipoCartaoDebCre, ClienteNaoObrigatorio, PermitirPrecoPromocional, ParcelamentoAutomatico, Indice, Entrada)
+    VALUES (2, 'CARTÃO DE DÉBITO', 8, 4, 1, 1, 0, 0, 11, 0, 0, 1, 0, 1, 1, 1, 0, 0);
+INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parcelas, Dias1, Dias2, Dias3, TipoContas, TipoContasEntrada, TipoContasJuroFin, TipoCartao, TipoCartaoDebCre, ClienteNaoObrigatorio, PermitirPrecoPromocional, ParcelamentoAutomatico, Indice, Entrada)
+    VALUES (3, 'CARTÃO DE CRÉDITO', 8, 3, 1, 30, 0, 0, 12, 0, 0, 2, 0, 1, 1, 1, 0, 0);
+INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parcelas, Dias1, Dias2, Dias3, TipoContas, TipoContasEntrada, TipoContasJuroFin, TipoCartao, TipoCartaoDebCre, ClienteNaoObrigatorio, PermitirPrecoPromocional, ParcelamentoAutomatico, Indice, Entrada)
+    VALUES (4, 'CARTÃO DE CRÉDITO 3X', 8, 3, 3, 30, 60, 90, 12, 0, 0, 2, 0, 1, 1, 0, 0, 0);
+INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parcelas, Dias1, Dias2, Dias3, TipoContas, TipoContasEntrada, TipoContasJuroFin, TipoCartao, TipoCartaoDebCre, ClienteNaoObrigatorio, PermitirPrecoPromocional, ParcelamentoAutomatico, Indice, Entrada)
+    VALUES (5, 'CREDIÁRIO 30/60/90', 2, 5, 3, 30, 60, 90, 10, 1, 2, 0, 0, 0, 1, 0, 0, 0);
+INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parcelas, Dias1, Dias2, Dias3, TipoContas, TipoContasEntrada, TipoContasJuroFin, TipoCartao, TipoCartaoDebCre, ClienteNaoObrigatorio, PermitirPrecoPromocional, ParcelamentoAutomatico, Indice, Entrada)
+    VALUES (6, 'VALE CRÉDITO', 3, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0);
+
+-- The card operator (TipoDC 0; Forcli 0 = no title against the operator; its receivables use type 12).
+INSERT INTO GERAL.Cartao (Codigo, Nome, TipoDC, Inativo, DiasVctoCartao, VctoAntecipado, Taxa, TipoTarifa, TipoContas, Forcli, Debito, Credito)
+    VALUES (1, 'OPERADORA DE CARTÕES', 0, 0, 0, 0, 0, 0, 12, 0, 0, 0);
+
+-- Settings that point at the rows above.
+UPDATE GERAL.ConfigRelatorio SET Dado = '6' WHERE Chave = 'CondPgtoValeCredito';
+UPDATE GERAL.ConfigRelatorio SET Dado = '1' WHERE Chave = 'PortadorPadraoPedidos';
+UPDATE GERAL.ConfigRelatorio SET Dado = '1' WHERE Chave = 'SituacaoPadraoPedidos';
+UPDATE GERAL.ConfigRelatorio SET Dado = '50' WHERE Chave = 'TipoPgtoDinheiro';
+-- The screens read operator permissions up to position 38 (glOperPermissao.Substring(37, 1)).
+UPDATE GERAL.Operador SET Permitir = REPEAT('1', 40) WHERE Codigo = 1;
+
+-- Products: 4 of them, unit UN (product 4 also sold by the box of 12), stock and price in branch 1, an EAN-13 each.
+INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
+    VALUES (1, 'CAMISETA BÁSICA', 'CAM-001', 'UN', 1, '61091000', 0, 0, 100, 1, 0, 0, '', '');
+INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
+    VALUES (2, 'CALÇA JEANS', 'CAL-002', 'UN', 1, '62034200', 0, 0, 50, 1, 0, 0, '', '');
+INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
+    VALUES (3, 'TÊNIS ESPORTIVO', 'TEN-003', 'UN', 1, '64041100', 0, 0, 30, 1, 0, 0, '', '');
+INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
+    VALUES (4, 'MEIA ESPORTIVA', 'MEI-004', 'UN', 1, '61159500', 0, 0, 240, 1, 0, 0, '', '');
+INSERT INTO GERAL.ProdutoFilial (Produto, Filial, PrecoVenda, QuantidadeAtual, EstoqueMinimo, CustoCompra, CustoCompraInformado, CustoMedio, CustoReposicao) VALUES (1, '1', 49.90, 100, 0, 20, 20, 20, 20);
+INSERT INTO GERAL.ProdutoFilial (Produto, Filial, PrecoVenda, QuantidadeAtual, EstoqueMinimo, CustoCompra, CustoCompraInformado, CustoMedio, CustoReposicao) VALUES (2, '1', 129.90, 50, 0, 60, 60, 60, 60);
+INSERT INTO GERAL.ProdutoFilial (Produto, Filial, PrecoVenda, QuantidadeAtual, EstoqueMinimo, CustoCompra, CustoCompraInformado, CustoMedio, CustoReposicao) VALUES (3, '1', 199.90, 30, 0, 90, 90, 90, 90);
+INSERT INTO GERAL.ProdutoFilial (Produto, Filial, PrecoVenda, QuantidadeAtual, EstoqueMinimo, CustoCompra, CustoCompraInformado, CustoMedio, CustoReposicao) VALUES (4, '1', 9.90, 240, 0, 4, 4, 4, 4);
+INSERT INTO GERAL.ProdutoUnidade (Produto, UN, Quantidade, SugerirNaVenda) VALUES (1, 'UN', 1, 1);
+INSERT INTO GERAL.ProdutoUnidade (Produto, UN, Quantidade, SugerirNaVenda) VALUES (2, 'UN', 1, 1);
+INSERT INTO GERAL.ProdutoUnidade (Produto, UN, Quantidade, SugerirNaVenda) VALUES (3, 'UN', 1, 1);
+INSERT INTO GERAL.ProdutoUnidade (Produto, UN, Quantidade, SugerirNaVenda) VALUES (4, 'UN', 1, 1);
+INSERT INTO GERAL.ProdutoUnidade (Produto, UN, Quantidade, SugerirNaVenda) VALUES (4, 'CX', 12, 0);
+INSERT INTO GERAL.ProdutoBarra (Barra, BarraTexto, Produto, Quantidade, UnidadeBarra) VALUES ('7899999000015', '7899999000015', '1', 1, 'UN');
+INSERT INTO GERAL.ProdutoBarra (Barra, BarraTexto, Produto, Quantidade, UnidadeBarra) VALUES ('7899999000022', '7899999000022', '2', 1, 'UN');
+INSERT INTO GERAL.ProdutoBarra (Barra, BarraTexto, Produto, Quantidade, UnidadeBarra) VALUES ('7899999000039', '7899999000039', '3', 1, 'UN');
+INSERT INTO GERAL.ProdutoBarra (Barra, BarraTexto, Produto, Quantidade, UnidadeBarra) VALUES ('7899999000046', '7899999000046', '4', 1, 'UN');
+INSERT INTO GERAL.ProdutoBarra (Barra, BarraTexto, Produto, Quantidade, UnidadeBarra) VALUES ('7899999000121', '7899999000121', '4', 12, 'CX');
+-- Price list 1 (product 4 by the unit has no row: its price is the branch's).
+INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (1, 1, 'UN', 49.90);
+INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (1, 2, 'UN', 129.90);
+INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (1, 3, 'UN', 199.90);
+INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (1, 4, 'CX', 99.00);
+
+-- Customer side: partner types (Cliente.cs: 0 customer .. 5 technical assistance), contact kinds (FrmClienteContato
+-- writes 6 WhatsApp and 7 Celular itself), phone kinds, place, and customer 1.
+INSERT INTO GERAL.TipoForcli (Codigo, Nome, Habilitado) VALUES (0, 'Cliente', 1);
+INSERT INTO GERAL.TipoForcli (Codigo, Nome, Habilitado) VALUES (1, 'Fornecedor', 1);
+INSERT INTO GERAL.TipoForcli (Codigo, Nome, Habilitado) VALUES (2, 'Despesa', 1);
+INSERT INTO GERAL.TipoForcli (Codigo, Nome, Habilitado) VALUES (3, 'Seguradora', 1);
+INSERT INTO GERAL.TipoForcli (Codigo, Nome, Habilitado) VALUES (4, 'Outros', 1);
+INSERT INTO GERAL.TipoForcli (Codigo, Nome, Habilitado) VALUES (5, 'Assistência Técnica', 1);
+INSERT INTO GERAL.ContatoTipoCad (Codigo, Nome, Inativo) VALUES ('1', 'Comercial', 0);
+INSERT INTO GERAL.ContatoTipoCad (Codigo, Nome, Inativo) VALUES ('2', 'Financeiro', 0);
+INSERT INTO GERAL.ContatoTipoCad (Codigo, Nome, Inativo) VALUES ('6', 'WhatsApp', 0);
+INSERT INTO GERAL.ContatoTipoCad (Codigo, Nome, Inativo) VALUES ('7', 'Celular', 0);
+INSERT INTO GERAL.TipoEmailFone (EmailFone, Nome) VALUES ('1', 'COMERCIAL');
+INSERT INTO GERAL.TipoEmailFone (EmailFone, Nome) VALUES ('1', 'RESIDENCIAL');
+INSERT INTO GERAL.TipoEmailFone (EmailFone, Nome) VALUES ('1', 'CELULAR');
+INSERT INTO GERAL.Cidade (Codigo, Nome) VALUES (4314902, 'PORTO ALEGRE');
+INSERT INTO GERAL.LivPaises (Codigo, Nome) VALUES (1058, 'BRASIL');
+INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Documento, RG, ClassificacaoICMS, CEP, Endereco, NumeroEndereco, Bairro, Cidade, CodigoCidade, UF, CodPais,
+    Fone, Email, Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, Sexo, EstadoCivil, DataNasc, DataCadastro, DataRevisaoCadastro, Inativo, BloquearVenda)
+    VALUES (1, 'MARIA DA SILVA', 'MARIA DA SILVA', 0, 2, '529.982.247-25', '1234567890', 1, '90010-000', 'RUA DOS ANDRADAS', '1000', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
+    '5133334444', 'maria@example.com', '5102', 1, 1, 1, 1, 1000, 'F', 0, '1985-05-20', '2024-01-02', '2024-01-02', 0, 0);
+INSERT INTO GERAL.ForcliTipo (Controle, Forcli, TipoForcli) VALUES (1, 1, 0);
+
+-- Search lists the screens open that were missing. VendaRapida is the quick sale's product list (FrmVendaRapida
+-- MontaListaSQL: captions are the column names, "Código" the product code, "UN" the unit; *1 = price list, *2 = branch).
+-- MOVIMENTO gives Movimento.Controle as its first column (the order box of the quick sale, FrmDevolucao).
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (20, 'VendaRapida', 'Produtos', 'GERAL', 'Produto', 'Produto INNER JOIN ProdutoFilial ON ProdutoFilial.Produto = Produto.Codigo AND ProdutoFilial.Filial = *2 LEFT JOIN ListaPrecoItem ON ListaPrecoItem.Produto = Produto.Codigo AND ListaPrecoItem.ListaPreco = *1 AND ListaPrecoItem.UN = Produto.Unidade', '', 'Produto.Inativo = 0', '', '', 'Produto.Nome', 'Produto.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (20, 49, 1, 1, 'Produto.Codigo', 'Código', 900, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (20, 50, 2, 0, 'Produto.Nome', 'Nome', 4500, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (20, 51, 3, 0, 'Produto.Referencia', 'Referência', 1500, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (20, 52, 4, 0, 'Produto.Unidade', 'UN', 600, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (20, 53, 5, 1, 'ISNULL(ListaPrecoItem.Preco, ProdutoFilial.PrecoVenda)', 'Preço', 1200, 2);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (20, 54, 6, 1, 'ProdutoFilial.QuantidadeAtual', 'Estoque', 1000, 0);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (21, 'MOVIMENTO', 'Pedidos / Notas', 'GERAL', 'Movimento', 'Movimento LEFT JOIN Forcli ON Forcli.Codigo = Movimento.Forcli', '', '', '', '', 'Movimento.Controle DESC', 'Movimento.Pedido', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 55, 1, 1, 'Movimento.Controle', 'Controle', 0, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 56, 2, 1, 'Movimento.Filial', 'Filial', 600, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 57, 3, 1, 'Movimento.Pedido', 'Pedido', 900, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 58, 4, 1, 'Movimento.Nota', 'Nota', 900, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 59, 5, 0, 'Movimento.Data', 'Data', 1200, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 60, 6, 0, 'Forcli.Nome', 'Cliente', 3500, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (21, 61, 7, 1, 'Movimento.ValorNota', 'Valor', 1200, 2);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (22, 'CIDADE', 'Cidades', 'GERAL', 'Cidade', 'Cidade', '', '', '', '', 'Cidade.Nome', 'Cidade.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (22, 62, 1, 1, 'Cidade.Codigo', 'Código', 1000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (22, 63, 2, 0, 'Cidade.Nome', 'Nome', 4000, 0);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (23, 'PAIS', 'Países', 'GERAL', 'LivPaises', 'LivPaises', '', '', '', '', 'LivPaises.Nome', 'LivPaises.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (23, 64, 1, 1, 'LivPaises.Codigo', 'Código', 1000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (23, 65, 2, 0, 'LivPaises.Nome', 'Nome', 4000, 0);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (24, 'BANCO', 'Bancos', 'GERAL', 'Banco', 'Banco', '', '', '', '', 'Banco.Nome', 'Banco.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (24, 66, 1, 1, 'Banco.Codigo', 'Código', 1000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (24, 67, 2, 0, 'Banco.Nome', 'Nome', 4000, 0);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (25, 'ROTA', 'Rotas', 'GERAL', 'Rota', 'Rota', '', '', '', '', 'Rota.Nome', 'Rota.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (25, 68, 1, 1, 'Rota.Codigo', 'Código', 1000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (25, 69, 2, 0, 'Rota.Nome', 'Nome', 4000, 0);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (26, 'GRUPOFORCLI', 'Grupos de clientes', 'GERAL', 'GrupoForcli', 'GrupoForcli', '', '', '', '', 'GrupoForcli.Nome', 'GrupoForcli.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (26, 70, 1, 1, 'GrupoForcli.Codigo', 'Código', 1000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (26, 71, 2, 0, 'GrupoForcli.Nome', 'Nome', 4000, 0);
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (27, 'TEXTOS', 'Textos da nota', 'GERAL', 'Textos', 'Textos', '', '', '', '', 'Textos.Nome', 'Textos.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (27, 72, 1, 1, 'Textos.Codigo', 'Código', 1000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (27, 73, 2, 0, 'Textos.Nome', 'Nome', 4000, 0);
