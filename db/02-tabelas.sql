@@ -915,15 +915,16 @@ CREATE TABLE GERAL.`OperadorAutorizacao` (
 );
 CREATE TABLE GERAL.`OperadorAutorizacaoMov` (
     `ChaveAutorizacao` VARCHAR(255) DEFAULT '',
-    `CodigoAutorizacao` VARCHAR(255) DEFAULT '',
+    `CodigoAutorizacao` INT DEFAULT 0,
     `Controle` DOUBLE DEFAULT 0,
     `DataSolicitacao` DATETIME,
     `infoAdicional` TEXT DEFAULT '',
+    `MotivoNaoAutorizacao` TEXT DEFAULT '',
     `Obs` TEXT DEFAULT '',
-    `OperadorSolicitado` VARCHAR(255) DEFAULT '',
+    `OperadorSolicitado` INT DEFAULT 0,
     `OperadorSolicitante` INT DEFAULT 0,
     `Resposta` INT DEFAULT 0,
-    `RespostaUsada` VARCHAR(255) DEFAULT '',
+    `RespostaUsada` DATETIME,
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
     `DataTransmissao` DATETIME

@@ -15,12 +15,23 @@ namespace PedidoLojas.Net.Tests
     /// </summary>
     static class Dialogos
     {
-        public static List<string> Responder(Action byAcao, DialogResult byResposta = DialogResult.OK)
+        public static List<string> Responder(Action byAcao, DialogResult byResposta = DialogResult.OK) => Responder<Form>(byAcao, null, byResposta);
+
+        /// <summary>Also runs byNaJanela once on the first window of type T that byAcao opens (a modal dialog, say).</summary>
+        public static List<string> Responder<T>(Action byAcao, Action<T> byNaJanela, DialogResult byResposta = DialogResult.OK) where T : Form
         {
             List<string> textos = new List<string>();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                T janela = byNaJanela == null ? null : Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (janela != null)
+                {
+                    Action<T> naJanela = byNaJanela;
+                    byNaJanela = null;
+                    // Run from the message loop, not inside this tick, so the message boxes it shows are answered too.
+                    janela.BeginInvoke((Action)(() => naJanela(janela)));
+                }
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     FieldInfo campo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -37,5 +37,21 @@ namespace PedidoLojas.Net.Tests
             aberta.Close();
             menu.Close();
         }
+
+        [Fact]
+        public void F4NaCaixaAbreAListaEDevolveOCodigoComONome()
+        {
+            Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
+            System.Windows.Forms.TextBox nome = new System.Windows.Forms.TextBox();
+            TextBox.Net.TextBoxEx caixa = new TextBox.Net.TextBoxEx
+            {
+                ListaPesquisa = "FORCLI", Base = "GERAL", Sql = "SELECT Codigo, Nome FROM Forcli WHERE Codigo = ?", txtNome = nome, Service = Funcoes.glServico
+            };
+
+            Dialogos.Responder<FrmPesquisa>(() => Funcoes.ProcuraCadastroGeral(caixa), lista => lista.Retornar());
+
+            Assert.Equal("1", caixa.Text);
+            Assert.Equal("MARIA DA SILVA", nome.Text);
+        }
     }
 }
