@@ -32,7 +32,7 @@ CREATE TABLE GERAL.`BoletimCaixa` (
     `ECF` DECIMAL(18,4) DEFAULT 0,
     `ES` INT DEFAULT 0,
     `Filial` VARCHAR(255) DEFAULT '',
-    `Informado` VARCHAR(255) DEFAULT '',
+    `Informado` INT DEFAULT 0,
     `NIntegracao` INT DEFAULT 0,
     `Terminal` INT DEFAULT 0,
     `Tipo` VARCHAR(10) DEFAULT '',
@@ -180,7 +180,10 @@ CREATE TABLE GERAL.`CondicoesPgto` (
 );
 CREATE TABLE GERAL.`ConfigRelatorio` (
     `Chave` VARCHAR(100) DEFAULT '',
-    `Dado` TEXT DEFAULT ''
+    `Dado` TEXT DEFAULT '',
+    `OperadorAlt` INT DEFAULT 0,
+    `DataAlt` DATETIME,
+    `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`Contato` (
     `Contato` VARCHAR(255) DEFAULT '',
@@ -1408,6 +1411,7 @@ CREATE TABLE CRP0001.`Titulo` (
     `DataTransmissao` DATETIME
 );
 CREATE TABLE CRP0001.`TituloParcelas` (
+    `Bordero` INT DEFAULT 0,
     `CentroIntegracao` INT DEFAULT 0,
     `CodHistoricoCTB` VARCHAR(255) DEFAULT '',
     `CodigoOperadoraCartao` INT DEFAULT 0,

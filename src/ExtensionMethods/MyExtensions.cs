@@ -79,6 +79,7 @@ namespace ExtensionMethods
                 string sql = MontaSqlPesquisa((sender as TextBox.Net.TextBoxEx).Sql, (sender as TextBox.Net.TextBoxEx).Text);
                 if (sql != null)
                     rs.OpenService(sql, "pesquisa", database);
+                (sender as TextBox.Net.TextBoxEx).Tabela = rs;
                 if (sql != null && !rs.EOF)
                 {
                     (sender as TextBox.Net.TextBoxEx).Text = rs.Field<string>(0);

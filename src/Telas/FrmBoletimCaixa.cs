@@ -1527,7 +1527,7 @@ namespace PedidoLojas.Net.Telas
 
                 txtFilial.Text = fFilialPadrao.ToString();
                 fTbl.OpenService("SELECT Nome, Cidade FROM CRP0001..Filial WHERE Codigo = " + fFilialPadrao, "Operador");
-                if (!fTbl.EOF) fFilialNome = fTbl.Field<string>("Nome");
+                if (!fTbl.EOF) { fFilialNome = fTbl.Field<string>("Nome"); fFilialCidade = fTbl.Field<string>("Cidade"); }
             }
 
             ucData.SetData(fHoje.ToString("dd/MM/yyyy"));
