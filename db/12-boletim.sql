@@ -58,3 +58,16 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---- Screen designer (frmTelaCampo)
+
+-- The components a screen's field can be (the kinds Campo lays out: TextBoxExAdd, CheckBoxAdd, ComboBoxAdd; a new
+-- field starts on component 1) and the properties each one offers; frmTelaCampo builds one input per property it
+-- knows by name: Name, Text, Mascara, ListaPesquisa, Sql (text), Width, Height, MaxLength, TabIndex (numbers),
+-- TipoCampo (a list).
+INSERT INTO GERAL.TelaComponente (Codigo, Nome) VALUES (1, 'TextBoxEx'), (2, 'CheckBox'), (3, 'ComboBox');
+INSERT INTO GERAL.TelaComponentePropriedade (Codigo, ComponenteCodigo, Nome) VALUES
+    (1, 1, 'Name'), (2, 1, 'Text'), (3, 1, 'Mascara'), (4, 1, 'ListaPesquisa'), (5, 1, 'Sql'),
+    (6, 1, 'Width'), (7, 1, 'Height'), (8, 1, 'MaxLength'), (9, 1, 'TabIndex'), (10, 1, 'TipoCampo'),
+    (11, 2, 'Name'), (12, 2, 'Text'), (13, 2, 'Width'), (14, 2, 'TabIndex'),
+    (15, 3, 'Name'), (16, 3, 'Text'), (17, 3, 'Width'), (18, 3, 'TabIndex');

@@ -376,7 +376,7 @@ namespace PedidoLojas.Net.Telas
             ucGridLista.SetUsarAguarde();
 
             if (fTela.fGuid.Equals(""))
-                ucGridLista.dgvLista.DataSource = "";
+                ucGridLista.dgvLista.DataSource = null;
             else
             {
                 var SQL = "SELECT TelaCampo.Guid, TelaCampo.Ordem, TelaCampo.Nome, " +
