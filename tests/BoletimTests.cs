@@ -73,6 +73,31 @@ namespace PedidoLojas.Net.Tests
             }
         }
 
+        /// <summary>An instalment of a customer's title received in cash today on fTerminal (TituloParcelas, type 50).</summary>
+        private void ParcelaRecebida(double byValor)
+        {
+            Recordset titulo = new Recordset();
+            titulo.Add("Filial", 1);
+            titulo.Add("Forcli", 1);
+            titulo.Add("Titulo", fTerminal % 100000);
+            titulo.Add("RecPag", "0", false);
+            titulo.Add("Parcelas", "1", false);
+            Funcoes.glCommander.AtribuirDataOperador(titulo);
+            titulo.Add("Controle", "@Controle", false);
+            long controle = Funcoes.ExecuteServiceID("INSERT INTO CRP0001..Titulo " + titulo.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
+            Recordset parcela = new Recordset();
+            parcela.Add("ControleTitulo", controle);
+            parcela.Add("Parcela", 1);
+            parcela.Add("Tipo", 50);
+            parcela.Add("Valor", byValor);
+            parcela.Add("Data", DateTime.Today);
+            parcela.Add("Terminal", fTerminal);
+            parcela.Add("FilialOrigem", "1", false);
+            Funcoes.glCommander.AtribuirDataOperador(parcela);
+            parcela.Add("Controle", "@Controle", false);
+            Funcoes.ExecuteServiceID("INSERT INTO CRP0001..TituloParcelas " + parcela.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
+        }
+
         /// <summary>The bulletin's rows of fTerminal today: "Descricao|ES|Informado|Valor", by description.</summary>
         private string[] Linhas() => Linhas(DateTime.Today);
 
@@ -114,10 +139,11 @@ namespace PedidoLojas.Net.Tests
         {
             FrmBoletimCaixa form = AbrirBoletim();
             VendaFinalizada((1, 200.00, 20.20), (3, 129.90, 0));
+            ParcelaRecebida(80.00);
 
             Assert.Empty(Dialogos.Responder(() => Campo<Namtuk.MyCommandButtonNET>(form, "cmdGerar").PerformClick()));
 
-            Assert.Equal(new[] { "VENDAS EM CARTÃO|2|0|129.90", "VENDAS EM DINHEIRO|0|0|179.80" }, Linhas());
+            Assert.Equal(new[] { "RECEBIMENTOS EM DINHEIRO|0|0|80.00", "VENDAS EM CARTÃO|2|0|129.90", "VENDAS EM DINHEIRO|0|0|179.80" }, Linhas());
             form.Close();
         }
 
@@ -189,14 +215,18 @@ namespace PedidoLojas.Net.Tests
             string pasta = Funcoes.MontaCaminhoArquivo("TempPagina", "PastaCaixaConferencia", "0");
             string[] antes = Directory.GetFiles(pasta, "*.pdf");
 
-            Campo<Namtuk.MyCommandButtonNET>(form, "cmdConferencia").PerformClick();
             string pdf = null;
-            for (int i = 0; i < 200 && pdf == null; i++)
+            Assert.Empty(Dialogos.Responder(() =>
             {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-                pdf = Directory.GetFiles(pasta, "*.pdf").Except(antes).FirstOrDefault();
-            }
+                Campo<Namtuk.MyCommandButtonNET>(form, "cmdConferencia").PerformClick();
+                for (int i = 0; i < 200 && pdf == null; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                    // Pagina writes "x.pdf.tmp" first, copies it into x.pdf and then deletes the .tmp.
+                    pdf = Directory.GetFiles(pasta, "*.pdf").Except(antes).FirstOrDefault(f => !File.Exists(f + ".tmp"));
+                }
+            }));
 
             Assert.NotNull(pdf);
             var leitor = new iTextSharp.text.pdf.PdfReader(pdf);
