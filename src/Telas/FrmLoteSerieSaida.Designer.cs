@@ -1360,7 +1360,7 @@ namespace PedidoLojas.Net.Telas
             fGrid.Columns.Add("Controle", "Controle");
             fGrid.Columns["Controle"].ReadOnly = true;
             fGrid.Columns["Controle"].DataPropertyName = "Controle";
-            fGrid.Columns["Controle"].Width = 0;
+            fGrid.Columns["Controle"].Visible = false;
 
             fGrid.Columns.Add("Produto", "Produto");
             fGrid.Columns["Produto"].ReadOnly = true;

@@ -91,7 +91,8 @@ namespace PedidoLojas.Net.Telas
 		/// </summary>
 		public long pbControleMov = 0; 
 		/// <summary>
-		/// When above 0, this product is loaded as soon as the form first activates.
+		/// When above 0, this product is loaded into a new item as soon as the form first
+		/// activates; an edited item shows its stored product.
 		/// </summary>
 		public int pbProduto = 0; 
 
@@ -1583,7 +1584,7 @@ namespace PedidoLojas.Net.Telas
 				VerificaSeOperadorPermiteAlterarPreco();
 				MostrarDados();
 
-				if (pbProduto > 0) CarregaDadosItem();
+				if (pbProduto > 0 && pbTipo == "N") CarregaDadosItem();
 
 				//Se for Alteração, busca o Item
 				if (pbTipo == "A")
@@ -1593,7 +1594,7 @@ namespace PedidoLojas.Net.Telas
 					Funcoes.glSql1 += " Item.ValorUnitarioAux, Item.ValorUnitarioInformado, Item.ComissaoItem, Item.PercDesconto, Item.ValorDesconto, Item.TotalItem, Item.Encomendar, Item.Item, Item.PrecoVenda, Item.FilialRetira, Item.ValorISSQN, Item.AliqISSQN,";
 					Funcoes.glSql1 += " Aux.DataGarantia, Aux.NomeClassificacao, Aux.Controle AS CtrlAux";
 					Funcoes.glSql1 += " FROM MovimentoItem AS Item";
-					Funcoes.glSql1 += " INNER JOIN MovimentoItemAux AS Aux ON Item.Controle = Aux.ControledoItem";
+					Funcoes.glSql1 += " LEFT JOIN MovimentoItemAux AS Aux ON Item.Controle = Aux.ControledoItem";
 					Funcoes.glSql1 += " WHERE Item.Controle = " + pbControle;
 					// The edited item is reloaded with more columns. TxtProduto_LostFocus compares
 					// its Produto to tell whether the operator swapped the product.

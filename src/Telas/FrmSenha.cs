@@ -80,12 +80,17 @@ namespace PedidoLojas.Net.Telas
             timer1.Interval = (2000);
             timer1.Tick += Timer1_Tick;
 
+            // The caller's answer starts as "refused" once the caller is known (its properties
+            // are set after the constructor), so an earlier authorisation is not taken again.
+            this.Load += (s, ev) =>
+            {
             if (fFormOrigemDescricao == "VendaRapida") fFrmVendaRapida.pbRespSenha = false;
             if (fFormOrigemDescricao == "VendaRapidaItem") fFrmVendaRapidaItem.pbRespSenha = false;
             if (fFormOrigemDescricao == "FinalizarVenda") fFrmFinalizarVenda.pbRespSenha = false;
             if (fFormOrigemDescricao == "Parcelamento") fFrmParcelamento.pbRespSenha = false;
             if (fFormOrigemDescricao == "ImpCupom") fFrmImpCupom.pbRespSenha = false;
             if (fFormOrigemDescricao == "ObservacaoEntrega") fFrmObsEntrega.pbRespSenha = false;
+            };
         }
 
         private void Timer1_Tick(object sender, EventArgs e)

@@ -401,6 +401,7 @@ namespace PedidoLojas.Net.Telas
                 VendaRapidaItem.pbUNSelecionada = sUN;
                 VendaRapidaItem.ShowDialog();
 
+                AtualizarTotaisNota();
                 AtualizarGridItens();
                 TotaisNotaCarregar();
             }

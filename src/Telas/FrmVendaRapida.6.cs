@@ -138,6 +138,9 @@ namespace PedidoLojas.Net.Telas
                             // the new list, the default branch and the promotion flag; with no
                             // order loaded the control number sent is 0.
                             Funcoes.ExecuteService("EXEC AjustarPrecoDosItens " + pbCtrlMovimento + ", " + fFilialPadrao + ", " + fListaPreco + ", " + fIgnorarPromocao, "GERAL", Guid.NewGuid());
+                            // The open order's repriced items and totals are shown again.
+                            if (pbCtrlMovimento > 0) TotaisNotaCarregar();
+                            AtualizarGridItens();
                             lblPrecoUsado.Text = "Lista Preço " + fListaPreco;
                             lblPrecoUsado.Refresh();
                             Funcoes.CursorMouseDefault();

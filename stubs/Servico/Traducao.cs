@@ -38,7 +38,8 @@ namespace Servico
             if (t.Count > 0 && (t[0].E("CREATE") || t[0].E("ALTER"))) Ddl(t);
             Tabelas(t, ex);
             Variaveis(t, ex);
-            return Lexico.Juntar(t);
+            string antes = FuncoesTabela(t, ex);
+            return antes + Lexico.Juntar(t);
         }
 
         public static bool Chave(Token x) => x.Tipo == TipoToken.Palavra && Chaves.Contains(x.Upper);
@@ -505,6 +506,34 @@ namespace Servico
                     t.InsertRange(i + 1, new[] { new Token(TipoToken.Palavra, "GERAL"), new Token(TipoToken.Simbolo, ".", false) });
                 }
             }
+        }
+
+        // A table-valued function read in FROM / JOIN (dbo.TabelaListaPreco(1, '2024/01/02', 5, 0)) is a MariaDB procedure of
+        // the same name that fills a temporary table of that name: it is called first, in the same command, and the
+        // statement reads the table.
+        static string FuncoesTabela(List<Token> t, Executor ex)
+        {
+            string antes = "";
+            for (int i = 1; i + 1 < t.Count; i++)
+            {
+                if (t[i].Tipo != TipoToken.Palavra || Chave(t[i]) || !t[i + 1].S("(")) continue;
+                int ini = i;
+                string banco = ex.Banco;
+                if (i >= 2 && t[i - 1].S(".") && t[i - 2].Tipo == TipoToken.Palavra) { ini = i - 2; banco = t[i - 2].Texto.Trim('`').ToLowerInvariant(); }
+                if (ini == 0 || !(t[ini - 1].E("FROM") || t[ini - 1].E("JOIN"))) continue;
+                string nome = t[i].Texto.Trim('`');
+                if (!ex.RotinaExiste(banco, nome))
+                {
+                    if (!ex.RotinaExiste("geral", nome)) continue;
+                    banco = "geral";
+                }
+                int f = Lexico.Fecha(t, i + 1);
+                antes += "CALL " + banco + ".`" + nome + "`(" + J(t.GetRange(i + 2, f - i - 2)) + "); ";
+                var novos = Tk(banco + ".`" + nome + "`");
+                Troca(t, ini, f + 1, novos, t[ini].Espaco);
+                i = ini + novos.Count - 1;
+            }
+            return antes;
         }
 
         static void Variaveis(List<Token> t, Executor ex)
