@@ -1057,7 +1057,7 @@ CREATE TABLE GERAL.`ProdutoBarra` (
     `Barra` VARCHAR(50) DEFAULT '',
     `BarraTexto` VARCHAR(255) DEFAULT '',
     `Produto` VARCHAR(255) DEFAULT '',
-    `Quantidade` DECIMAL(18,4) DEFAULT 0,
+    `Quantidade` INT DEFAULT 0,
     `UnidadeBarra` VARCHAR(255) DEFAULT ''
 );
 CREATE TABLE GERAL.`ProdutoFilial` (

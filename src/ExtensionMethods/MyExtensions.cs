@@ -87,8 +87,8 @@ namespace ExtensionMethods
                 }
                 else
                 {
-                    // With ignorar_inexistente, an unknown code still counts as existing so the
-                    // form can go on, but the not-found text is shown either way.
+                    // With ignorar_inexistente, an unknown code still counts as existing and is kept, so the
+                    // form can go on (its own lookup, e.g. a barcode); the not-found text is shown either way.
                     if (ignorar_inexistente)
                         (sender as TextBox.Net.TextBoxEx).Existe = true;
                     else
@@ -97,7 +97,6 @@ namespace ExtensionMethods
                         (sender as TextBox.Net.TextBoxEx).SetaPadrao();
                     }
                     (sender as TextBox.Net.TextBoxEx).txtNome.Text = "R E G I S T R O   I N E X I S T E N T E !";
-                    (sender as TextBox.Net.TextBoxEx).SetaPadrao();
                     (sender as TextBox.Net.TextBoxEx).Focus();
                     (sender as TextBox.Net.TextBoxEx).SelecionaTexto();
                 }

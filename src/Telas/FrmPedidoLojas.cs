@@ -213,6 +213,26 @@ namespace PedidoLojas.Net.Telas
 
             ucGridLista.SetUsarAguarde();
             ucGridLista.SetAtualizarGrid(consultaItem, "MovimentoItem", "GERAL", 0x3B9AC9FF, " ORDER BY Item");
+            AtualizarTotais();
+        }
+
+        /// <summary>
+        /// The order's totals from its items, kept as the quick sale keeps them: written on the order
+        /// (ValorProdutos, ValorNota, which the order list shows) and shown in the header's total boxes.
+        /// </summary>
+        private void AtualizarTotais()
+        {
+            string soma = "(SELECT ISNULL(SUM(TotalItem), 0) FROM MovimentoItem WHERE ItemControle = " + pbControle + ")";
+            Funcoes.ExecuteService("UPDATE Movimento SET ValorProdutos = " + soma + ", ValorNota = " + soma + " WHERE Controle = " + pbControle, "GERAL", Guid.NewGuid());
+
+            Recordset Tabela = new Recordset();
+            Tabela.OpenService("SELECT ValorProdutos, ValorDevolucao, ValorDesconto, ValorNota, ValorICMS FROM Movimento WHERE Controle = " + pbControle, "Movimento", "GERAL");
+            if (Tabela.EOF) return;
+            txTotalProduto.Text = Tabela.Field<decimal>("ValorProdutos").ToString(true, 2);
+            txtValorDevolucao.Text = Tabela.Field<decimal>("ValorDevolucao").ToString(true, 2);
+            txtValorDesconto.Text = Tabela.Field<decimal>("ValorDesconto").ToString(true, 2);
+            txtValorNota.Text = Tabela.Field<decimal>("ValorNota").ToString(true, 2);
+            txtTotalICMS.Text = Tabela.Field<decimal>("ValorICMS").ToString(true, 2);
         }
 
         /// <summary>
@@ -278,8 +298,10 @@ namespace PedidoLojas.Net.Telas
                 
             };
 
-            // The form is modal, so the grid refresh below waits until it closes.
+            // The form is modal, so the grid refresh below waits until it closes. A modal form is not
+            // disposed by its closing (under Mono an undisposed one is finalized against its owner and fails).
             novoItem.ShowDialog();
+            novoItem.Dispose();
 
             AtualizarGrid();
         }
@@ -294,11 +316,12 @@ namespace PedidoLojas.Net.Telas
             FrmPedidoLojasItem novoItem = new FrmPedidoLojasItem()
             {
                 pbTipo = "N",
-                pbControleMov = 0,
+                pbControleMov = pbControle,
                 DelegateComando = new FrmPedidoLojasItem.Comando(AtualizarGrid)
             };
 
             novoItem.ShowDialog();
+            novoItem.Dispose();
         }
 
         private void CmbTipoOperacao_KeyDown(object sender, KeyEventArgs e)
@@ -596,6 +619,7 @@ namespace PedidoLojas.Net.Telas
                 { "FormaPgto", txtFormaPgto.Text , false},
                 { "ListadePreco", txtListaPreco.Text, false },
                 { "DataPedido", ucDataPedido.GetDataFormatado(), false },
+                { "TipoOperacaoCod", "(SELECT Codigo FROM TipoOperacao WHERE Nome = '" + cmbTipoOperacao.Text.Replace("'", "''") + "')", true },
                 { "Data", DateTime.Now }
             };
             Funcoes.glCommander.AtribuirDataOperador(NomeTabela);
@@ -623,8 +647,11 @@ namespace PedidoLojas.Net.Telas
                 NomeTabela.Add("Nivel", "7", false);
                 NomeTabela.Add("Pedido", statusNotaReal);
 
-                string sqlInsert = "INSERT INTO GERAL..Movimento " + NomeTabela.Insert(false);
-                Funcoes.ExecuteServiceID(sqlInsert, "GERAL", Guid.NewGuid());
+                string sqlInsert = "INSERT INTO GERAL..Movimento " + NomeTabela.Insert(false).Replace("'@Controle'", "@Controle");
+                pbControle = Funcoes.ExecuteServiceID(sqlInsert, "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("UPDATE Filial SET PedidoVenda = " + statusNotaReal + " WHERE Codigo = " + filial, $"CRP{pbEmpresa:0000}", Guid.NewGuid());
+                // Saved once: from here on the order is altered, not inserted again.
+                pbTipo = "A";
             }
             else
             {

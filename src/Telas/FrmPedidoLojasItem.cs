@@ -375,9 +375,9 @@ namespace PedidoLojas.Net.Telas
 				}
 				else
 				{
-					txtValorDesconto.Enabled = true;
-					txtPercDesconto.Enabled = true;
-					txtValorDesconto.Enabled = true;
+					// Price back; the discounts as far as the operator's right allows.
+					txtValorUnitario.Enabled = true;
+					VerificaSeOperadorPermiteAlterarPreco();
 				}
 			}
 
@@ -731,7 +731,7 @@ namespace PedidoLojas.Net.Telas
 					}
 
 					fIgnorarPromocao = 0;
-					if (fTblFormaPgto.Field<int>("PermitirPrecoPromocional") == 0)
+					if (fTblMovDados.Field<int>("PermitirPrecoPromocional") == 0)
 					{
 						fIgnorarPromocao = 1;
 					}
@@ -1474,9 +1474,9 @@ namespace PedidoLojas.Net.Telas
 			Funcoes.glCommander.AtribuirDataOperador(rsMovimentoItem);
 			if (pbTipo == "N")
 			{
-				// Items are numbered per Controle. ISNULL turns an empty order into 0, so the
+				// Items are numbered per order (ItemControle). ISNULL turns an empty order into 0, so the
 				// first item gets 1.
-				mTbl.OpenService("Select Isnull(max(item), 0) as Item from movimentoitem where controle = " + pbControle, "MovimentoItem", "Geral");
+				mTbl.OpenService("Select Isnull(max(item), 0) as Item from movimentoitem where ItemControle = " + pbControleMov, "MovimentoItem", "Geral");
 				if (mTbl.EOF)
 				{
 					mMaiorItem = 1;

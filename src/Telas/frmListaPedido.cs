@@ -148,6 +148,7 @@ namespace PedidoLojas.Net.Telas
                     string lNomeCliente = fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Nome"].Value.ToString();
                     long lControle = Convert.ToInt64(fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Controle"].Value);
                     var lPrincipal = (FrmPrincipal)glPrincipal;
+                    lPrincipal.AbrirAjustarFormulario(new FrmPedidoLojas { pbTipo = "", pbControle = lControle }, "Pedido: " + lPedido + " - " + lNomeCliente, 0, "");
                 }
             }
             else
@@ -171,6 +172,7 @@ namespace PedidoLojas.Net.Telas
                     string lNomeCliente = fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Nome"].Value.ToString();
                     long lControle = Convert.ToInt64(fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Controle"].Value);
                     var lPrincipal = (FrmPrincipal)glPrincipal;
+                    lPrincipal.AbrirAjustarFormulario(new FrmPedidoLojas { pbTipo = "A", pbControle = lControle }, "Pedido: " + lPedido + " - " + lNomeCliente, 0, "");
                 }
             }
             else
@@ -183,6 +185,7 @@ namespace PedidoLojas.Net.Telas
         {
             glDelegateFuncao = AtualizarGrid;
             var lPrincipal = (FrmPrincipal)glPrincipal;
+            lPrincipal.AbrirAjustarFormulario(new FrmPedidoLojas { pbTipo = "N", pbControle = 0 }, "Novo Pedido", 0, "");
         }
 
         private void CmdExcluir_Click(object sender, EventArgs e)
@@ -275,12 +278,12 @@ namespace PedidoLojas.Net.Telas
             // a field is chosen. Otherwise the list is unfiltered. The chosen field name goes into
             // the SQL as it stands, and single quotes in the typed text are doubled so they stay
             // inside the LIKE literal. Style 103 renders dates as day/month/year, so typing
-            // "05/2024" matches any date in that month.
+            // "05/2024" matches any date in that month. Data is Movimento's (Forcli has a Data too).
             if (!txtFiltro.Text.Equals("") && !txtFiltro.Text.Equals(fHint) && cmbFiltro.SelectedIndex >= 0)
-                fFiltroInformado = "convert(nvarchar(100)," + cmbFiltro.Items[cmbFiltro.SelectedIndex] + ", 103) like '%" + txtFiltro.Text.Replace("'", "''") + "%'";
+                fFiltroInformado = "convert(nvarchar(100)," + (cmbFiltro.SelectedIndex == 0 ? "Movimento.Data" : cmbFiltro.Items[cmbFiltro.SelectedIndex]) + ", 103) like '%" + txtFiltro.Text.Replace("'", "''") + "%'";
             else
                 fFiltroInformado = "";
-            glSql1 = "SELECT Controle, Data, Nota, Pedido, ISNULL(Forcli.Nome, '') AS Nome, ValorNota ";
+            glSql1 = "SELECT Controle, Movimento.Data, Nota, Pedido, ISNULL(Forcli.Nome, '') AS Nome, ValorNota ";
             glSql2 = "FROM Movimento ";
             glSql2 += "LEFT JOIN Forcli on Forcli.Codigo = Movimento.Forcli ";
             // Only rows with Nivel 7 are listed on this screen. The LEFT JOIN keeps orders without
@@ -288,7 +291,7 @@ namespace PedidoLojas.Net.Telas
             glSql2 += "WHERE Nivel = 7 ";
             if (!fFiltroInformado.Equals(""))
                 glSql2 = glSql2 + "AND " + fFiltroInformado + " ";
-            glSql3 = "ORDER BY Data DESC ";
+            glSql3 = "ORDER BY Movimento.Data DESC ";
             // The query is split into select, from/where and order parts and passed whole to the
             // grid along with the page size, so the grid pages the newest orders first.
             ucGridLista.SetUsarAguarde();

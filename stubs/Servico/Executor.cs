@@ -418,7 +418,7 @@ namespace Servico
             return tabelas.Contains((banco + "." + tabela).ToLowerInvariant());
         }
 
-        bool RotinaExiste(string banco, string nome)
+        public bool RotinaExiste(string banco, string nome)
         {
             if (rotinas == null)
             {

@@ -2,7 +2,8 @@
 // rewrites one T-SQL statement into MariaDB's SQL, only as far as the program's SQL needs
 // (names, ISNULL/GETDATE/LEN/CHARINDEX/CHAR/CONVERT/CAST/DATEADD/ISNUMERIC, string '+', TOP, FROM*, COLLATE,
 // GERAL..Split, UPDATE ... FROM, T-SQL column types in CREATE TABLE, unqualified names missing in the default database,
-// and the batch's variables, which the executor keeps, written in as typed literals).
+// the batch's variables, which the executor keeps, written in as typed literals, and other table-valued functions,
+// run as procedures that fill a temporary table).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,7 +39,7 @@ namespace Servico
             if (t.Count > 0 && (t[0].E("CREATE") || t[0].E("ALTER"))) Ddl(t);
             Tabelas(t, ex);
             Variaveis(t, ex);
-            return Lexico.Juntar(t);
+            return FuncoesTabela(t, ex) + Lexico.Juntar(t);
         }
 
         public static bool Chave(Token x) => x.Tipo == TipoToken.Palavra && Chaves.Contains(x.Upper);
@@ -150,7 +151,8 @@ namespace Servico
                     string tipo = TipoCast(p[0]);
                     if (estilo != null && tipo.StartsWith("CHAR") && Estilos.ContainsKey(estilo))
                     {
-                        sql = "DATE_FORMAT(" + expr + ", '" + Estilos[estilo] + "')";
+                        // The style formats a date; any other value converts as it is (as on SQL Server).
+                        sql = "CASE WHEN CAST(" + expr + " AS CHAR) REGEXP '^[0-9]{4}-[0-9]{2}-[0-9]{2}' THEN DATE_FORMAT(" + expr + ", '" + Estilos[estilo] + "') ELSE CAST(" + expr + " AS CHAR) END";
                         if (tipo != "CHAR") sql = "CAST(" + sql + " AS " + tipo + ")";
                     }
                     else if (estilo != null && (tipo == "DATETIME" || tipo == "DATE") && Estilos.ContainsKey(estilo))
@@ -505,6 +507,28 @@ namespace Servico
                     t.InsertRange(i + 1, new[] { new Token(TipoToken.Palavra, "GERAL"), new Token(TipoToken.Simbolo, ".", false) });
                 }
             }
+        }
+
+        // FROM/JOIN f(args), a table-valued function (MariaDB has none): f is a procedure of db/ that fills a temporary
+        // table of its own name, so "CALL db.f(args); " goes before the statement and f(args) becomes db.f.
+        static string FuncoesTabela(List<Token> t, Executor ex)
+        {
+            string chamadas = "";
+            for (int i = 0; i + 2 < t.Count; i++)
+            {
+                if (!(t[i].E("FROM") || t[i].E("JOIN"))) continue;
+                int k = i + 1;
+                string banco = null;
+                if (k + 3 < t.Count && t[k].Tipo == TipoToken.Palavra && t[k + 1].S(".")) { banco = t[k].Texto.Trim('`').ToLowerInvariant(); k += 2; }
+                if (t[k].Tipo != TipoToken.Palavra || k + 1 >= t.Count || !t[k + 1].S("(")) continue;
+                string nome = t[k].Texto.Trim('`');
+                if (banco == null) banco = ex.RotinaExiste(ex.Banco, nome) ? ex.Banco : "geral";
+                if (!ex.RotinaExiste(banco, nome)) continue;
+                int f = Lexico.Fecha(t, k + 1);
+                chamadas += "CALL " + banco + ".`" + nome + "`(" + J(t.GetRange(k + 2, f - k - 2)) + "); ";
+                Troca(t, i + 1, f + 1, Tk(banco + ".`" + nome + "` AS `" + nome + "`"), true);
+            }
+            return chamadas;
         }
 
         static void Variaveis(List<Token> t, Executor ex)
