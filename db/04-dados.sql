@@ -136,7 +136,7 @@ INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasBloqueiaDesc
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasChequesCliente', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasChequesFocoValor', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasConcatenarUnidades', '0');
-INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasCustoProdutoTelaItens', '0');
+INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasCustoProdutoTelaItens', 'Não Mostrar');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasDescontoItemUtilizarDescAcre_Item0_Total1', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasDiretoNosProdutos', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('PedidoLojasExigirFinalizarPedidoVenda', '0');

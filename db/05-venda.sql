@@ -66,9 +66,6 @@ INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (2, 3, 
 INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (2, 4, 'UN', 8.90);
 INSERT INTO GERAL.ListaPrecoItem (ListaPreco, Produto, UN, Preco) VALUES (2, 4, 'CX', 89.00);
 
--- The item form (FrmPedidoLojasItem, the quick sale's item editor) reads the cost column named by this setting
--- ("CustoCompra", "CustoReposicao" ...) or hides it ("Não Mostrar"); the first-run '0' names no column.
-UPDATE GERAL.ConfigRelatorio SET Dado = 'Não Mostrar' WHERE Chave = 'PedidoLojasCustoProdutoTelaItens';
 
 -- Product 5 shares product 1's reference (CAM-001): the item form's F6 lists it among product 1's similar products
 -- (FrmProdutoSemelhante, by reference).
