@@ -151,7 +151,8 @@ namespace Servico
                     string tipo = TipoCast(p[0]);
                     if (estilo != null && tipo.StartsWith("CHAR") && Estilos.ContainsKey(estilo))
                     {
-                        sql = "DATE_FORMAT(" + expr + ", '" + Estilos[estilo] + "')";
+                        // The style formats a date; any other value converts as it is (as on SQL Server).
+                        sql = "CASE WHEN CAST(" + expr + " AS CHAR) REGEXP '^[0-9]{4}-[0-9]{2}-[0-9]{2}' THEN DATE_FORMAT(" + expr + ", '" + Estilos[estilo] + "') ELSE CAST(" + expr + " AS CHAR) END";
                         if (tipo != "CHAR") sql = "CAST(" + sql + " AS " + tipo + ")";
                     }
                     else if (estilo != null && (tipo == "DATETIME" || tipo == "DATE") && Estilos.ContainsKey(estilo))
