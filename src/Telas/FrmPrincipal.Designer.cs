@@ -23,7 +23,7 @@ namespace PedidoLojas.Net.Telas
             // 
             // pnlMenu
             // 
-            this.pnlMenu.AutoScroll = true;
+            this.pnlMenu.AutoScroll = false;
             this.pnlMenu.BackColor = System.Drawing.Color.FromArgb(0, 192, 192);
             this.pnlMenu.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlMenu.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
