@@ -602,7 +602,7 @@ namespace PedidoLojas.Net
             fGrid.Rows.Clear();
             fContatoConcatenado = "";
             cmdCorrigir.Visible = false;
-            string[] aRow = new string[99];
+            object[] aRow = new object[99];
             int x = 0;
 
             Recordset tblContatoTipo = new Recordset();
@@ -634,8 +634,8 @@ namespace PedidoLojas.Net
                     Funcoes.glSql1 += " INNER JOIN ContatoTipoCad ON ContatoTipoCad.Codigo = ContatoTipo.Tipo";
                     Funcoes.glSql1 += " WHERE ContatoTipoCad.Inativo = 0 AND ContatoControle = " + tbl.Field<string>("Controle") + " AND ContatoTipoCad.Codigo = " + fArrTipo[j];
                     tblContatoTipo.OpenService(Funcoes.glSql1, "ContatoTipoCad", "GERAL");
-                    if (tblContatoTipo.EOF == false) { aRow[x] = "True"; aRow[x + 1] = "True"; }
-                    else { aRow[x] = "False"; aRow[x + 1] = "False"; }
+                    if (tblContatoTipo.EOF == false) { aRow[x] = "True"; aRow[x + 1] = true; }
+                    else { aRow[x] = "False"; aRow[x + 1] = false; }
                     x += 2;
                 }
                 if (byOrigemExcluir == 0) aRow[x] = "0"; else aRow[x] = "1";

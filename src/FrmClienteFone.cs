@@ -249,14 +249,14 @@ namespace PedidoLojas.Net
         private void CmdIncluir_Click(object sender, System.EventArgs e)
         {
 
-            // pbControle 0 marks a new record. Unlike the edit path, no pbCampoOrigem is passed
-            // here.
+            // pbControle 0 marks a new record.
             var fFrmClienteTelefoneCadastro = new FrmClienteFoneCadastro
             {
                 pbControle = 0,
                 pbCodigo = pbCodigo,
                 pbCNPJCad = pbCNPJ,
                 pbTabelaOrigem = "Forcli",
+                pbCampoOrigem = pbCampoOrigem,
                 DelegateComando = AtualizarGrid
             };
 

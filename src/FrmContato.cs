@@ -122,10 +122,24 @@ namespace PedidoLojas.Net
                 if (sEmail != "") Funcoes.ConverterEmail(pbCodigo, "", sEmail);
             }
             if (pbTabelaOrigem == "Forcli")
-                new Tabelas.Cliente { Codigo = pbCodigo }.GravarFone();
+                GravarFone();
 
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        /// <summary>Forcli.Fone as FrmClienteContato writes it: each number once, "(DDD) Fone" joined by ", ".</summary>
+        private void GravarFone()
+        {
+            string sFone = "";
+            Recordset tbl = new Recordset();
+            tbl.OpenService("SELECT DISTINCT DDD, Fone FROM Telefone WHERE TabelaOrigem = 'Forcli' AND Codigo = " + pbCodigo, "Telefone", "GERAL");
+            for (; !tbl.EOF; tbl.MoveNext())
+                sFone += (sFone == "" ? "" : ", ") + "(" + tbl.Field<string>("DDD") + ") " + tbl.Field<string>("Fone");
+            fSQL.Clear();
+            fSQL.Add("Fone", sFone.Substring(0, Math.Min(sFone.Length, 100)));
+            Funcoes.glCommander.AtribuirDataOperador(fSQL);
+            Funcoes.ExecuteService("UPDATE Forcli " + fSQL.Update() + " WHERE Codigo = " + pbCodigo, "GERAL", Guid.NewGuid());
         }
 
         private void GravarTelefone(string byTipo, string byDDD, string byFone)

@@ -208,10 +208,11 @@ namespace PedidoLojas.Net.Tabelas
                 Contato = tblForcli.Field<string>("Contato");
                 LimiteCredito = tblForcli.Field<decimal>("LimiteCredito");
                 BloquearVenda = tblForcli.Field<int>("BloquearVenda");
-                // Dates are kept as dd/MM/yyyy strings, such as "05/03/2021". Gravar sends them
-                // back through Funcoes.DataPesquisa, so the two formats must stay compatible.
-                DataRevisaoCad = tblForcli.Field<DateTime>("DataRevisaoCadastro").ToString("dd/MM/yyyy");
-                DataCadastro = tblForcli.Field<DateTime>("DataCadastro").ToString("dd/MM/yyyy");
+                // Dates are kept as dd/MM/yyyy strings, such as "05/03/2021", and a NULL one as "".
+                // Gravar sends them back through Funcoes.DataPesquisa, so the two formats must stay
+                // compatible.
+                DataRevisaoCad = Convert.IsDBNull(tblForcli["DataRevisaoCadastro"]) ? "" : tblForcli.Field<DateTime>("DataRevisaoCadastro").ToString("dd/MM/yyyy");
+                DataCadastro = Convert.IsDBNull(tblForcli["DataCadastro"]) ? "" : tblForcli.Field<DateTime>("DataCadastro").ToString("dd/MM/yyyy");
                 NaoProtestar = tblForcli.Field<int>("NaoProtestar");
                 Inativo = tblForcli.Field<int>("Inativo");
                 TipoForcli = tblForcli.Field<int>("Tipo");
@@ -307,8 +308,8 @@ namespace PedidoLojas.Net.Tabelas
                 ConjRG = tblForcli.Field<string>("ConjugeRG");
                 ConjProfissao = tblForcli.Field<string>("ConjugeProfissao");
                 ConjFone = tblForcli.Field<string>("ConjugeFone");
-                ConjDataNasc = tblForcli.Field<DateTime>("ConjugeDataNasc").ToString("dd/MM/yyyy");
-                DataNasc = tblForcli.Field<DateTime>("DataNasc").ToString("dd/MM/yyyy");
+                ConjDataNasc = Convert.IsDBNull(tblForcli["ConjugeDataNasc"]) ? "" : tblForcli.Field<DateTime>("ConjugeDataNasc").ToString("dd/MM/yyyy");
+                DataNasc = Convert.IsDBNull(tblForcli["DataNasc"]) ? "" : tblForcli.Field<DateTime>("DataNasc").ToString("dd/MM/yyyy");
                 ReferPessoais = tblForcli.Field<string>("RefPessoais");
                 ReferComerciais = tblForcli.Field<string>("RefComerciais");
                 ReferBancarias = tblForcli.Field<string>("RefBancarias");

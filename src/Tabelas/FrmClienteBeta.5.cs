@@ -39,6 +39,11 @@ namespace PedidoLojas.Net.Tabelas
         private ComboBox cmbBloquearVenda, cmbClassICMS, cmbTipoDoc, cmbEstadoCivil, cmbSexo;
         private CheckedListBox listTipo;
         private GroupBox framDados, framCPF, groupBox1;
+        // The person's phones summary (Forcli.Fone) and the button that opens its phones (frmClienteFone), which
+        // rewrites it: no piece of the designer places them, so the constructor does.
+        private Label lblFone;
+        private TextBoxEx txtFone;
+        private Namtuk.MyCommandButtonNET cmdFones;
 
         /// <summary>Code of the record shown; 0 = a new one (set by FrmListaCliente).</summary>
         public int pbCodigo;
@@ -61,6 +66,14 @@ namespace PedidoLojas.Net.Tabelas
             cmdContatos.Click += CmdContatos_Click;
             cmdAtualizaDataCadastro.Click += (s, e) => txtDataRevCadastro.Text = DateTime.Today.ToString("dd/MM/yyyy");
             cmbTipoDoc.SelectedIndexChanged += CmbTipoDoc_SelectedIndexChanged;
+            // A row below "Data Cadastro", laid out from the (already scaled) controls around it.
+            int dy = txtDataCadastro.Top - txtDataRevCadastro.Top;
+            txtFone = new TextBoxEx { Font = txtContato.Font, Location = new Point(txtDataCadastro.Left, txtDataCadastro.Top + dy), Size = new Size(txtContato.Width - txtDataCadastro.Width - 26, txtContato.Height), ReadOnly = true, TabStop = false };
+            lblFone = new Label { AutoSize = true, Font = label22.Font, Text = "Fone:" };
+            lblFone.Location = new Point(label22.Right - lblFone.PreferredWidth, label22.Top + dy);
+            cmdFones = new Namtuk.MyCommandButtonNET { Font = label22.Font, Location = new Point(txtFone.Right + 6, txtFone.Top - 1), Size = new Size(txtDataCadastro.Width + 20, txtFone.Height + 2), Text = "Telefones", BackColor = cmdAtualizaDataCadastro.BackColor, ForeColor = Color.White };
+            tabPage1.Controls.AddRange(new Control[] { lblFone, txtFone, cmdFones });
+            cmdFones.Click += CmdFones_Click;
 
             // The code is given by ClienteGravacao; names beside the codes are filled by the lookups.
             txtCodigo.Enabled = false;
@@ -124,6 +137,7 @@ namespace PedidoLojas.Net.Tabelas
             txtDataCadastro.SetaPadrao();
             txtDataNasc.SetaPadrao();
             MostrarDados();
+            txtFone.Text = fCliente.Fone;
             if (pbCodigo == 0)
                 txtDataCadastro.Text = DateTime.Today.ToString("dd/MM/yyyy");
             DateTime dRevisao = Funcoes.CDate(txtDataRevCadastro.Text);
@@ -262,7 +276,28 @@ namespace PedidoLojas.Net.Tabelas
             }.ShowDialog();
             fCliente.Carregar(pbCodigo);
             txtContato.Text = fCliente.Contato;
+            txtFone.Text = fCliente.Fone;
             GridAtualizarContato();
+        }
+
+        /// <summary>
+        /// Opens the person's phones (a new person is saved first). That screen writes the Fone summary into
+        /// txtFone as it saves a phone; on return it is rebuilt once more (a deleted phone too) and kept for the
+        /// next save.
+        /// </summary>
+        private void CmdFones_Click(object sender, EventArgs e)
+        {
+            if (pbCodigo == 0 && !ClienteGravacao(false))
+                return;
+            new frmClienteFone
+            {
+                pbCodigo = pbCodigo,
+                pbTabelaOrigem = "Forcli",
+                pbCNPJ = cmbTipoDoc.SelectedIndex == 0,
+                pbCampoOrigem = txtFone
+            }.ShowDialog();
+            fCliente.GravarFone();
+            txtFone.Text = fCliente.Fone;
         }
 
         /// <summary>The document mask follows the type: 1-CNPJ, 2-CPF, none for 3-CEI and 4-DI; the digits typed stay.</summary>

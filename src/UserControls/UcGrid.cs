@@ -251,6 +251,9 @@ namespace PedidoLojas.Net.UserControls
             foreach (DataGridViewColumn column in dgvLista.Columns)
             {
                 column.Resizable = DataGridViewTriState.True;
+                // A bound column takes its field's type, as on .NET (Mono leaves ValueType null).
+                if (column.IsDataBound && column.ValueType == null && fTblLista.DataTable.Columns.Contains(column.DataPropertyName))
+                    column.ValueType = fTblLista.DataTable.Columns[column.DataPropertyName].DataType;
             }
 
             if (fUsarAguarde)

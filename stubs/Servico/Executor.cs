@@ -418,6 +418,25 @@ namespace Servico
             return tabelas.Contains((banco + "." + tabela).ToLowerInvariant());
         }
 
+        // The CAST type of a numeric column (SIGNED, DECIMAL(p,s), DOUBLE); null for other types or no such column.
+        public string TipoNumerico(string banco, string tabela, string coluna)
+        {
+            using (var cmd = new MySqlCommand("SELECT DATA_TYPE, NUMERIC_PRECISION, NUMERIC_SCALE FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = @b AND TABLE_NAME = @t AND COLUMN_NAME = @c", con))
+            {
+                cmd.Parameters.AddWithValue("@b", banco.ToLowerInvariant());
+                cmd.Parameters.AddWithValue("@t", tabela.ToLowerInvariant());
+                cmd.Parameters.AddWithValue("@c", coluna);
+                using (var r = cmd.ExecuteReader())
+                {
+                    if (!r.Read()) return null;
+                    string tipo = r.GetString(0).ToLowerInvariant();
+                    if (tipo.EndsWith("int")) return "SIGNED";
+                    if (tipo == "decimal") return "DECIMAL(" + r.GetValue(1) + "," + r.GetValue(2) + ")";
+                    return tipo == "double" || tipo == "float" ? "DOUBLE" : null;
+                }
+            }
+        }
+
         bool RotinaExiste(string banco, string nome)
         {
             if (rotinas == null)

@@ -29,7 +29,7 @@ namespace Servico
             Limpezas(t);
             Split(t);
             ConvertCast(t);
-            Funcoes(t);
+            Funcoes(t, ex);
             int fim = t.Count;
             Concatenacao(t, 0, ref fim, ex);
             Top(t);
@@ -177,7 +177,7 @@ namespace Servico
             }
         }
 
-        static void Funcoes(List<Token> t)
+        static void Funcoes(List<Token> t, Executor ex)
         {
             for (int i = 0; i < t.Count; i++)
             {
@@ -186,7 +186,16 @@ namespace Servico
                 bool esp = t[i].Espaco;
                 switch (n)
                 {
-                    case "ISNULL": t[i] = new Token(TipoToken.Palavra, "IFNULL", esp); break;
+                    case "ISNULL":
+                        {
+                            t[i] = new Token(TipoToken.Palavra, "IFNULL", esp);
+                            // T-SQL gives the second argument the first one's type: ISNULL(numeric column, '') is 0, not ''.
+                            int f = Lexico.Fecha(t, i + 1);
+                            var p = Lexico.Partes(t, i + 2, f);
+                            string tipo = p.Count == 2 && p[1].Count == 1 && p[1][0].Tipo == TipoToken.Texto ? TipoColuna(t, p[0], ex) : null;
+                            if (tipo != null) Troca(t, f - 1, f, Tk("CAST(" + p[1][0].Texto + " AS " + tipo + ")"), p[1][0].Espaco);
+                            break;
+                        }
                     case "GETDATE": t[i] = new Token(TipoToken.Palavra, "NOW", esp); break;
                     case "CHARINDEX": t[i] = new Token(TipoToken.Palavra, "LOCATE", esp); break;
                     case "NEWID": t[i] = new Token(TipoToken.Palavra, "UUID", esp); break;
@@ -212,6 +221,28 @@ namespace Servico
                         }
                 }
             }
+        }
+
+        // The numeric CAST type of column a (C, or X.C with X a table or alias after FROM/JOIN in t), else null.
+        static string TipoColuna(List<Token> t, List<Token> a, Executor ex)
+        {
+            string qual = a.Count == 3 && a[1].S(".") ? a[0].Texto.Trim('`') : null;
+            if ((a.Count != 1 && qual == null) || a[a.Count - 1].Tipo != TipoToken.Palavra) return null;
+            string coluna = a[a.Count - 1].Texto.Trim('`');
+            for (int j = 0; j + 1 < t.Count; j++)
+            {
+                if (!(t[j].E("FROM") || t[j].E("JOIN")) || t[j + 1].Tipo != TipoToken.Palavra || Chave(t[j + 1])) continue;
+                int k = j + 1;
+                string banco = ex.Banco, tabela = t[k].Texto.Trim('`');
+                if (k + 2 < t.Count && t[k + 1].S(".") && t[k + 2].Tipo == TipoToken.Palavra) { banco = tabela; k += 2; tabela = t[k].Texto.Trim('`'); }
+                string alias = tabela;
+                if (k + 2 < t.Count && t[k + 1].E("AS")) alias = t[k + 2].Texto.Trim('`');
+                else if (k + 1 < t.Count && t[k + 1].Tipo == TipoToken.Palavra && !Chave(t[k + 1])) alias = t[k + 1].Texto.Trim('`');
+                if (qual != null && !string.Equals(alias, qual, StringComparison.OrdinalIgnoreCase)) continue;
+                string tipo = ex.TipoNumerico(banco, tabela, coluna) ?? ex.TipoNumerico("geral", tabela, coluna);
+                if (tipo != null || qual != null) return tipo;
+            }
+            return null;
         }
 
         static string Parte(List<Token> p)
