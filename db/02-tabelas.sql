@@ -180,7 +180,10 @@ CREATE TABLE GERAL.`CondicoesPgto` (
 );
 CREATE TABLE GERAL.`ConfigRelatorio` (
     `Chave` VARCHAR(100) DEFAULT '',
-    `Dado` TEXT DEFAULT ''
+    `Dado` TEXT DEFAULT '',
+    `OperadorAlt` INT DEFAULT 0,
+    `DataAlt` DATETIME,
+    `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`Contato` (
     `Contato` VARCHAR(255) DEFAULT '',
@@ -559,7 +562,7 @@ CREATE TABLE GERAL.`Movimento` (
     `Romaneio` INT DEFAULT 0,
     `StatusPedido` INT DEFAULT 0,
     `Terminal` INT DEFAULT 0,
-    `TipoCondPgto` VARCHAR(255) DEFAULT '',
+    `TipoCondPgto` INT DEFAULT 0,
     `TipoES` INT DEFAULT 0,
     `TipoFretePgto` INT DEFAULT 0,
     `TipoOperacaoCod` INT DEFAULT 0,
@@ -652,6 +655,7 @@ CREATE TABLE GERAL.`MovimentoItem` (
     `TotalItem` DECIMAL(18,4) DEFAULT 0,
     `UN` VARCHAR(10) DEFAULT '',
     `ValorCustoCompra` DECIMAL(18,4) DEFAULT 0,
+    `ValorCustoCompraInfo` DECIMAL(18,4) DEFAULT 0,
     `ValorCustomedio` DECIMAL(18,4) DEFAULT 0,
     `ValorCustorepos` DECIMAL(18,4) DEFAULT 0,
     `ValorDesconto` DOUBLE DEFAULT 0,
@@ -740,7 +744,8 @@ CREATE TABLE GERAL.`MovimentoItemTexto` (
 CREATE TABLE GERAL.`MovimentoItemVinculo` (
     `ControleDoItem` DOUBLE DEFAULT 0,
     `ControleDoItemOrigem` DOUBLE DEFAULT 0,
-    `ControleDoItemOrigemGuid` CHAR(36) DEFAULT ''
+    `ControleDoItemOrigemGuid` CHAR(36) DEFAULT '',
+    `QtdVinculo` DECIMAL(18,4) DEFAULT 0
 );
 CREATE TABLE GERAL.`MovimentoNFE` (
     `Chave` VARCHAR(60) DEFAULT '',

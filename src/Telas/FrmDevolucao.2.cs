@@ -246,7 +246,7 @@ namespace PedidoLojas.Net.Telas
 					Funcoes.glSql1 += " LEFT JOIN GERAL..Forcli AS Forcli ON Movimento.Forcli = Forcli.Codigo";
 					Funcoes.glSql1 += " INNER JOIN MovimentoItem ON Movimento.Controle = MovimentoItem.ItemControle";
 					Funcoes.glSql1 += " INNER JOIN GERAL..OperacoesFiscais AS OperacoesFiscais ON Movimento.Natureza = OperacoesFiscais.Codigo";
-					Funcoes.glSql1 = Funcoes.glSql1 + " WHERE Data BETWEEN " + Funcoes.DataPesquisa(this.ucDataInicial.GetData()) + " AND " + Funcoes.DataPesquisa(this.ucDataFinal.GetData());
+					Funcoes.glSql1 = Funcoes.glSql1 + " WHERE Movimento.Data BETWEEN " + Funcoes.DataPesquisa(this.ucDataInicial.GetData()) + " AND " + Funcoes.DataPesquisa(this.ucDataFinal.GetData());
 					if (this.txtPedido.Text != "" && this.txtPedido.Text != "0" && this.cmbBase.Text != "CUPOMSMART")
 					{
 						Funcoes.glSql1 = Funcoes.glSql1 + " AND Movimento.Pedido IN (SELECT Items FROM GERAL..Split('" + this.txtPedido.Text.Replace("'", "''") + "', ',') WHERE ISNUMERIC(Items) = 1)";
@@ -335,7 +335,7 @@ namespace PedidoLojas.Net.Telas
 					}
 					try
 					{
-						recordset.OpenService(Funcoes.glSql1, "#temp", "GERAL");
+						recordset.OpenService(Funcoes.glSql1, "#temp", this.cmbBase.Text);
 					}
 					catch (Exception exc)
 					{

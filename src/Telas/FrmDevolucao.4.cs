@@ -333,6 +333,9 @@ namespace PedidoLojas.Net.Telas
             fGridFiltro.AllowUserToResizeRows = false;
             fGridFiltro.AllowUserToResizeColumns = true;
             fGridFiltro.AlternatingRowsDefaultCellStyle.BackColor = Color.Gainsboro;
+            // Unbound first: rebuilding the columns of a bound grid moves its current cell over
+            // rows and columns that are going away (Mono throws there).
+            fGridFiltro.DataSource = null;
             fGridFiltro.Columns.Clear();
             fGridFiltro.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             fGridFiltro.ForeColor = Color.Black;

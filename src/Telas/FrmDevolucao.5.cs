@@ -22,10 +22,10 @@ namespace PedidoLojas.Net.Telas
 					ucDataInicial.SetData("01/01/" + DateTime.Now.ToString("yyyy"));
 					ucDataFinal.SetData("31/12/" + DateTime.Now.ToString("yyyy"));
 				}
-				else if (cmbComp.SelectedIndex == 1 && cmbComp.SelectedIndex < 12)
+				else if (cmbComp.SelectedIndex >= 1 && cmbComp.SelectedIndex <= 12)
 				{
-					ucDataInicial.SetData("01/" + DateTime.Now.ToString("MM") + "/" + DateTime.Now.ToString("yyyy"));
-					ucDataFinal.SetData(Funcoes.DiasDoMes(cmbComp.SelectedIndex, Funcoes.CInt(DateTime.Now.ToString("yyyy"))).ToString() + "/" + DateTime.Now.ToString("MM") + "/" + DateTime.Now.ToString("yyyy"));
+					ucDataInicial.SetData("01/" + cmbComp.SelectedIndex.ToString("00") + "/" + DateTime.Now.ToString("yyyy"));
+					ucDataFinal.SetData(Funcoes.DiasDoMes(cmbComp.SelectedIndex, Funcoes.CInt(DateTime.Now.ToString("yyyy"))).ToString() + "/" + cmbComp.SelectedIndex.ToString("00") + "/" + DateTime.Now.ToString("yyyy"));
 				}
 				else if (cmbComp.SelectedIndex == 13)
 				{
@@ -84,7 +84,7 @@ namespace PedidoLojas.Net.Telas
 					Funcoes.glSql1 += " QtdVenda money default(0), QtdDiferenca money default(0), Nota Int Default(0), Pedido Int Default(0), Data datetime, Vendedor Int, Forcli Int, tipoCondPgto int default(0), qtdEstocagem money default(0), tmpaliqipi money, tmpipiunidade money, PrecoVenda Money, ValorCustoMedio Money, ValorCustoCompra Money, ValorCustoRepos Money,";
 					Funcoes.glSql1 += " ValorCustoCompraInfo Money, AliqICM Money, AliqICMRed Money, BaseIcmsSubst Money, ValorIcmsSubst Money, ValorUnitarioBruto money, ValorIPI money, BaseIPI money, BaseICMS Money, ValorICMS Money, DataVenDev  dateTime, BaseSTRet Money, ValorSTRet Money, PercentualSTRet Money, PercentualST Money, MVA Money, Referencia NVARCHAR(200),";
 					Funcoes.glSql1 += " Transportadora INT,  NumeroSerie nvarchar(50), CtrlGuid uniqueidentifier, CtrlMovimentoGuid uniqueidentifier, ValorTotal money, Frete MONEY DEFAULT(0), Seguro MONEY DEFAULT(0), Outros MONEY DEFAULT(0), Acrescimo MONEY DEFAULT(0), ValorProdutos MONEY DEFAULT(0), ControleItem NVARCHAR(36), ControleItemGuid uniqueidentifier,";
-					Funcoes.glSql1 += " PercICMDiferido money, ValorICMDiferido money, BaseICMSDIFAL money, ValorICMSDIFAL money, AliqUFDestinoDIFAL money, AliqInterestadualDIFAL money, DifalValorPobreza money, DifalPercPobreza money, valorDescontoMovimento money, ValorDesconto money, ValorIPIRateio money, vBCFCP money, pFCP money, vFCP money";
+					Funcoes.glSql1 += " PercICMDiferido money, ValorICMDiferido money, BaseICMSDIFAL money, ValorICMSDIFAL money, AliqUFDestinoDIFAL money, AliqInterestadualDIFAL money, DifalValorPobreza money, DifalPercPobreza money, valorDescontoMovimento money, ValorDesconto money, ValorIPIRateio money, vBCFCP money, pFCP money, vFCP money, Desconto money default(0), ValorFrete money default(0), ValorSeguro money default(0), ValorOutros money default(0), ValorAcrescimo money default(0)";
 					// The column list is wrapped in parentheses as a table definition; the
 					// returned name is kept in fTemp as the working table for returned items.
 					fTemp = Funcoes.SelectTempID("(" + Funcoes.glSql1 + ")", true);

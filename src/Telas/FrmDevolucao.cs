@@ -168,7 +168,7 @@ public partial class FrmDevolucao : Form
         fGridFiltro.CellClick += FGridFiltro_CellClick;
 
         cmbTipoOperacao.SelectedIndexChanged += CmbTipoOperacao_SelectedIndexChanged;
-        cmbComp.Click += CmbComp_Click;
+        cmbComp.SelectedIndexChanged += CmbComp_Click;
 
         txtPedido.TextChanged += TxtPedido_TextChanged;
 
@@ -176,7 +176,7 @@ public partial class FrmDevolucao : Form
 
         optCondDevolucao.Click += OptCondDevolucao_Click;
         optCondVenda.Click += OptCondVenda_Click;
-        cmbBase.Click += CmbBase_Click;
+        cmbBase.SelectedIndexChanged += CmbBase_Click;
 
         cmdMarcar.Click += CmdMarcar_Click;
         cmdDesmarca.Click += CmdDesmarca_Click;
@@ -401,10 +401,9 @@ public partial class FrmDevolucao : Form
             if (!fTblAux.EOF)
             {
                 var fCFOP = Funcoes.glDevolucaoConfig.txtCFOPCondPadrao;
-                // A CFOP is only searched for when the rows group into more than one
-                // CFOP/ControleMovimento set. With a single group, the configured default CFOP is
-                // used when it is not empty.
-                if (fTblAux.RecordCount > 1)
+                // A CFOP is searched for in the CFOP/ControleMovimento groups, one group as well;
+                // the configured default CFOP is used instead when it is not empty.
+                if (fTblAux.RecordCount > 0)
                 {
                     while (!fTblAux.EOF)
                     {
@@ -465,6 +464,162 @@ public partial class FrmDevolucao : Form
         // The second CFOP digit also sets TipoES. Below 5 gives 0, and 5 or more gives 1.
         if (Funcoes.CInt(fCFOPMovimento.Substring(1, 1)) < 5) fSQL.Add("TipoES", 0);
         else fSQL.Add("TipoES", 1);
+
+        // The header takes customer, seller and payment type from the first marked line, and the
+        // order number and date of the sale found (fNumPedido, ucData).
+        fTbl.OpenService("SELECT * FROM " + fTemp + " WHERE QtdeDev > 0 ORDER BY Data, Nota, Pedido, Descricao, UN", fTemp, "TEMPORARIO");
+        var bGuid = !Funcoes.IsNumeric(fTbl.Field<string>("ControleMovimento"));
+        var sCtrlOrigem = bGuid ? "'" + fTbl.Field<string>("CtrlMovimentoGuid").Replace("'", "''") + "'" : fTbl.Field<string>("ControleMovimento");
+        fTblAux.OpenService("SELECT FormaPgto, StatusPedido FROM Movimento WHERE Controle = " + sCtrlOrigem, "Movimento", cmbBase.Text);
+        var nFormaPgto = fTblAux.EOF ? 0 : fTblAux.Field<long>("FormaPgto");
+        // With a status to check configured, the return waits in it (its vouchers stay blocked);
+        // otherwise it keeps the sale's status.
+        var nStatus = Funcoes.CInt(Funcoes.glGERALConfig.DevolucaoPedidotxtStatusConferir);
+        if (nStatus == 0 && !fTblAux.EOF) nStatus = fTblAux.Field<int>("StatusPedido");
+        // A returned sale that was paid at once (TipoCondPgto 0) is refunded as a credit voucher,
+        // which is then the return's payment condition; otherwise the sale's condition is kept.
+        var bVale = cmbTipoOperacao.SelectedIndex == 0 && fTbl.Field<int>("TipoCondPgto") == 0 && Funcoes.CInt(Funcoes.glGERALConfig.CondPgtoValeCredito) > 0;
+        if (bVale) nFormaPgto = Funcoes.CLng(Funcoes.glGERALConfig.CondPgtoValeCredito);
+
+        var nForcli = fTbl.Field<int>("Forcli");
+        fSQL.Add("Forcli", nForcli);
+        fSQL.Add("Representante", fTbl.Field<int>("Vendedor"));
+        fSQL.Add("Transportadora", fTbl.Field<int>("Transportadora"));
+        fSQL.Add("Pedido", fNumPedido);
+        fSQL.Add("Data", DateTime.Today);
+        fSQL.Add("DataPedido", Funcoes.CDate(ucData.GetData()));
+        fSQL.Add("FormaPgto", nFormaPgto);
+        fSQL.Add("TipoCondPgto", fTbl.Field<int>("TipoCondPgto"));
+        fSQL.Add("StatusPedido", nStatus);
+        fSQL.Add("PedidoFinalizado", 1);
+        fSQL.Add("Observacao1", "Devolução Ref. Pedido: " + fNumPedido, false);
+        if (!bGuid) fSQL.Add("ControleOrigem", fTbl.Field<double>("ControleMovimento"));
+        fSQL.Add("Operador", Funcoes.glOperCodigo);
+        fSQL.Add("Terminal", Funcoes.glTerminalCodigo);
+        fSQL.Add("FilialInclusao", Funcoes.glTblEmp.Field<int>("Codigo"));
+        Funcoes.glCommander.AtribuirDataOperador(fSQL);
+        fSQL.Add("Controle", "@Controle", false);
+        var nCtrlMov = Funcoes.ExecuteServiceID("INSERT INTO Movimento " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+        if (nCtrlMov == 0) return;
+        if (bGuid) Funcoes.ExecuteService("INSERT INTO MovimentoVinculo (ControleMovimento, ControleOrigemGuid) VALUES (" + nCtrlMov + ", " + sCtrlOrigem + ")", "GERAL", Guid.NewGuid());
+
+        // Items take the stock type of the return's CFOP.
+        fTblAux.OpenService("SELECT CodTipoESPedido FROM OperacoesFiscais WHERE Codigo = '" + fCFOPMovimento.Replace("'", "''") + "'", "OperacoesFiscais", "GERAL");
+        var nTipoItem = fTblAux.EOF ? 0 : fTblAux.Field<int>("CodTipoESPedido");
+
+        // One item per marked line: the quantity to return at the line's unit value, its share of
+        // the charges (CmdGerar_Click) and of the taxes; the link to the sold line is what
+        // CarregarTemp sums as the quantity already returned.
+        decimal vProdutos = 0, vDesconto = 0, vFrete = 0, vSeguro = 0, vOutros = 0, vAcrescimo = 0;
+        var nItem = 0;
+        while (!fTbl.EOF)
+        {
+            var nQtdeDev = fTbl.Field<decimal>("QtdeDev");
+            var nParte = fTbl.Field<decimal>("Qtde") > 0 ? nQtdeDev / fTbl.Field<decimal>("Qtde") : 0;
+            var nQtdEstocagem = fTbl.Field<decimal>("qtdEstocagem") > 0 ? fTbl.Field<decimal>("qtdEstocagem") : 1;
+            var nTotalItem = Math.Round(fTbl.Field<decimal>("Valor") * nQtdeDev, 2);
+            fSQL.Clear();
+            fSQL.Add("ItemControle", nCtrlMov);
+            fSQL.Add("Item", ++nItem);
+            fSQL.Add("Produto", fTbl.Field<long>("Codigo"));
+            fSQL.Add("Descricao", fTbl.Field<string>("Descricao"), false);
+            fSQL.Add("UN", fTbl.Field<string>("UN"), false);
+            fSQL.Add("QuantidadeCaixa", nQtdeDev);
+            fSQL.Add("Quantidade", nQtdeDev * nQtdEstocagem);
+            fSQL.Add("ValorUnitarioAux", fTbl.Field<decimal>("Valor"));
+            fSQL.Add("ValorUnitario", fTbl.Field<decimal>("Valor") / nQtdEstocagem);
+            fSQL.Add("TotalItem", nTotalItem);
+            fSQL.Add("PrecoVenda", fTbl.Field<decimal>("PrecoVenda"));
+            fSQL.Add("NaturezaItem", fCFOPMovimento, false);
+            fSQL.Add("Tipo", nTipoItem);
+            fSQL.Add("Filial", nFilial);
+            fSQL.Add("ECFStatusItem", 0);
+            fSQL.Add("NumeroSerie", fTbl.Field<string>("NumeroSerie"), false);
+            fSQL.Add("ValorCustoMedio", fTbl.Field<decimal>("ValorCustoMedio"));
+            fSQL.Add("ValorCustoRepos", fTbl.Field<decimal>("ValorCustoRepos"));
+            fSQL.Add("ValorCustoCompra", fTbl.Field<decimal>("ValorCustoCompra"));
+            fSQL.Add("ValorCustoCompraInfo", fTbl.Field<decimal>("ValorCustoCompraInfo"));
+            fSQL.Add("AliqICM", fTbl.Field<decimal>("AliqICM"));
+            fSQL.Add("AliqICMRed", fTbl.Field<decimal>("AliqICMRed"));
+            fSQL.Add("BaseICM", Math.Round(fTbl.Field<decimal>("BaseICMS") * nParte, 2));
+            fSQL.Add("ValorICM", Math.Round(fTbl.Field<decimal>("ValorICMS") * nParte, 2));
+            fSQL.Add("BaseICMSSubst", Math.Round(fTbl.Field<decimal>("BaseIcmsSubst") * nParte, 2));
+            fSQL.Add("ValorICMSSubst", Math.Round(fTbl.Field<decimal>("ValorIcmsSubst") * nParte, 2));
+            fSQL.Add("AliqIPI", fTbl.Field<int>("tmpAliqIPI"));
+            fSQL.Add("IPIUnidade", fTbl.Field<decimal>("tmpIPIUnidade"));
+            fSQL.Add("BaseIPI", Math.Round(fTbl.Field<decimal>("BaseIPI") * nParte, 2));
+            fSQL.Add("ValorIpi", Math.Round(fTbl.Field<decimal>("ValorIPI") * nParte, 2));
+            fSQL.Add("ValorDescontoRateio", fTbl.Field<decimal>("ValorDesconto"));
+            fSQL.Add("ValorFreteItem", fTbl.Field<decimal>("ValorFrete"));
+            fSQL.Add("ValorSeguroItem", fTbl.Field<decimal>("ValorSeguro"));
+            fSQL.Add("ValorOutrosItem", fTbl.Field<decimal>("ValorOutros"));
+            fSQL.Add("ValorAcrescimoRateio", fTbl.Field<decimal>("ValorAcrescimo"));
+            Funcoes.glCommander.AtribuirDataOperador(fSQL);
+            fSQL.Add("Controle", "@Controle", false);
+            var nCtrlItem = Funcoes.ExecuteServiceID("INSERT INTO MovimentoItem " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+
+            fSQL.Clear();
+            fSQL.Add("ControleDoItem", nCtrlItem);
+            if (Funcoes.IsNumeric(fTbl.Field<string>("ControleItem"))) fSQL.Add("ControleDoItemOrigem", fTbl.Field<double>("ControleItem"));
+            else fSQL.Add("ControleDoItemOrigemGuid", fTbl.Field<string>("ControleItemGuid"), false);
+            fSQL.Add("QtdVinculo", nQtdeDev);
+            Funcoes.ExecuteService("INSERT INTO MovimentoItemVinculo " + fSQL.Insert(false), "GERAL", Guid.NewGuid());
+
+            vProdutos += nTotalItem;
+            vDesconto += fTbl.Field<decimal>("ValorDesconto");
+            vFrete += fTbl.Field<decimal>("ValorFrete");
+            vSeguro += fTbl.Field<decimal>("ValorSeguro");
+            vOutros += fTbl.Field<decimal>("ValorOutros");
+            vAcrescimo += fTbl.Field<decimal>("ValorAcrescimo");
+            fTbl.MoveNext();
+        }
+
+        var vNota = vProdutos - vDesconto + vFrete + vSeguro + vOutros + vAcrescimo;
+        fSQL.Clear();
+        fSQL.Add("ValorProdutos", vProdutos);
+        fSQL.Add("ValorDesconto", vDesconto);
+        fSQL.Add("ValorFrete", vFrete);
+        fSQL.Add("ValorSeguro", vSeguro);
+        fSQL.Add("ValorOutros", vOutros);
+        fSQL.Add("ValorAcrescimo", vAcrescimo);
+        fSQL.Add("ValorNota", vNota);
+        Funcoes.ExecuteService("UPDATE Movimento" + fSQL.Update(false) + " WHERE Controle = " + nCtrlMov, "GERAL", Guid.NewGuid());
+
+        // The financial part: the whole return under its payment condition.
+        fSQL.Clear();
+        fSQL.Add("ItemControle", nCtrlMov);
+        fSQL.Add("CondicaoPgto", nFormaPgto.ToString(), false);
+        fSQL.Add("Valor", vNota);
+        Funcoes.glCommander.AtribuirDataOperador(fSQL);
+        fSQL.Add("Controle", "@Controle", false);
+        Funcoes.ExecuteServiceID("INSERT INTO MovimentoCondicaoPgto " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+
+        var sMensagem = "Devolução gerada no valor de R$ " + vNota.ToString("#,##0.00") + " !";
+        if (bVale)
+        {
+            // Numbered as FrmValeCredito numbers its vouchers: the branch code followed by six
+            // digits, one above the highest of that range.
+            var nInicio = Convert.ToInt64(nFilial + "000001");
+            fTblAux.OpenService("SELECT ISNULL(MAX(NumVale), 0) AS MaxNumVale FROM ValeTroco WHERE NumVale BETWEEN " + nInicio + " AND " + Convert.ToInt64(nFilial + "999999"), "ValeTroco", "GERAL");
+            var nNumVale = fTblAux.EOF || fTblAux.Field<long>("MaxNumVale") == 0 ? nInicio : fTblAux.Field<long>("MaxNumVale") + 1;
+            fSQL.Clear();
+            fSQL.Add("Data", DateTime.Today);
+            fSQL.Add("Filial", nFilial);
+            fSQL.Add("Valor", vNota);
+            fSQL.Add("Forcli", nForcli);
+            fSQL.Add("ControleNotaEmissao", nCtrlMov);
+            fSQL.Add("OperadorEmissao", Funcoes.glOperCodigo);
+            fSQL.Add("Terminal", Funcoes.glTerminalCodigo);
+            fSQL.Add("GeradoPor", 0); // 0 = Mercadoria
+            fSQL.Add("NumVale", nNumVale);
+            Funcoes.glCommander.AtribuirDataOperador(fSQL);
+            Funcoes.ExecuteService("INSERT INTO ValeTroco " + fSQL.Insert(false), "GERAL", Guid.NewGuid());
+            sMensagem += Environment.NewLine + "Vale Crédito nº " + nNumVale + " gerado no valor de R$ " + vNota.ToString("#,##0.00");
+        }
+
+        MessageBox.Show(sMensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        // The list is searched again, so it shows the quantities now returned.
+        PesquisarClick();
     }
 
     private void CmdProdutoIncluir_Click(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace PedidoLojas.Net.Telas
             KeyDown += FrmDevolucaoProd_KeyDown;
             KeyPress += FrmDevolucaoProd_KeyPress;
             txtProduto.GotFocus += TxtProduto_GotFocus;
-            txtProduto.LostFocus += TxtProduto_LostFocus;
+            txtProduto.Leave += TxtProduto_LostFocus;
             chkIncluirAuto.Click += ChkIncluirAuto_Click;
             cmdGravar.Click += CmdGravar_Click;
             cmdCancelar.Click += CmdCancelar_Click;
@@ -105,7 +105,7 @@ namespace PedidoLojas.Net.Telas
                     {
                         if (Funcoes.CDec(txtQtde.Text) > fTbl.Field<decimal>("QtdDiferenca") - fTbl.Field<decimal>("QtdeDev"))
                         {
-                            fQtdDev2 = fTbl.Field<decimal>("QtdDiferenca") - fTbl.Field<decimal>("QtdeDevolvida") - fTbl.Field<decimal>("QtdeDev");
+                            fQtdDev2 = fTbl.Field<decimal>("QtdDiferenca") - fTbl.Field<decimal>("QtdeDev");
                             txtQtde.Text = (Funcoes.CDec(txtQtde.Text) - fQtdDev2).ToString();
                             fQtdDev2 = fTbl.Field<decimal>("QtdeDev") + fQtdDev2;
                         }

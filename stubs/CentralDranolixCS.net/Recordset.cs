@@ -88,10 +88,11 @@ namespace CentralDranolixCS.net
             return "(" + string.Join(", ", fColunas.Select(c => c.Key)) + ") VALUES (" + string.Join(", ", fColunas.Select(c => c.Value)) + ")";
         }
 
-        /// <summary>"SET c1 = v1, c2 = v2". The flag changes nothing (no caller shows a difference).</summary>
+        /// <summary>" SET c1 = v1, c2 = v2", with the leading space that callers writing "UPDATE " + table + Update()
+        /// rely on. The flag changes nothing (no caller shows a difference).</summary>
         public string Update(bool flag = false)
         {
-            return "SET " + string.Join(", ", fColunas.Select(c => c.Key + " = " + c.Value));
+            return " SET " + string.Join(", ", fColunas.Select(c => c.Key + " = " + c.Value));
         }
 
         public IEnumerator GetEnumerator() => fColunas.GetEnumerator();
