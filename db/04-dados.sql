@@ -197,7 +197,7 @@ INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('DevolucaoPedidoTipoCond
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('DevolucaoPedidoTipoPadrao', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('DevolucaoPedidoTipoRetornoCondicional', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('DevolucaoPedidochkGerarDevolucaoSobreItensComDesconto', '0');
-INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('DevolucaoPedidotxtCFOPCondPadrao', '0');
+INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('DevolucaoPedidotxtCFOPCondPadrao', '');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('NotaSaidaGRAVAPEDCONTASRECEBER', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('NotaSaidachkNaoImprimirOBSEntregaNota', '0');
 

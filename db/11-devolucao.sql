@@ -1,8 +1,4 @@
--- Returns (FrmDevolucao): first-run settings the return screen needs.
-
--- The default CFOP of a return is a CFOP or nothing: '0' (no such CFOP) stopped every return; empty lets the screen
--- take the sold CFOP's NaturezaDestino (OperacoesFiscais), as the settings object's own default "" does.
-UPDATE GERAL.ConfigRelatorio SET Dado = '' WHERE Chave = 'DevolucaoPedidotxtCFOPCondPadrao';
+-- Returns (FrmDevolucao): first-run rows the return screen needs.
 
 -- The fiscal coupon bases keep their own copy of the product, customer and CFOP tables (the return screen joins them
 -- unqualified on the chosen base): the first-run ones.

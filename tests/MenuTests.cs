@@ -48,7 +48,12 @@ namespace PedidoLojas.Net.Tests
                 ListaPesquisa = "FORCLI", Base = "GERAL", Sql = "SELECT Codigo, Nome FROM Forcli WHERE Codigo = ?", txtNome = nome, Service = Funcoes.glServico
             };
 
-            Dialogos.Responder<FrmPesquisa>(() => Funcoes.ProcuraCadastroGeral(caixa), lista => lista.Retornar());
+            Dialogos.Responder<FrmPesquisa>(() => Funcoes.ProcuraCadastroGeral(caixa), lista =>
+            {
+                DataGridView grade = lista.Controls.Find("dgvLista", true).OfType<DataGridView>().First();
+                grade.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "1").Selected = true;
+                lista.Retornar();
+            });
 
             Assert.Equal("1", caixa.Text);
             Assert.Equal("MARIA DA SILVA", nome.Text);
