@@ -180,7 +180,10 @@ CREATE TABLE GERAL.`CondicoesPgto` (
 );
 CREATE TABLE GERAL.`ConfigRelatorio` (
     `Chave` VARCHAR(100) DEFAULT '',
-    `Dado` TEXT DEFAULT ''
+    `Dado` TEXT DEFAULT '',
+    `OperadorAlt` INT DEFAULT 0,
+    `DataAlt` DATETIME,
+    `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`Contato` (
     `Contato` VARCHAR(255) DEFAULT '',
@@ -858,7 +861,8 @@ CREATE TABLE GERAL.`NotaSaidaParcela` (
     `Valor` DECIMAL(18,4) DEFAULT 0,
     `ValorBaseVenda` VARCHAR(255) DEFAULT '',
     `ValorDescontoRateio` DOUBLE DEFAULT 0,
-    `OperadorAlt` INT DEFAULT 0
+    `OperadorAlt` INT DEFAULT 0,
+    `Impressao` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`OperacoesFiscais` (
     `Codigo` VARCHAR(10) DEFAULT '',
@@ -1354,7 +1358,8 @@ CREATE TABLE CRP0001.`Filial` (
     `Nome` VARCHAR(255) DEFAULT '',
     `RazaoSocial` VARCHAR(255) DEFAULT '',
     `UF` VARCHAR(255) DEFAULT '',
-    `PedidoVenda` INT DEFAULT 0
+    `PedidoVenda` INT DEFAULT 0,
+    `UsarNFSe` INT DEFAULT 0
 );
 CREATE TABLE CRP0001.`LiquidacaoTemp` (
     `AutoNumero` BIGINT DEFAULT 0,
@@ -1401,7 +1406,7 @@ CREATE TABLE CRP0001.`Titulo` (
     `RecPag` VARCHAR(255) DEFAULT '',
     `Serie` VARCHAR(10) DEFAULT '',
     `Titulo` INT DEFAULT 0,
-    `ValorTitulo` VARCHAR(255) DEFAULT '',
+    `ValorTitulo` DECIMAL(18,4) DEFAULT 0,
     `Vendedor` VARCHAR(255) DEFAULT '',
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,

@@ -318,6 +318,8 @@ namespace PedidoLojas.Net
             fGrid.Columns.Clear();
             fGrid.RowsDefaultCellStyle.BackColor = Color.White;
             fGrid.RowsDefaultCellStyle.Font = new Font("Segoe UI", (float)15.75, FontStyle.Regular);
+            // Rows tall enough for that font (the grid's own template suits its smaller one).
+            fGrid.RowTemplate.Height = 34;
             fGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.Gainsboro;
             fGrid.ForeColor = Color.Black;
             fGrid.AutoGenerateColumns = false;

@@ -613,6 +613,8 @@ namespace PedidoLojas.Net
             fGrid.Columns.Clear();
             fGrid.RowsDefaultCellStyle.BackColor = Color.White;
             fGrid.RowsDefaultCellStyle.Font = new Font("Segoe UI", 13.75f, FontStyle.Regular);
+            // Rows tall enough for that font (the grid's own template suits its smaller one).
+            fGrid.RowTemplate.Height = 30;
             fGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.Gainsboro;
             fGrid.ForeColor = Color.Black;
 

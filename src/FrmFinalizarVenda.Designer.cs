@@ -74,7 +74,7 @@ namespace PedidoLojas.Net
             this.lblTexto.ForeColor = System.Drawing.Color.Red;
             this.lblTexto.Location = new System.Drawing.Point(10, 8);
             this.lblTexto.Name = "lblTexto";
-            this.lblTexto.Size = new System.Drawing.Size(870, 25);
+            this.lblTexto.Size = new System.Drawing.Size(1170, 25);
             this.lblTexto.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // cmdListaCliente
@@ -265,19 +265,19 @@ namespace PedidoLojas.Net
             this.ucGrid1.Font = new System.Drawing.Font("Segoe UI", 8.25F);
             this.ucGrid1.Location = new System.Drawing.Point(10, 222);
             this.ucGrid1.Name = "ucGrid1";
-            this.ucGrid1.Size = new System.Drawing.Size(560, 300);
+            this.ucGrid1.Size = new System.Drawing.Size(860, 300);
             this.ucGrid1.TabIndex = 9;
             // 
             // lblTotalProdServ
             // 
             this.lblTotalProdServ.AutoSize = true;
-            this.lblTotalProdServ.Location = new System.Drawing.Point(585, 46);
+            this.lblTotalProdServ.Location = new System.Drawing.Point(885, 46);
             this.lblTotalProdServ.Name = "lblTotalProdServ";
             this.lblTotalProdServ.Text = "Total Prod./Serv. R$:";
             // 
             // txtTotalProdServ
             // 
-            this.txtTotalProdServ.Location = new System.Drawing.Point(740, 43);
+            this.txtTotalProdServ.Location = new System.Drawing.Point(1040, 43);
             this.txtTotalProdServ.Name = "txtTotalProdServ";
             this.txtTotalProdServ.ReadOnly = true;
             this.txtTotalProdServ.Size = new System.Drawing.Size(140, 25);
@@ -289,7 +289,7 @@ namespace PedidoLojas.Net
             // 
             this.cmbAcreDesc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAcreDesc.Items.AddRange(new object[] { "Desconto %:", "Acréscimo %:" });
-            this.cmbAcreDesc.Location = new System.Drawing.Point(585, 78);
+            this.cmbAcreDesc.Location = new System.Drawing.Point(885, 78);
             this.cmbAcreDesc.Name = "cmbAcreDesc";
             this.cmbAcreDesc.Size = new System.Drawing.Size(120, 25);
             this.cmbAcreDesc.TabIndex = 0;
@@ -298,7 +298,7 @@ namespace PedidoLojas.Net
             // 
             this.txtPercDesconto.Aver = "PERCENTUAL";
             this.txtPercDesconto.CasasDecimais = 2;
-            this.txtPercDesconto.Location = new System.Drawing.Point(810, 78);
+            this.txtPercDesconto.Location = new System.Drawing.Point(1110, 78);
             this.txtPercDesconto.Name = "txtPercDesconto";
             this.txtPercDesconto.Size = new System.Drawing.Size(70, 25);
             this.txtPercDesconto.TabIndex = 1;
@@ -310,7 +310,7 @@ namespace PedidoLojas.Net
             // lblValorDesconto
             // 
             this.lblValorDesconto.AutoSize = true;
-            this.lblValorDesconto.Location = new System.Drawing.Point(585, 114);
+            this.lblValorDesconto.Location = new System.Drawing.Point(885, 114);
             this.lblValorDesconto.Name = "lblValorDesconto";
             this.lblValorDesconto.Text = "Valor R$:";
             // 
@@ -318,7 +318,7 @@ namespace PedidoLojas.Net
             // 
             this.txtDescAcre.Aver = "VALOR";
             this.txtDescAcre.CasasDecimais = 2;
-            this.txtDescAcre.Location = new System.Drawing.Point(740, 111);
+            this.txtDescAcre.Location = new System.Drawing.Point(1040, 111);
             this.txtDescAcre.Name = "txtDescAcre";
             this.txtDescAcre.Size = new System.Drawing.Size(140, 25);
             this.txtDescAcre.TabIndex = 2;
@@ -330,7 +330,7 @@ namespace PedidoLojas.Net
             // imgTemDescItem
             // 
             this.imgTemDescItem.Image = PedidoLojas.Net.Properties.Resources.money_dollar;
-            this.imgTemDescItem.Location = new System.Drawing.Point(585, 142);
+            this.imgTemDescItem.Location = new System.Drawing.Point(885, 142);
             this.imgTemDescItem.Name = "imgTemDescItem";
             this.imgTemDescItem.Size = new System.Drawing.Size(16, 16);
             this.imgTemDescItem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
@@ -341,7 +341,7 @@ namespace PedidoLojas.Net
             this.lblTemDescItem.AutoSize = true;
             this.lblTemDescItem.Font = new System.Drawing.Font("Segoe UI", 8.25F);
             this.lblTemDescItem.ForeColor = System.Drawing.Color.Blue;
-            this.lblTemDescItem.Location = new System.Drawing.Point(603, 142);
+            this.lblTemDescItem.Location = new System.Drawing.Point(903, 142);
             this.lblTemDescItem.Name = "lblTemDescItem";
             this.lblTemDescItem.Text = "Itens com desconto";
             this.lblTemDescItem.Visible = false;
@@ -351,7 +351,7 @@ namespace PedidoLojas.Net
             this.lblBaseDesconto.AutoSize = true;
             this.lblBaseDesconto.Font = new System.Drawing.Font("Segoe UI", 8.25F);
             this.lblBaseDesconto.ForeColor = System.Drawing.Color.Red;
-            this.lblBaseDesconto.Location = new System.Drawing.Point(730, 142);
+            this.lblBaseDesconto.Location = new System.Drawing.Point(1030, 142);
             this.lblBaseDesconto.Name = "lblBaseDesconto";
             this.lblBaseDesconto.Text = "Sem base para desconto";
             this.lblBaseDesconto.Visible = false;
@@ -361,7 +361,7 @@ namespace PedidoLojas.Net
             this.linhaBaseDescDif.AutoSize = true;
             this.linhaBaseDescDif.Font = new System.Drawing.Font("Segoe UI", 8.25F);
             this.linhaBaseDescDif.ForeColor = System.Drawing.Color.Red;
-            this.linhaBaseDescDif.Location = new System.Drawing.Point(585, 160);
+            this.linhaBaseDescDif.Location = new System.Drawing.Point(885, 160);
             this.linhaBaseDescDif.Name = "linhaBaseDescDif";
             this.linhaBaseDescDif.Text = "* Base do desconto diferente do Total Prod./Serv.";
             this.linhaBaseDescDif.Visible = false;
@@ -369,7 +369,7 @@ namespace PedidoLojas.Net
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(585, 187);
+            this.label3.Location = new System.Drawing.Point(885, 187);
             this.label3.Name = "label3";
             this.label3.Text = "Frete %:";
             // 
@@ -377,7 +377,7 @@ namespace PedidoLojas.Net
             // 
             this.cmbTipoFrete.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTipoFrete.Items.AddRange(new object[] { "À Vista", "Parcelado" });
-            this.cmbTipoFrete.Location = new System.Drawing.Point(650, 184);
+            this.cmbTipoFrete.Location = new System.Drawing.Point(950, 184);
             this.cmbTipoFrete.Name = "cmbTipoFrete";
             this.cmbTipoFrete.Size = new System.Drawing.Size(100, 25);
             this.cmbTipoFrete.TabIndex = 3;
@@ -386,7 +386,7 @@ namespace PedidoLojas.Net
             // 
             this.txtPercFrete.Aver = "FRETE %";
             this.txtPercFrete.CasasDecimais = 2;
-            this.txtPercFrete.Location = new System.Drawing.Point(810, 184);
+            this.txtPercFrete.Location = new System.Drawing.Point(1110, 184);
             this.txtPercFrete.Name = "txtPercFrete";
             this.txtPercFrete.Size = new System.Drawing.Size(70, 25);
             this.txtPercFrete.TabIndex = 4;
@@ -398,7 +398,7 @@ namespace PedidoLojas.Net
             // lblFreteValor
             // 
             this.lblFreteValor.AutoSize = true;
-            this.lblFreteValor.Location = new System.Drawing.Point(585, 220);
+            this.lblFreteValor.Location = new System.Drawing.Point(885, 220);
             this.lblFreteValor.Name = "lblFreteValor";
             this.lblFreteValor.Text = "Frete R$:";
             // 
@@ -406,7 +406,7 @@ namespace PedidoLojas.Net
             // 
             this.txtFrete.Aver = "FRETE";
             this.txtFrete.CasasDecimais = 2;
-            this.txtFrete.Location = new System.Drawing.Point(740, 217);
+            this.txtFrete.Location = new System.Drawing.Point(1040, 217);
             this.txtFrete.Name = "txtFrete";
             this.txtFrete.Size = new System.Drawing.Size(140, 25);
             this.txtFrete.TabIndex = 5;
@@ -418,13 +418,13 @@ namespace PedidoLojas.Net
             // lblJurosFinan
             // 
             this.lblJurosFinan.AutoSize = true;
-            this.lblJurosFinan.Location = new System.Drawing.Point(585, 253);
+            this.lblJurosFinan.Location = new System.Drawing.Point(885, 253);
             this.lblJurosFinan.Name = "lblJurosFinan";
             this.lblJurosFinan.Text = "Juros Financ. R$:";
             // 
             // txtJurosFinanceiro
             // 
-            this.txtJurosFinanceiro.Location = new System.Drawing.Point(740, 250);
+            this.txtJurosFinanceiro.Location = new System.Drawing.Point(1040, 250);
             this.txtJurosFinanceiro.Name = "txtJurosFinanceiro";
             this.txtJurosFinanceiro.ReadOnly = true;
             this.txtJurosFinanceiro.Size = new System.Drawing.Size(140, 25);
@@ -436,7 +436,7 @@ namespace PedidoLojas.Net
             // lblValorOutros
             // 
             this.lblValorOutros.AutoSize = true;
-            this.lblValorOutros.Location = new System.Drawing.Point(585, 286);
+            this.lblValorOutros.Location = new System.Drawing.Point(885, 286);
             this.lblValorOutros.Name = "lblValorOutros";
             this.lblValorOutros.Text = "Outros R$:";
             // 
@@ -444,7 +444,7 @@ namespace PedidoLojas.Net
             // 
             this.txtValorOutros.Aver = "OUTROS";
             this.txtValorOutros.CasasDecimais = 2;
-            this.txtValorOutros.Location = new System.Drawing.Point(740, 283);
+            this.txtValorOutros.Location = new System.Drawing.Point(1040, 283);
             this.txtValorOutros.Name = "txtValorOutros";
             this.txtValorOutros.Size = new System.Drawing.Size(140, 25);
             this.txtValorOutros.TabIndex = 6;
@@ -457,14 +457,14 @@ namespace PedidoLojas.Net
             // 
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold);
-            this.label1.Location = new System.Drawing.Point(585, 330);
+            this.label1.Location = new System.Drawing.Point(885, 330);
             this.label1.Name = "label1";
             this.label1.Text = "TOTAL R$:";
             // 
             // txtTotalVenda
             // 
             this.txtTotalVenda.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
-            this.txtTotalVenda.Location = new System.Drawing.Point(740, 326);
+            this.txtTotalVenda.Location = new System.Drawing.Point(1040, 326);
             this.txtTotalVenda.Name = "txtTotalVenda";
             this.txtTotalVenda.ReadOnly = true;
             this.txtTotalVenda.Size = new System.Drawing.Size(140, 29);
@@ -475,13 +475,13 @@ namespace PedidoLojas.Net
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(585, 368);
+            this.label11.Location = new System.Drawing.Point(885, 368);
             this.label11.Name = "label11";
             this.label11.Text = "Formas de Pgto R$:";
             // 
             // txtTotalForma
             // 
-            this.txtTotalForma.Location = new System.Drawing.Point(740, 365);
+            this.txtTotalForma.Location = new System.Drawing.Point(1040, 365);
             this.txtTotalForma.Name = "txtTotalForma";
             this.txtTotalForma.ReadOnly = true;
             this.txtTotalForma.Size = new System.Drawing.Size(140, 25);
@@ -494,7 +494,7 @@ namespace PedidoLojas.Net
             // 
             this.lblTroco.AutoSize = true;
             this.lblTroco.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold);
-            this.lblTroco.Location = new System.Drawing.Point(585, 404);
+            this.lblTroco.Location = new System.Drawing.Point(885, 404);
             this.lblTroco.Name = "lblTroco";
             this.lblTroco.Text = "Troco R$:";
             // 
@@ -503,7 +503,7 @@ namespace PedidoLojas.Net
             this.txtTroco.BackColor = System.Drawing.Color.Gold;
             this.txtTroco.BackColorNormal = System.Drawing.Color.Gold;
             this.txtTroco.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
-            this.txtTroco.Location = new System.Drawing.Point(740, 400);
+            this.txtTroco.Location = new System.Drawing.Point(1040, 400);
             this.txtTroco.Name = "txtTroco";
             this.txtTroco.ReadOnly = true;
             this.txtTroco.Size = new System.Drawing.Size(140, 29);
@@ -535,7 +535,7 @@ namespace PedidoLojas.Net
             // 
             this.cmdFinalizar.BackColor = System.Drawing.Color.FromArgb(15, 86, 130);
             this.cmdFinalizar.ForeColor = System.Drawing.Color.White;
-            this.cmdFinalizar.Location = new System.Drawing.Point(585, 530);
+            this.cmdFinalizar.Location = new System.Drawing.Point(885, 530);
             this.cmdFinalizar.Name = "cmdFinalizar";
             this.cmdFinalizar.Size = new System.Drawing.Size(145, 35);
             this.cmdFinalizar.TabIndex = 11;
@@ -546,7 +546,7 @@ namespace PedidoLojas.Net
             // 
             this.cmdFechar.BackColor = System.Drawing.Color.FromArgb(15, 86, 130);
             this.cmdFechar.ForeColor = System.Drawing.Color.White;
-            this.cmdFechar.Location = new System.Drawing.Point(735, 530);
+            this.cmdFechar.Location = new System.Drawing.Point(1035, 530);
             this.cmdFechar.Name = "cmdFechar";
             this.cmdFechar.Size = new System.Drawing.Size(145, 35);
             this.cmdFechar.TabIndex = 12;
@@ -556,7 +556,7 @@ namespace PedidoLojas.Net
             // FrmFinalizarVenda
             // 
             this.CancelButton = this.cmdFechar;
-            this.ClientSize = new System.Drawing.Size(890, 575);
+            this.ClientSize = new System.Drawing.Size(1190, 575);
             this.Controls.Add(this.lblTexto);
             this.Controls.Add(this.cmdListaCliente);
             this.Controls.Add(this.lblForcli);

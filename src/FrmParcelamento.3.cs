@@ -29,7 +29,7 @@ namespace PedidoLojas.Net
 			long CodigoFormaPgto;
 			long.TryParse(txtFormaPgto.Text, out CodigoFormaPgto);
 
-			fValorVenda = Convert.ToDecimal(txtValorVenda.Text);
+			fValorVenda = ValorVenda = Convert.ToDecimal(txtValorVenda.Text);
 
 			if (tabControl1.SelectedTab == tabPage1) {
 				ValorEntrada = fEntrada;
@@ -642,7 +642,7 @@ namespace PedidoLojas.Net
 						fSQL.Add("Prazo", Convert.ToInt32(fGrid2.Rows[I].Cells["Prazo"].Value));
 						fSQL.Add("DataVcto", Convert.ToDateTime(fGrid2.Rows[I].Cells["DataVcto"].Value));
 						fSQL.Add("Valor", Convert.ToDecimal(fGrid2.Rows[I].Cells["Valor"].Value));
-						fSQL.Add("Parcela", I + Prazo);
+						fSQL.Add("Parcela", I + 1 + Prazo);
 						fSQL.Add("CodigoCartao", fCodigoCartao);
 						if (!BuscarTipoSituacaoPortador(I, "TipoContas")) fSQL.Add("TipoContas", txtFormaPgto.Tabela.Field<short>("TipoContas"));
 						Funcoes.glCommander.AtribuirDataOperador(fSQL);
@@ -948,13 +948,13 @@ namespace PedidoLojas.Net
 							}
 							else
 							{
-								for (int I = 0; I < fGrid1.RowCount - 1; I++)
+								for (int I = 0; I < fGrid1.RowCount; I++)
 								{
 									if (fGrid1.Rows[I].Cells["Parcela"].Value.ToString() != "Entrada")
 									{
 										fSQL.Clear();
 										fSQL.Add("ControleTitulo", fCtrlTitulo);
-										fSQL.Add("Parcela", 1);
+										fSQL.Add("Parcela", Convert.ToInt32(fGrid1.Rows[I].Cells["Parcela"].Value));
 										fSQL.Add("Portador", PortadorExtenso);
 										fSQL.Add("Situacao", SituaoPortador);
 
@@ -963,7 +963,7 @@ namespace PedidoLojas.Net
 										else
 											fSQL.Add("Tipo", 10);
 
-										fSQL.Add("Valor", fGrid1.Rows[I].Cells["Valor"].Value.ToString(), false);
+										fSQL.Add("Valor", Convert.ToDecimal(fGrid1.Rows[I].Cells["Valor"].Value));
 										fSQL.Add("DataVcto", Convert.ToDateTime(fGrid1.Rows[I].Cells["DataVcto"].Value.ToString()));
 										fSQL.Add("Data", fData);
 										fSQL.Add("FilialOrigem", Funcoes.glTblEmp.Field<int>("Codigo"));

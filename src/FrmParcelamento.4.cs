@@ -164,9 +164,7 @@ namespace PedidoLojas.Net
 					}
 				}
 
-				// The loop stops one row before the end, so the last grid row is neither summed
-				// nor checked.
-				for (int i = 0; i < fGrid1.RowCount - 1; i++) {
+				for (int i = 0; i < fGrid1.RowCount; i++) {
 					if (!Funcoes.IsNumeric(fGrid1.Rows[i].Cells["Valor"].Value.ToString())) {
 						MessageBox.Show("Valor Incorreto na parcela " + fGrid1.Rows[i].Cells["Parcela"].Value.ToString(), "Sistema Exemplo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return false;
@@ -329,9 +327,8 @@ namespace PedidoLojas.Net
 					}
 				}
 				if (txtMeses.Visible) {
-					// The Prazo in days on the row at index txtNParcelas is turned into months of
-					// 30 days.
-					decimal vMeses = Convert.ToDecimal(fGrid2.Rows[Convert.ToInt32(txtNParcelas.Text)].Cells["Prazo"].Value) / 30;
+					// The Prazo in days on the last row is turned into months of 30 days.
+					decimal vMeses = Convert.ToDecimal(fGrid2.Rows[fGrid2.RowCount - 1].Cells["Prazo"].Value) / 30;
 					decimal vMesResto = ((vMeses) - Math.Truncate(vMeses)) * 30;
 					// A remainder of up to 5 days is dropped, and the result is never below one
 					// month. Example: 65 days gives 2.1667 months, remainder 5, so 2 months.

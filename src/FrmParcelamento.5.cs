@@ -329,7 +329,7 @@ namespace PedidoLojas.Net
                 // For card conditions, a due-day count from the card record takes the place of
                 // Dias1. The condition code has its quotes doubled before it goes into the SQL
                 // text.
-                this.fTbl.OpenService("SELECT ISNULL(CodigoCartao, 0) FROM MovimentoCondicaoPgto LEFT JOIN Cartao ON MovimentoCondicaoPgto.CodigoCartao = Cartao.Codigo WHERE ItemControle = " + this.fCtrlMov.ToString() + " AND MovimentoCondicaoPgto.CondicaoPgto = '" + Convert.ToString(this.txtFormaPgto.Tabela.Field<string>("Codigo")).Replace("'", "''") + "'", "#temp", "GERAL");
+                this.fTbl.OpenService("SELECT ISNULL(CodigoCartao, 0) AS CodigoCartao, ISNULL(Cartao.DiasVctoCartao, 0) AS DiasVctoCartao FROM MovimentoCondicaoPgto LEFT JOIN Cartao ON MovimentoCondicaoPgto.CodigoCartao = Cartao.Codigo WHERE ItemControle = " + this.fCtrlMov.ToString() + " AND MovimentoCondicaoPgto.CondicaoPgto = '" + Convert.ToString(this.txtFormaPgto.Tabela.Field<string>("Codigo")).Replace("'", "''") + "'", "#temp", "GERAL");
                 if (!this.fTbl.EOF) 
                     if(this.fTbl.Field<int>("CodigoCartao") > 0)
                         if (this.fTbl.Field<int>("DiasVctoCartao") > 0 )

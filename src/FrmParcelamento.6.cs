@@ -571,7 +571,7 @@ namespace PedidoLojas.Net
         {
 
             txtFormaPgto.ListaPesquisa = "CONDICAOPGTO";
-            txtFormaPgto.Sql = "SELECT Codigo, Nome, IndiceFormaPgto, PermitirPrecoPromocional, ClienteNaoObrigatorio, TipoFixoLiberado, ISNULL(EntradaPerc, 0) AS EntradaPerc, Entrada, Dias1, Dias2, Dias3, Dias4, Dias5, Dias6, Dias7, Dias8, Dias9, Dias10, BloquearCampos, TipoContas, NaoAlterarJuroFin, JuroPrecoVenda, ValorAdicionalParcela, ColocarImpostos, PercDias1, PercDias2, PercDias3, PercDias4, PercDias5, PercDias6, PercDias7, PercDias8, PercDias9, PercDias10, ValorMinParcelamento, TipoJuroFinanceiro, Parcelas, Indice, Gravar1Parcela, NaoImpJuroFinECF, TabelaFinancBancoGE, TipoValorMinimo FROM CondicoesPgto WHERE Codigo = ?";
+            txtFormaPgto.Sql = "SELECT Codigo, Nome, IndiceFormaPgto, PermitirPrecoPromocional, ClienteNaoObrigatorio, TipoFixoLiberado, ISNULL(EntradaPerc, 0) AS EntradaPerc, Entrada, Dias1, Dias2, Dias3, Dias4, Dias5, Dias6, Dias7, Dias8, Dias9, Dias10, BloquearCampos, TipoContas, NaoAlterarJuroFin, JuroPrecoVenda, ValorAdicionalParcela, ColocarImpostos, PercDias1, PercDias2, PercDias3, PercDias4, PercDias5, PercDias6, PercDias7, PercDias8, PercDias9, PercDias10, ValorMinParcelamento, TipoJuroFinanceiro, Parcelas, Indice, Gravar1Parcela, NaoImpJuroFinECF, TabelaFinancBancoGE, TipoValorMinimo, TipoContasEntrada, TipoContasJuroFin, ClienteParaFaturamento, TipoContasClienteParaFaturamento, TipoContasTarifaCartao, PercTarifaCartao, ValorTacBancoGE FROM CondicoesPgto WHERE Codigo = ?";
             txtFormaPgto.txtNome = txtNomeFormaPgto;
             txtFormaPgto.Base = "GERAL";
             txtFormaPgto.Service = Funcoes.glServico;
@@ -590,7 +590,7 @@ namespace PedidoLojas.Net
             };
 
             txtPgtoEntrada.ListaPesquisa = "CONDICAOPGTO";
-            txtPgtoEntrada.Sql = "SELECT Codigo, Nome, IndiceFormaPgto, PermitirPrecoPromocional, ClienteNaoObrigatorio FROM CondicoesPgto WHERE Codigo = ?";
+            txtPgtoEntrada.Sql = "SELECT Codigo, Nome, IndiceFormaPgto, PermitirPrecoPromocional, ClienteNaoObrigatorio, TipoContas, TipoContasEntrada FROM CondicoesPgto WHERE Codigo = ?";
             txtPgtoEntrada.txtNome = txtNomePgtoEntrada;
             txtPgtoEntrada.Base = "GERAL";
             txtPgtoEntrada.Service = Funcoes.glServico;

@@ -540,7 +540,10 @@ namespace PedidoLojas.Net
             byGrid.GetDataGridView().ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             byGrid.GetDataGridView().Dock = DockStyle.Fill;
             byGrid.GetDataGridView().AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
-            byGrid.GetDataGridView().EditMode = DataGridViewEditMode.EditOnEnter;
+            // Editing starts on a key (or F2): under Mono a cell entered by the rows' load would be
+            // in edit at once, and clearing the rows then pulls the focus to the grid, re-running the
+            // focus handlers that reload it in the middle of the clear.
+            byGrid.GetDataGridView().EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
 
             byGrid.GetDataGridView().TopLeftHeaderCell.Style.ForeColor = Color.Blue;
             byGrid.GetDataGridView().SelectionMode = DataGridViewSelectionMode.CellSelect;

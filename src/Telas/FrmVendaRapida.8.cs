@@ -14,7 +14,7 @@ namespace PedidoLojas.Net.Telas
         private void FrmVendaRapida_Load(object sender, EventArgs e)
         {
             ConfigurarPesquisa(txtFilial, txtNomeFilial, cmdListaFilial, "FILIAL", "SELECT Codigo, Nome FROM CRP0001..Filial WHERE Codigo = ?", "CRP0001");
-            ConfigurarPesquisa(txtCliente, txtNomeCliente, cmdListaCliente, "FORCLI", "SELECT Codigo, Nome FROM Forcli WHERE Codigo = ?");
+            ConfigurarPesquisa(txtCliente, txtNomeCliente, cmdListaCliente, "FORCLI", "SELECT Codigo, Nome, UF FROM Forcli WHERE Codigo = ?");
             ConfigurarPesquisa(txtVendedor, txtNomeVendedor, cmdListaVendedor, "VENDEDOR", "SELECT Codigo, Nome FROM Vendedor WHERE Codigo = ?");
             ConfigurarPesquisa(txtFormaPgto, txtNomeFormaPgto, cmdListaFormaPgto, "CONDICAOPGTO", "SELECT Codigo, Nome FROM CondicoesPgto WHERE Codigo = ?");
             ConfigurarPesquisa(txtListaPreco, txtNomeListaPreco, cmdListaListaPreco, "ListaPrecoCad", "SELECT Codigo, Nome FROM ListaPreco WHERE Codigo = ?");

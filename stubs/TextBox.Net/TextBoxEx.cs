@@ -90,13 +90,14 @@ namespace TextBox.Net
         public void SelecionaTexto() => SelectAll();
 
         /// <summary>Runs Sql with the typed code through Service on Base: Tabela gets the row, txtNome
-        /// the second column, Existe whether it was found. No code ("", "0", the bare mask) clears them.</summary>
+        /// the second column, Existe whether it was found. No code ("", "0", the bare mask) clears Existe and
+        /// the name but leaves Tabela on the last row read (code reads it after clearing the box).</summary>
         public void ProcuraCadastro()
         {
             if (Service == null || string.IsNullOrEmpty(Sql)) return;
             Existe = false;
-            Tabela = new Recordset();
             string sql = SemCodigo ? null : MontaSql(Sql, Text);
+            if (sql != null || Tabela == null) Tabela = new Recordset();
             if (sql != null)
             {
                 try

@@ -1,0 +1,391 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CentralDranolixCS.net;
+using ExtensionMethods;
+using PedidoLojas.Net.Telas;
+using Xunit;
+
+namespace PedidoLojas.Net.Tests
+{
+    /// <summary>
+    /// The checkout (FrmFinalizarVenda and its dialogs) on a saved quick sale, as FrmVendaRapida's
+    /// finalise opens it. The sale's rows are written as the quick sale writes them; the forms are
+    /// driven through their own handlers (a window manager's activation is the _Activated handler).
+    /// </summary>
+    public class FinalizarVendaTests
+    {
+        // ---- helpers
+
+        static readonly BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
+
+        static object Chamar(object byObj, string byMetodo, params object[] byArgs) =>
+            byObj.GetType().GetMethod(byMetodo, Privado).Invoke(byObj, byArgs);
+
+        static T Campo<T>(object byObj, string byNome)
+        {
+            for (Type t = byObj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(byNome, Privado);
+                if (f != null) return (T)f.GetValue(byObj);
+            }
+            throw new MissingFieldException(byNome);
+        }
+
+        static void Ativar(Form byForm)
+        {
+            MethodInfo m = byForm.GetType().GetMethod(byForm.GetType().Name + "_Activated", Privado);
+            m?.Invoke(byForm, new object[] { byForm, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs byAcao; each dialog it opens is activated (as a window manager does) and handed to
+        /// byDialogo, which answers it (closing it); message boxes are answered by byResposta and
+        /// their texts returned.
+        /// </summary>
+        static List<string> Rodar(Action byAcao, Action<Form> byDialogo = null, Func<string, DialogResult> byResposta = null)
+        {
+            List<string> textos = new List<string>();
+            HashSet<Form> vistas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Dictionary<Form, DateTime> abertas = new Dictionary<Form, DateTime>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (vistas.Contains(f) || !f.Visible) continue;
+                    vistas.Add(f);
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        string texto = f.GetType().GetField("msgbox_text", Privado)?.GetValue(f) as string ?? f.Text;
+                        textos.Add(texto);
+                        f.DialogResult = byResposta?.Invoke(texto) ?? DialogResult.OK;
+                        f.Close();
+                    }
+                    else
+                    {
+                        // Posted, so that a message box the dialog shows meets this timer again.
+                        abertas[f] = DateTime.Now;
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                Ativar(f);
+                                if (f.Visible) (byDialogo ?? (x => x.Close()))(f);
+                            }
+                            catch (Exception ex) { textos.Add((ex.InnerException ?? ex).ToString()); f.Close(); }
+                        }));
+                    }
+                }
+                // A dialog left open would hang the test: it is closed and reported.
+                foreach (Form f in abertas.Keys.Where(x => x.Visible && (DateTime.Now - abertas[x]).TotalSeconds > 20).ToList())
+                {
+                    textos.Add("Diálogo aberto: " + f.Text);
+                    abertas.Remove(f);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { byAcao(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return textos;
+        }
+
+        static string N(double byValor) => byValor.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+        static void Nenhuma(List<string> byMensagens) => Assert.True(byMensagens.Count == 0, string.Join(Environment.NewLine, byMensagens));
+
+        static Recordset Abrir(string bySql, string byBase = "GERAL")
+        {
+            Recordset r = new Recordset();
+            r.OpenService(bySql, "#temp", byBase);
+            return r;
+        }
+
+        static void Entrar(string byOperador = "1", string bySenha = "1234")
+        {
+            Assert.Empty(Dialogos.Responder(() => Assert.True(FrmLogin.Entrar(byOperador, bySenha))));
+            Funcoes.BuscarConfiguracoesGERAL();
+            Funcoes.BuscarConfiguracoesPedidoLojas();
+        }
+
+        /// <summary>
+        /// A saved quick sale of customer 1 with the given items (product, price), written as the
+        /// quick sale writes them: SalvarVenda's Movimento, the item form's MovimentoItem rows and
+        /// AtualizarTotaisNota's totals. Returns Movimento.Controle.
+        /// </summary>
+        static double CriarVenda(int byFormaPgto = 1, params (int produto, decimal valor)[] byItens)
+        {
+            if (byItens.Length == 0) byItens = new[] { (1, 49.90m), (2, 129.90m) };
+            int pedido = Funcoes.RetornarNovoNumeroPedido(1, 7);
+            Recordset rs = new Recordset();
+            rs.Add("Filial", 1);
+            rs.Add("Forcli", 1);
+            rs.Add("Representante", 1);
+            rs.Add("FormaPgto", byFormaPgto);
+            rs.Add("ListadePreco", 1);
+            rs.Add("TipoOperacaoCod", 1);
+            rs.Add("DataPedido", DateTime.Today);
+            Funcoes.glCommander.AtribuirDataOperador(rs);
+            rs.Add("Nivel", 7);
+            rs.Add("Pedido", pedido);
+            rs.Add("Duplicata", pedido);
+            rs.Add("Data", DateTime.Today);
+            rs.Add("DataEntrega", DateTime.Today);
+            rs.Add("Natureza", "5102", false);
+            rs.Add("TipoES", 1);
+            rs.Add("FilialInclusao", 1);
+            rs.Add("Operador", Funcoes.glOperCodigo);
+            rs.Add("Terminal", Funcoes.glTerminalCodigo);
+            rs.Add("PedidoFinalizado", 0);
+            rs.Add("StatusPedido", 1);
+            rs.Add("Controle", "@Controle", false);
+            double ctrl = Funcoes.ExecuteServiceID("INSERT INTO Movimento " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+            Assert.True(ctrl > 0);
+
+            int item = 0;
+            foreach (var (produto, valor) in byItens)
+            {
+                Recordset it = new Recordset();
+                it.Add("Produto", produto);
+                it.Add("Descricao", Abrir("SELECT Nome FROM Produto WHERE Codigo = " + produto).Field<string>("Nome"), false);
+                it.Add("FilialRetira", 1);
+                it.Add("UN", "UN", false);
+                it.Add("Quantidade", 1m);
+                it.Add("ValorUnitario", valor);
+                it.Add("ValorDesconto", 0m);
+                it.Add("PercDesconto", 0m);
+                it.Add("TotalItem", valor);
+                Funcoes.glCommander.AtribuirDataOperador(it);
+                it.Add("Item", ++item);
+                it.Add("ItemControle", ctrl);
+                it.Add("Controle", "@Controle", false);
+                Assert.True(Funcoes.ExecuteService("DECLARE @Controle float; EXEC GERAL..RetornaId @Controle OUTPUT; INSERT INTO GERAL.dbo.MovimentoItem "
+                    + it.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid()));
+            }
+            decimal total = byItens.Sum(i => i.valor);
+            Assert.True(Funcoes.ExecuteService("UPDATE Movimento SET ValorProdutos = " + N((double)total) + ", ValorNota = " + N((double)total)
+                + " WHERE Controle = " + N(ctrl), "GERAL", Guid.NewGuid()));
+            return ctrl;
+        }
+
+        /// <summary>The quick sale in edit mode on the sale, and its checkout as FinalizarFormasPgtos opens it, loaded.</summary>
+        static FrmFinalizarVenda AbrirCheckout(double byCtrl, out FrmVendaRapida byVenda)
+        {
+            byVenda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = byCtrl };
+            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = byCtrl, pbVendaAutorizada = false, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = byVenda };
+            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+            List<string> msgs = Rodar(() => Ativar(f));
+            Nenhuma(msgs);
+            return f;
+        }
+
+        static DataGridView Grade(FrmFinalizarVenda byForm) => Campo<DataGridView>(byForm, "fGrid");
+
+        static TextBox.Net.TextBoxEx Caixa(Form byForm, string byNome) => Campo<TextBox.Net.TextBoxEx>(byForm, byNome);
+
+        /// <summary>Types a payment condition and value and clicks Adicionar, as the user does (the box's Leave looks the code up).</summary>
+        static List<string> Adicionar(FrmFinalizarVenda byForm, string byCondicao, string byValor, Action<Form> byDialogo = null)
+        {
+            TextBox.Net.TextBoxEx forma = Caixa(byForm, "txtFormaPgto");
+            forma.Text = byCondicao;
+            forma.ProcuraCadastroLocal("geral", true);
+            if (byValor != null) Caixa(byForm, "txtValor").Text = byValor;
+            return Rodar(() => Chamar(byForm, "CmdAdd_Click", byForm, EventArgs.Empty), byDialogo);
+        }
+
+        static Recordset Pagamentos(double byCtrl) =>
+            Abrir("SELECT CondicaoPgto, Valor, Troco, CodigoCartao, ValorDesconto, ValorAcrescimo FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(byCtrl) + " ORDER BY Controle");
+
+        // ---- job 1: payment forms, cash received and change
+
+        [Fact]
+        public void DinheiroComTrocoAdicionaRemoveEFinaliza()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+
+            // The sale's own condition (cash) is offered for the whole total.
+            Assert.Equal("179,80", Caixa(f, "txtTotalVenda").Text);
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
+
+            // Cash received 200,00: the cash row takes it and the change shows.
+            Nenhuma(Adicionar(f, "1", "200,00"));
+            pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal(200.0, pg.Field<double>("Valor"), 2);
+            Assert.Equal("20,20", Caixa(f, "txtTroco").Text);
+            Assert.Equal("Troco R$:", Campo<Label>(f, "lblTroco").Text);
+
+            // Removing it (the icon column) leaves the whole total owed.
+            Chamar(f, "FGrid_CellClick", Grade(f), new DataGridViewCellEventArgs(1, 0));
+            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
+            Assert.Equal("Falta R$:", Campo<Label>(f, "lblTroco").Text);
+            Assert.Equal("179,80", Caixa(f, "txtTroco").Text);
+
+            // A total not covered is refused with the amount missing.
+            Nenhuma(Adicionar(f, "1", "100,00"));
+            Assert.Equal(new[] { "Formas de Pgto não cobrem o Total da Venda. Falta R$ 79,80 !" }, Rodar(() => Chamar(f, "Finalizar")));
+            Assert.False(venda.pbFinalizou);
+
+            Nenhuma(Adicionar(f, "1", "200,00"));
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
+            Assert.True(venda.pbFinalizou);
+            pg = Pagamentos(ctrl);
+            Assert.Equal(200.0, pg.Field<double>("Valor"), 2);
+            Assert.Equal(20.20, pg.Field<double>("Troco"), 2);
+        }
+
+        [Fact]
+        public void TrocoRecebidoMenosOValorAPagar()
+        {
+            FrmTroco t = new FrmTroco();
+            t.txtApagar.Text = "179,80";
+            Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "200,00";
+            Assert.Equal("20,20", Campo<TextBox.Net.TextBoxEx>(t, "txtTroco").Text);
+            Nenhuma(Rodar(() => Chamar(t, "Confirmar")));
+            Assert.Equal(20.20, Funcoes.glTroco, 2);
+
+            // Less than the amount due is refused and no change is kept.
+            t = new FrmTroco();
+            t.txtApagar.Text = "179,80";
+            Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "100,00";
+            Assert.Equal(new[] { "Valor Recebido menor que o Valor a Pagar !" }, Rodar(() => Chamar(t, "Confirmar")));
+            Assert.Equal(0, Funcoes.glTroco);
+        }
+        // ---- job 3: card operator and due dates
+
+        [Fact]
+        public void CartaoEscolheOperadoraEGravaParcelaComVencimento()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+
+            string operadora = null;
+            Nenhuma(Adicionar(f, "3", "179,80", d =>
+            {
+                operadora = Campo<Label>(d, "lblCartao").Text;
+                Chamar(d, "Selecionar");
+            }));
+            Assert.Equal("3 - CARTÃO DE CRÉDITO", operadora);
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal("3", pg.Field<string>("CondicaoPgto"));
+            Assert.Equal(1, pg.Field<int>("CodigoCartao"));
+
+            // One card instalment is split without asking (ParcelamentoAutomatico), due Dias1 = 30 days on.
+            List<string> msgs = Rodar(() => Chamar(f, "Finalizar"), d => { });
+            Nenhuma(msgs);
+            Assert.True(venda.pbFinalizou);
+            Recordset parc = Abrir("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl));
+            Assert.Equal(1, parc.RecordCount);
+            Assert.Equal(1, parc.Field<int>("Parcela"));
+            Assert.Equal(179.80, parc.Field<double>("Valor"), 2);
+            Assert.Equal(12, parc.Field<int>("TipoContas"));
+            Assert.Equal(DateTime.Today.AddDays(30), parc.Field<DateTime>("DataVcto").Date);
+            Recordset tit = Abrir("SELECT TituloParcelas.Valor, TituloParcelas.Tipo, TituloParcelas.CodigoOperadoraCartao, TituloParcelas.DataVcto FROM Titulo"
+                + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl), "CRP0001");
+            Assert.Equal(1, tit.RecordCount);
+            Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
+            Assert.Equal(1, tit.Field<int>("CodigoOperadoraCartao"));
+        }
+        // ---- job 5: instalments
+
+        [Fact]
+        public void CrediarioFixoGravaTituloParcelasENotaSaidaParcela()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+            Nenhuma(Adicionar(f, "5", "179,80"));
+
+            // The fixed plan of the condition: 3 instalments at 30/60/90 days, confirmed with F3.
+            List<decimal> valores = null;
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                DataGridView g = Campo<DataGridView>(d, "fGrid1");
+                valores = g.Rows.Cast<DataGridViewRow>().Take(3).Select(r => Convert.ToDecimal(r.Cells["Valor"].Value)).ToList();
+                Chamar(d, "ConfirmaClick");
+            }));
+            Assert.Equal(new[] { 59.94m, 59.93m, 59.93m }, valores);
+            Assert.True(venda.pbFinalizou);
+
+            Recordset parc = Abrir("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
+            Assert.Equal(3, parc.RecordCount);
+            for (int i = 1; i <= 3; i++, parc.MoveNext())
+            {
+                Assert.Equal(i, parc.Field<int>("Parcela"));
+                Assert.Equal(10, parc.Field<int>("TipoContas"));
+                Assert.Equal(DateTime.Today.AddDays(30 * i), parc.Field<DateTime>("DataVcto").Date);
+            }
+            Recordset tit = Abrir("SELECT Titulo.Forcli, Titulo.ValorTitulo, TituloParcelas.Parcela, TituloParcelas.Valor, TituloParcelas.Tipo FROM Titulo"
+                + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY TituloParcelas.Parcela", "CRP0001");
+            Assert.Equal(3, tit.RecordCount);
+            Assert.Equal(1, tit.Field<int>("Forcli"));
+            Assert.Equal(179.80, tit.Field<double>("ValorTitulo"), 2);
+            Assert.Equal(59.94, tit.Field<double>("Valor"), 2);
+            Recordset mov = Abrir("SELECT FormaPgto, Parcelas, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(5, mov.Field<int>("FormaPgto"));
+            Assert.Equal(3, mov.Field<int>("Parcelas"));
+            Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
+        }
+        [Fact]
+        public void ParcelamentoComEntradaEJuroELivreAoMes()
+        {
+            Entrar();
+            // Fixed plan 61: 20% down today, 5% on the rest in 2 instalments.
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+            Nenhuma(Adicionar(f, "61", "179,80"));
+            string entrada = null, juro = null;
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                entrada = Caixa(d, "txtEntrada").Text;
+                Chamar(d, "CmdCalcular_Click", d, EventArgs.Empty);
+                juro = Caixa(d, "txtJuroFinanceiro").Text;
+                Chamar(d, "ConfirmaClick");
+            }));
+            Assert.Equal("35,96", entrada);
+            Assert.Equal("7,19", juro);
+            Assert.True(venda.pbFinalizou);
+            Recordset parc = Abrir("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY TipoContas, Parcela");
+            Assert.Equal(new[] { "1:1:35,96", "2:1:7,19", "10:1:75,51", "10:2:75,52" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
+            Recordset mov = Abrir("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(7.19, mov.Field<double>("ValorJuroFinanceiro"), 2);
+            Assert.Equal(186.99, mov.Field<double>("ValorNota"), 2);
+            Assert.Equal(7.19, Abrir("SELECT SUM(ValorAcrescimoRateio) AS Rateio FROM MovimentoItem WHERE ItemControle = " + N(ctrl)).Field<double>("Rateio"), 2);
+
+            // Free plan 62: 3 instalments chosen, 2% a month over 3 months.
+            ctrl = CriarVenda();
+            f = AbrirCheckout(ctrl, out venda);
+            Nenhuma(Adicionar(f, "62", "179,80"));
+            string aParcelar = null;
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                Caixa(d, "txtNParcelas").Text = "3";
+                Chamar(d, "NParcelasLostFocus");
+                aParcelar = Caixa(d, "txtValorAParcelar").Text;
+                Chamar(d, "ConfirmaClick");
+            }));
+            Assert.Equal("190,59", aParcelar);
+            Assert.True(venda.pbFinalizou);
+            parc = Abrir("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " AND TipoContas = 10 ORDER BY Parcela");
+            Assert.Equal(new[] { "10:1:63,53", "10:2:63,53", "10:3:63,53" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
+        }
+
+        static string[] Linhas(Recordset byTabela, params string[] byColunas)
+        {
+            List<string> r = new List<string>();
+            for (; !byTabela.EOF; byTabela.MoveNext())
+                r.Add(string.Join(":", byColunas.Select(c => byTabela.DataTable.Columns[c].DataType == typeof(decimal) || byTabela.DataTable.Columns[c].DataType == typeof(double)
+                    ? byTabela.Field<decimal>(c).ToString("0.00") : byTabela.Field<string>(c))));
+            return r.ToArray();
+        }
+    }
+}
