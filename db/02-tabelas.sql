@@ -1276,7 +1276,7 @@ CREATE TABLE GERAL.`ValeTroco` (
     `Terminal` VARCHAR(255) DEFAULT '',
     `TerminalRetorno` VARCHAR(255) DEFAULT '',
     `Valor` DECIMAL(18,4) DEFAULT 0,
-    `ValorUtilizado` VARCHAR(255) DEFAULT '',
+    `ValorUtilizado` DECIMAL(18,4) DEFAULT 0,
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
     `DataTransmissao` DATETIME

@@ -166,3 +166,9 @@ INSERT INTO GERAL.CondicoesPgto (Codigo, Nome, IndiceFormaPgto, IndiceNFe, Parce
     TipoJuroFinanceiro, NaoAlterarJuroFin)
     VALUES (61, 'CREDIÁRIO ENTRADA + 2X (5%)', 2, 5, 2, 30, 60, 0, 10, 1, 2, 0, 0, 0, 1, 0, 5, 2, 20, 0, 0, 0),
            (62, 'CREDIÁRIO LIVRE (2% A.M.)', 2, 5, 4, 30, 0, 0, 10, 1, 2, 0, 0, 0, 1, 0, 2, 0, 0, 2, 1, 2);
+
+-- Operator 3, password 3333: a seller who may give discounts (first permission) up to 5% (DescontoMaximo); a larger
+-- one at the checkout asks a supervisor (FrmSenha).
+INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Gerente, Filial, DescontoMaximo, NParcelasMaxReneg, EstoqueFilialVer, BoletimCaixaTipo, NaoPermitirLiquidacaoSemJuros)
+    VALUES (3, 'VENDEDOR', '3333', 0, '1000000000000000000000000000000000000000', 0, 0, 1, 5, '0', 0, 0, 0);
+INSERT INTO GERAL.OperadorFilial (CodOperador, Filial) VALUES (3, 1);

@@ -210,7 +210,7 @@ namespace PedidoLojas.Net
         /// <summary>
         /// The customer's credit vouchers (FrmValeCredito) pay what the other forms leave of the
         /// total: the amount used becomes the sale's ValorVale and a row of the voucher condition,
-        /// added like a typed form, so the default form keeps the rest. byBotao "S" is the button;
+        /// added like a typed form; the default form keeps the rest. byBotao "S" is the button;
         /// "" is the suggestion on load, which asks first.
         /// </summary>
         private void UsarValeCredito(string byBotao)
@@ -255,6 +255,11 @@ namespace PedidoLojas.Net
             Funcoes.glCommander.AtribuirDataOperador(tbl);
             Funcoes.ExecuteService("UPDATE Movimento " + tbl.Update(false) + " WHERE Controle = " + pbCtrlMov.ToString(), "GERAL", Guid.NewGuid());
             fTblMov.OpenService(fTblMov.Source, "#temp", "GERAL");
+
+            // The sale's own condition keeps what the vouchers and the other forms leave (adding
+            // the voucher row leaves it alone once the sale has redeemed vouchers).
+            Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'MovimentoCondicaoPgto', ' WHERE ItemControle = " + pbCtrlMov.ToString() + " AND CondicaoPgto = " + fTblMov.Field<string>("FormaPgto") + "', 1", "GERAL", Guid.NewGuid());
+            GravarFormaPadrao(Convert.ToDouble(txtTotalVenda.Text) - lOutras - (double)pbValeCredito);
 
             // The voucher condition may only be added from here (fValeCreditoExiste).
             fValeCreditoExiste = true;

@@ -172,11 +172,13 @@ namespace PedidoLojas.Net.Tests
         }
 
         /// <summary>The quick sale in edit mode on the sale, and its checkout as FinalizarFormasPgtos opens it, loaded.</summary>
-        static FrmFinalizarVenda AbrirCheckout(double byCtrl, out FrmVendaRapida byVenda)
+        static FrmFinalizarVenda AbrirCheckout(double byCtrl, out FrmVendaRapida byVenda, bool byMostrar = false)
         {
             byVenda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = byCtrl };
             FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = byCtrl, pbVendaAutorizada = false, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = byVenda };
-            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+            // Shown (for the focus the value boxes look at), or only loaded.
+            if (byMostrar) f.Show();
+            else Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
             List<string> msgs = Rodar(() => Ativar(f));
             Nenhuma(msgs);
             return f;
@@ -386,6 +388,167 @@ namespace PedidoLojas.Net.Tests
                 r.Add(string.Join(":", byColunas.Select(c => byTabela.DataTable.Columns[c].DataType == typeof(decimal) || byTabela.DataTable.Columns[c].DataType == typeof(double)
                     ? byTabela.Field<decimal>(c).ToString("0.00") : byTabela.Field<string>(c))));
             return r.ToArray();
+        }
+        // ---- job 2: discount or surcharge, freight, other values; the operator's discount limit
+
+        [Fact]
+        public void DescontoFreteOutrosAtualizamTotalELimiteDoOperadorPedeSenha()
+        {
+            Entrar("3", "3333");
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda, true);
+            Label troco = Campo<Label>(f, "lblTroco");
+
+            // 10% discount on the item base, typed as a percentage.
+            TextBox.Net.TextBoxEx perc = Caixa(f, "txtPercDesconto");
+            Assert.True(perc.Enabled);
+            perc.Focus();
+            perc.Text = "10";
+            Assert.Equal("17,98", Caixa(f, "txtDescAcre").Text);
+            Assert.Equal("161,82", Caixa(f, "txtTotalVenda").Text);
+            // The earlier forms are dropped: all of the new total is owed.
+            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
+            Assert.Equal("Falta R$:", troco.Text);
+            Assert.Equal("161,82", Caixa(f, "txtTroco").Text);
+
+            // Freight 5% of the discounted base and 2,00 of other values.
+            TextBox.Net.TextBoxEx percFrete = Caixa(f, "txtPercFrete");
+            percFrete.Text = "5";
+            Chamar(f, "TxtPercFrete_LostFocus", percFrete, EventArgs.Empty);
+            Assert.Equal("8,09", Caixa(f, "txtFrete").Text);
+            Caixa(f, "txtValorOutros").Text = "2,00";
+            Assert.Equal("171,91", Caixa(f, "txtTotalVenda").Text);
+
+            Nenhuma(Adicionar(f, "1", "171,91"));
+            Assert.Equal("Troco R$:", troco.Text);
+            Assert.Equal("0,00", Caixa(f, "txtTroco").Text);
+
+            // 10% is above this operator's 5%: without a supervisor the sale is not finished.
+            Assert.Equal(new[] { "Desconto Cancelado !" }, Rodar(() => Chamar(f, "Finalizar"), d => d.Close()));
+            Assert.False(venda.pbFinalizou);
+
+            // Operator 1 authorises it.
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                Caixa(d, "txtOperador").Text = "1";
+                Caixa(d, "txtSenha").Text = "1234";
+                Chamar(d, "CmdLiberar_Click", d, EventArgs.Empty);
+            }));
+            Assert.True(venda.pbFinalizou);
+            Recordset mov = Abrir("SELECT PercDesconto, ValorDesconto, ValorFrete, PercFrete, ValorOutros, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(17.98, mov.Field<double>("ValorDesconto"), 2);
+            Assert.Equal(8.09, mov.Field<double>("ValorFrete"), 2);
+            Assert.Equal(2.0, mov.Field<double>("ValorOutros"), 2);
+            Assert.Equal(171.91, mov.Field<double>("ValorNota"), 2);
+            f.Dispose();
+        }
+        // ---- job 4: credit vouchers
+
+        /// <summary>An open credit voucher of customer 1 (as a return leaves it), numbered in branch 1's range.</summary>
+        static int CriarVale(decimal byValor)
+        {
+            int num = Math.Max(1000000, Abrir("SELECT ISNULL(MAX(NumVale), 0) AS N FROM ValeTroco WHERE NumVale BETWEEN 1000001 AND 1999999").Field<int>("N")) + 1;
+            Recordset v = new Recordset();
+            v.Add("Data", DateTime.Today.AddDays(-1));
+            v.Add("Filial", 1);
+            v.Add("Valor", byValor);
+            v.Add("Forcli", 1);
+            v.Add("FilialRetorno", 0);
+            v.Add("ControleNotaEmissao", 0);
+            v.Add("OperadorEmissao", Funcoes.glOperCodigo);
+            v.Add("GeradoPor", 0);
+            v.Add("NumVale", num);
+            Funcoes.glCommander.AtribuirDataOperador(v);
+            Assert.True(Funcoes.ExecuteService("INSERT INTO ValeTroco " + v.Insert(false), "GERAL", Guid.NewGuid()));
+            return num;
+        }
+
+        [Fact]
+        public void ValeCreditoPagaAVendaEGeraValeDaSobra()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            int vale = CriarVale(200m);
+            FrmVendaRapida venda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = ctrl };
+            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = ctrl, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = venda };
+            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+
+            // The customer has open credit: the checkout offers it; only this voucher is kept among those picked.
+            string sobra = null;
+            List<string> msgs = Rodar(() => Ativar(f), d =>
+            {
+                DataGridView g = Campo<DataGridView>(d, "fGrid");
+                while (g.RowCount > 0) Chamar(d, "ExcluirItem", 0);
+                Caixa(d, "txtNumVale").Text = vale.ToString();
+                Caixa(d, "txtValor").Text = "200,00";
+                Chamar(d, "Incluir");
+                sobra = Caixa(d, "txtValorSobra").Text;
+                Chamar(d, "Confirmar");
+            }, t => DialogResult.Yes);
+            Assert.Equal(new[] { "Cliente possui Vale Crédito disponível. Deseja utilizar ?", "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
+            Assert.Equal("20,20", sobra);
+
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal("6", pg.Field<string>("CondicaoPgto"));
+            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
+            Recordset usado = Abrir("SELECT ValorUtilizado, ControleNotaRetorno, FilialRetorno FROM ValeTroco WHERE NumVale = " + vale);
+            Assert.Equal(179.80, usado.Field<double>("ValorUtilizado"), 2);
+            Assert.Equal(ctrl, usado.Field<double>("ControleNotaRetorno"));
+            Recordset gerado = Abrir("SELECT Valor, Forcli, GeradoPor FROM ValeTroco WHERE ControleNotaEmissao = " + N(ctrl));
+            Assert.Equal(20.20, gerado.Field<double>("Valor"), 2);
+            Assert.Equal("1", gerado.Field<string>("Forcli"));
+            Assert.Equal(179.80, Abrir("SELECT ValorVale FROM Movimento WHERE Controle = " + N(ctrl)).Field<double>("ValorVale"), 2);
+
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
+            Assert.True(venda.pbFinalizou);
+        }
+        // ---- job 6: cheques of the quick sale
+
+        [Fact]
+        public void ChequeLidoPeloCmc7GravaListaEExclui()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            long numero = (long)(ctrl % 999999) + 1;
+            FrmChequeDigitacao c = new FrmChequeDigitacao { pbNivel = 1, pbControle = ctrl };
+            Chamar(c, "FrmChequeDigitacao_Load", c, EventArgs.Empty);
+            Nenhuma(Rodar(() => Ativar(c)));
+            Assert.Equal("MARIA DA SILVA", c.txtNomeCliente.Text);
+            Assert.Equal("179,80", c.txtValor.Text);
+
+            // The reader's 30 digits: bank+agency+C1, clearing+cheque+type, C2+account+C3.
+            string linha = (string)Chamar(c, "RetornarCMC7", 1L, 1234L, 12345.0, numero, 18L, 5L);
+            string leitura = new string(linha.Where(char.IsDigit).ToArray());
+            string errada = leitura.Substring(0, 29) + ((leitura[29] - '0' + 1) % 10);
+            Assert.Equal(new[] { "Problema na leitura do cheque. Dígitos verificadores não conferem." }, Rodar(() => c.txtBanco.Text = errada));
+            Assert.Equal("0", c.txtCheque.Text);
+
+            Nenhuma(Rodar(() => c.txtBanco.Text = leitura));
+            Assert.Equal("001", c.txtBanco.Text);
+            Assert.Equal("1234", c.txtAgencia.Text);
+            Assert.Equal(numero.ToString("D6"), c.txtCheque.Text);
+            Assert.Equal(linha, c.txtConsultaCMC7.Text);
+
+            Nenhuma(Rodar(() => Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty)));
+            Recordset ch = Abrir("SELECT Nivel, Banco, Agencia, Cheque, Conta, Valor, Documento, NomeEmitente FROM Cheques WHERE ControleExterno = " + N(ctrl));
+            Assert.Equal(1, ch.RecordCount);
+            Assert.Equal(1234, ch.Field<int>("Agencia"));
+            Assert.Equal(numero, ch.Field<long>("Cheque"));
+            Assert.Equal(179.80, ch.Field<double>("Valor"), 2);
+            Assert.Equal("529.982.247-25", ch.Field<string>("Documento"));
+            Assert.Equal("MARIA DA SILVA", ch.Field<string>("NomeEmitente"));
+
+            // Listed again on the order, and deleted with the Delete key.
+            c = new FrmChequeDigitacao { pbNivel = 1, pbControle = ctrl };
+            Chamar(c, "FrmChequeDigitacao_Load", c, EventArgs.Empty);
+            Nenhuma(Rodar(() => Ativar(c)));
+            DataGridView g = Campo<DataGridView>(c, "fGrid");
+            Assert.Equal(1, g.RowCount);
+            Assert.Equal("179,80", c.txtValorTotal.Text);
+            g.CurrentCell = g.Rows[0].Cells["Parcela"];
+            Assert.Equal(new[] { "Deseja excluir o Cheque selecionado ?" }, Rodar(() => Chamar(c, "FGrid_KeyDown", g, new KeyEventArgs(Keys.Delete)), null, t => DialogResult.Yes));
+            Assert.Equal(0, Abrir("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
         }
     }
 }

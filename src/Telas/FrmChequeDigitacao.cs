@@ -824,16 +824,17 @@ namespace PedidoLojas.Net.Telas
         /// </summary>
         private bool ProcurarDocumento()
         {
-            Recordset tbl = new Recordset();
+            // The issuer found is kept in fTblCliente, whose Situacao TxtCliente_LostFocus reads.
+            Recordset tbl = fTblCliente;
 
             if (Funcoes.SoNumeros(this.txtCliente.Text.Trim()) == "")
                 return false;
             else if (txtCliente.Text != "111.111.111-11")
             {
                 if (Funcoes.glPedidoLojasConfig.ChequesCliente == "0")
-                    tbl.OpenService("SELECT Nome FROM Forcli WHERE Documento = '" + txtCliente.Text.Replace("'", "''") + "'", "Forcli", "GERAL");
+                    tbl.OpenService("SELECT Nome, Situacao FROM Forcli WHERE Documento = '" + txtCliente.Text.Replace("'", "''") + "'", "Forcli", "GERAL");
                 else
-                    tbl.OpenService("SELECT Nome FROM ChequesCliente WHERE Documento = '" + txtCliente.Text.Replace("'", "''") + "'", "Forcli", "GERAL");
+                    tbl.OpenService("SELECT Nome, Situacao FROM ChequesCliente WHERE Documento = '" + txtCliente.Text.Replace("'", "''") + "'", "Forcli", "GERAL");
 
                 if (tbl.EOF)
                 {
@@ -1019,6 +1020,8 @@ namespace PedidoLojas.Net.Telas
             this.MontarGrid();
 
             this.txtCliente.ListaPesquisa = "FORCLI";
+            // The issuer is looked up by its document, where ProcurarDocumento looks for it.
+            this.txtCliente.Sql = "SELECT Documento, Nome FROM " + (Funcoes.glPedidoLojasConfig.ChequesCliente == "0" ? "Forcli" : "ChequesCliente") + " WHERE Documento = '?'";
             this.txtCliente.txtNome = this.txtNomeCliente;
             this.txtCliente.Base = "GERAL";
             this.txtCliente.Service = Funcoes.glServico;
@@ -1124,7 +1127,7 @@ namespace PedidoLojas.Net.Telas
             {
                 tempTblView = new Recordset();
                 Funcoes.glSql1 = "";
-                Funcoes.glSql1 += " SELECT Pedido, Nota, Data, ValorNota, Forcli, ISNULL(Forcli.Nome, '') AS Nome, TipoDocumento, Documento";
+                Funcoes.glSql1 += " SELECT Pedido, Nota, Movimento.Data, ValorNota, Forcli, ISNULL(Forcli.Nome, '') AS Nome, TipoDocumento, Documento";
                 Funcoes.glSql1 += " FROM Movimento";
                 Funcoes.glSql1 += " LEFT JOIN Forcli ON Movimento.Forcli = Forcli.Codigo";
                 Funcoes.glSql1 += " WHERE Movimento.Controle = " + fControle.ToString();

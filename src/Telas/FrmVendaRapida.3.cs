@@ -136,6 +136,16 @@ namespace PedidoLojas.Net.Telas
             FinalizarFormasPgtos();
         }
 
+        /// <summary>The order's cheques (FrmChequeDigitacao at the order's level); the tab's list is read again after.</summary>
+        private void CmdCheque_Click(object sender, EventArgs e)
+        {
+            if (pbCtrlMovimento == 0.0) return;
+
+            FrmChequeDigitacao frm = new FrmChequeDigitacao { pbNivel = 1, pbControle = pbCtrlMovimento };
+            frm.ShowDialog();
+            AtualizarGridPgto();
+        }
+
         private void FGridLista_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // The clicked column index is looked up in the combo items, so the grid columns must

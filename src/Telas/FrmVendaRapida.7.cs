@@ -1062,7 +1062,7 @@ namespace PedidoLojas.Net.Telas
             this.cmdCheque.TextFadeSpeed = ((short)(10));
             this.cmdCheque.TextOffset = new System.Drawing.Point(0, 0);
             this.cmdCheque.UseVisualStyleBackColor = false;
-            this.cmdCheque.Visible = false;
+            this.cmdCheque.Visible = true;
             // 
             // ucGridCheque
             // 

@@ -245,6 +245,7 @@ namespace PedidoLojas.Net.Telas
             this.txtListaPreco.GotFocus += this.TxtListaPreco_GotFocus;
 
             this.cmdFormaPgtoMais.Click += this.CmdFormaPgtoMais_Click;
+            this.cmdCheque.Click += this.CmdCheque_Click;
             this.tabControl1.MouseClick += this.TabControl1_MouseClick;
             this.ucDataPedido.Leave += this.UcDataPedido_Leave;
             this.cmdStatusPedido.Click += this.CmdStatusPedido_Click;
