@@ -145,6 +145,7 @@ namespace PedidoLojas.Net
             this.txtFormaPgto.Aver = "FORMA PGTO";
             this.txtFormaPgto.Location = new System.Drawing.Point(95, 26);
             this.txtFormaPgto.Name = "txtFormaPgto";
+            this.txtFormaPgto.Obrigatorio = true;
             this.txtFormaPgto.Size = new System.Drawing.Size(60, 25);
             this.txtFormaPgto.TabIndex = 0;
             this.txtFormaPgto.Text = "0";
@@ -184,6 +185,7 @@ namespace PedidoLojas.Net
             this.txtValor.CasasDecimais = 2;
             this.txtValor.Location = new System.Drawing.Point(95, 61);
             this.txtValor.Name = "txtValor";
+            this.txtValor.Obrigatorio = true;
             this.txtValor.Size = new System.Drawing.Size(110, 25);
             this.txtValor.TabIndex = 2;
             this.txtValor.Text = "0,00";

@@ -19,6 +19,8 @@ namespace PedidoLojas.Net.Tests
     {
         // ---- helpers
 
+        const string OfertaVale = "Cliente possui Vale Crédito disponível. Deseja utilizar ?";
+
         static readonly BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
 
         static object Chamar(object byObj, string byMetodo, params object[] byArgs) =>
@@ -60,6 +62,8 @@ namespace PedidoLojas.Net.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         string texto = f.GetType().GetField("msgbox_text", Privado)?.GetValue(f) as string ?? f.Text;
+                        // Open credit of customer 1 (other tests may leave some) is declined unless asked for.
+                        if (byResposta == null && texto == OfertaVale) { f.DialogResult = DialogResult.No; f.Close(); continue; }
                         textos.Add(texto);
                         f.DialogResult = byResposta?.Invoke(texto) ?? DialogResult.OK;
                         f.Close();
@@ -116,13 +120,13 @@ namespace PedidoLojas.Net.Tests
         /// quick sale writes them: SalvarVenda's Movimento, the item form's MovimentoItem rows and
         /// AtualizarTotaisNota's totals. Returns Movimento.Controle.
         /// </summary>
-        static double CriarVenda(int byFormaPgto = 1, params (int produto, decimal valor)[] byItens)
+        static double CriarVenda(int byFormaPgto = 1, int byForcli = 1, params (int produto, decimal valor)[] byItens)
         {
             if (byItens.Length == 0) byItens = new[] { (1, 49.90m), (2, 129.90m) };
             int pedido = Funcoes.RetornarNovoNumeroPedido(1, 7);
             Recordset rs = new Recordset();
             rs.Add("Filial", 1);
-            rs.Add("Forcli", 1);
+            rs.Add("Forcli", byForcli);
             rs.Add("Representante", 1);
             rs.Add("FormaPgto", byFormaPgto);
             rs.Add("ListadePreco", 1);
@@ -172,10 +176,10 @@ namespace PedidoLojas.Net.Tests
         }
 
         /// <summary>The quick sale in edit mode on the sale, and its checkout as FinalizarFormasPgtos opens it, loaded.</summary>
-        static FrmFinalizarVenda AbrirCheckout(double byCtrl, out FrmVendaRapida byVenda, bool byMostrar = false)
+        static FrmFinalizarVenda AbrirCheckout(double byCtrl, out FrmVendaRapida byVenda, bool byMostrar = false, int byForcli = 1)
         {
             byVenda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = byCtrl };
-            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = byCtrl, pbVendaAutorizada = false, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = byVenda };
+            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = byCtrl, pbVendaAutorizada = false, pbGravarTitulo = true, pbForcli = byForcli, pbFrmVendaRapida = byVenda };
             // Shown (for the focus the value boxes look at), or only loaded.
             if (byMostrar) f.Show();
             else Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
@@ -549,6 +553,79 @@ namespace PedidoLojas.Net.Tests
             g.CurrentCell = g.Rows[0].Cells["Parcela"];
             Assert.Equal(new[] { "Deseja excluir o Cheque selecionado ?" }, Rodar(() => Chamar(c, "FGrid_KeyDown", g, new KeyEventArgs(Keys.Delete)), null, t => DialogResult.Yes));
             Assert.Equal(0, Abrir("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
+        }
+        // ---- job 7: the quick sale's finalise
+
+        [Fact]
+        public void FinalizarDaVendaRapidaFechaAVendaEVoltaAConsulta()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmVendaRapida v = new FrmVendaRapida();
+            Nenhuma(Rodar(() => { v.Show(); Chamar(v, "FrmVendaRapida_Activated1", v, EventArgs.Empty); }));
+            v.pbCtrlMovimento = ctrl;
+            Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+            Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+            Assert.Equal("A", v.pbTipo);
+            Campo<TabControl>(v, "tabControl1").SelectedTab = Campo<TabPage>(v, "tabPage2");
+
+            // F3: the order is saved and the checkout opens; cash 200,00 finishes it.
+            Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+            {
+                FrmFinalizarVenda f = (FrmFinalizarVenda)d;
+                Nenhuma(Adicionar(f, "1", "200,00"));
+                Chamar(f, "Finalizar");
+            }));
+            Recordset mov = Abrir("SELECT PedidoFinalizado, VolumeQtd FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(1, mov.Field<int>("PedidoFinalizado"));
+            Assert.Equal(2.0, mov.Field<double>("VolumeQtd"), 2);
+            Assert.Equal(20.20, Pagamentos(ctrl).Field<double>("Troco"), 2);
+            // Back in consult mode on the finished order, its payment listed.
+            Assert.Equal("", v.pbTipo);
+            Assert.Equal(1, Campo<DataGridView>(v, "fGridPgto").RowCount);
+            v.Close();
+        }
+        [Fact]
+        public void FormasDePgtoRecusadasComAMensagemDaRegra()
+        {
+            Entrar();
+            double ctrl = CriarVenda(1, 0);
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda, false, 0);
+
+            Assert.Equal(new[] { "FORMA PGTO é obrigatório !" }, Adicionar(f, "0", "10,00"));
+            Assert.Equal(new[] { "VALOR é obrigatório !" }, Adicionar(f, "1", "0,00"));
+            Assert.Equal(new[] { "Vale Crédito não pode ser informado manualmente !" }, Adicionar(f, "6", "10,00"));
+            Assert.Equal(new[] { "Valor de Pgto não pode ser maior que Total da Venda !" }, Adicionar(f, "5", "500,00"));
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
+
+            // Instalments need a customer (condition 5 requires one).
+            Nenhuma(Adicionar(f, "5", "179,80"));
+            Assert.Equal(new[] { "Obrigatório informar CLIENTE para VENDA A PRAZO" }, Rodar(() => Chamar(f, "Finalizar")));
+            Assert.False(venda.pbFinalizou);
+            Assert.Equal(0, Abrir("SELECT Controle FROM NotaSaidaParcela WHERE Controle = " + N(ctrl)).RecordCount);
+        }
+        [Fact]
+        public void PixDepositoGuardaDataEBancoDoPagamento()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            AbrirCheckout(ctrl, out _);
+            double linha = Abrir("SELECT Controle FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(ctrl)).Field<double>("Controle");
+
+            FrmDadosPIXDep p = new FrmDadosPIXDep { pbCtrl = linha, pbCtrlMov = ctrl };
+            Chamar(p, "FrmDadosPIXDep_Load", p, EventArgs.Empty);
+            Nenhuma(Rodar(() => Ativar(p)));
+            TextBox.Net.TextBoxEx portador = Caixa(p, "txtPortador");
+            portador.Text = "1";
+            Assert.Equal(new[] { "Necessário informar a data do pagamento" }, Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
+
+            Campo<PedidoLojas.Net.UserControls.ucData>(p, "ucData").SetData(DateTime.Today.ToString("dd/MM/yyyy"));
+            Nenhuma(Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
+            Recordset pg = Abrir("SELECT DataPgto, PortadorPgto FROM MovimentoCondicaoPgto WHERE Controle = " + N(linha));
+            Assert.Equal(DateTime.Today, pg.Field<DateTime>("DataPgto").Date);
+            Assert.Equal("1", pg.Field<string>("PortadorPgto"));
         }
     }
 }
