@@ -1073,7 +1073,8 @@ namespace PedidoLojas.Net
             this.txtFormaPgto.CampoTela = "1";
             this.txtFormaPgto.CasasDecimais = ((byte)(0));
             this.txtFormaPgto.DBCampo = "";
-            this.txtFormaPgto.Existe = true;
+            // Not looked up yet: its focus handlers read the condition's row only once Activated has found it.
+            this.txtFormaPgto.Existe = false;
             this.txtFormaPgto.ListaPesquisa = "";
             this.txtFormaPgto.Location = new System.Drawing.Point(133, 14);
             this.txtFormaPgto.Mascara = "";
