@@ -166,8 +166,9 @@ namespace PedidoLojas.Net
                 txtPercFrete.Text = fTblMov.Field<string>("PercFrete");
                 txtFrete.Text = fTblMov.Field<string>("ValorFrete");
                 AtualizarTotalProdServ();
-                // A stored discount takes priority over a surcharge; the surcharge shown includes
-                // the financial interest, so 10.00 surcharge plus 2.50 interest shows 12.50.
+                // A stored discount takes priority over a surcharge; the stored surcharge includes
+                // the financial interest (added to the total on its own below), so 12.50 stored
+                // with 2.50 interest shows 10.00.
                 if (fTblMov.Field<double>("ValorDesconto") > 0)
                 {
                     cmbAcreDesc.SelectedIndex = 0;
@@ -178,7 +179,7 @@ namespace PedidoLojas.Net
                 {
                     cmbAcreDesc.SelectedIndex = 1;
                     txtPercDesconto.Text = fTblMov.Field<string>("PercAcrescimo");
-                    txtDescAcre.Text = (fTblMov.Field<double>("ValorAcrescimo") + fTblMov.Field<double>("ValorJuroFinanceiro")).ToString();
+                    txtDescAcre.Text = (fTblMov.Field<double>("ValorAcrescimo") - fTblMov.Field<double>("ValorJuroFinanceiro")).ToString();
                 }
                 // With nothing stored, the agreement's discount percentage is offered as a
                 // discount; only the percentage is set here.

@@ -366,6 +366,18 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(7.19, mov.Field<double>("ValorJuroFinanceiro"), 2);
             Assert.Equal(186.99, mov.Field<double>("ValorNota"), 2);
             Assert.Equal(7.19, Abrir("SELECT SUM(ValorAcrescimoRateio) AS Rateio FROM MovimentoItem WHERE ItemControle = " + N(ctrl)).Field<double>("Rateio"), 2);
+            // Opened again, the sale shows its total with the interest once, covered by its forms.
+            f = AbrirCheckout(ctrl, out venda);
+            Assert.Equal("186,99", Caixa(f, "txtTotalVenda").Text);
+            Assert.Equal("186,99", Caixa(f, "txtTotalForma").Text);
+            Assert.Equal("0,00", Caixa(f, "txtTroco").Text);
+            // Removing the interest brings the sale back to its products, its forms to be redone.
+            Chamar(f, "CmdAjustaJuro_Click", f, EventArgs.Empty);
+            mov = Abrir("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
+            Assert.Equal(0.0, mov.Field<double>("ValorJuroFinanceiro"), 2);
+            Assert.Equal("179,80", Caixa(f, "txtTotalVenda").Text);
+            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
 
             // Free plan 62: 3 instalments chosen, 2% a month over 3 months.
             ctrl = CriarVenda();
