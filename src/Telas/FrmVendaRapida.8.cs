@@ -422,7 +422,8 @@ namespace PedidoLojas.Net.Telas
 
             txtTotalBruto.Text = Funcoes.CDec(fTblMov.Field<string>("ValorProdutos")).ToString("N2");
             txtTotalDesconto.Text = Funcoes.CDec(fTblMov.Field<string>("ValorDesconto")).ToString("N2");
-            txtTotalJuroFinanc.Text = (Funcoes.CDec(fTblMov.Field<string>("ValorJuroFinanceiro")) + Funcoes.CDec(fTblMov.Field<string>("ValorAcrescimo"))).ToString("N2");
+            // The surcharge the checkout and the instalments store already holds the financing interest.
+            txtTotalJuroFinanc.Text = Funcoes.CDec(fTblMov.Field<string>("ValorAcrescimo")).ToString("N2");
             txtTotalDevolucao.Text = Funcoes.CDec(fTblMov.Field<string>("ValorDevolucao")).ToString("N2");
             txtTotalPedido.Text = Funcoes.CDec(fTblMov.Field<string>("ValorTotal")).ToString("N2");
 
