@@ -863,7 +863,8 @@ CREATE TABLE GERAL.`NotaSaidaParcela` (
     `Valor` DECIMAL(18,4) DEFAULT 0,
     `ValorBaseVenda` VARCHAR(255) DEFAULT '',
     `ValorDescontoRateio` DOUBLE DEFAULT 0,
-    `OperadorAlt` INT DEFAULT 0
+    `OperadorAlt` INT DEFAULT 0,
+    `Impressao` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`OperacoesFiscais` (
     `Codigo` VARCHAR(10) DEFAULT '',
@@ -1278,7 +1279,7 @@ CREATE TABLE GERAL.`ValeTroco` (
     `Terminal` VARCHAR(255) DEFAULT '',
     `TerminalRetorno` VARCHAR(255) DEFAULT '',
     `Valor` DECIMAL(18,4) DEFAULT 0,
-    `ValorUtilizado` VARCHAR(255) DEFAULT '',
+    `ValorUtilizado` DECIMAL(18,4) DEFAULT 0,
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
     `DataTransmissao` DATETIME
@@ -1360,7 +1361,8 @@ CREATE TABLE CRP0001.`Filial` (
     `Nome` VARCHAR(255) DEFAULT '',
     `RazaoSocial` VARCHAR(255) DEFAULT '',
     `UF` VARCHAR(255) DEFAULT '',
-    `PedidoVenda` INT DEFAULT 0
+    `PedidoVenda` INT DEFAULT 0,
+    `UsarNFSe` INT DEFAULT 0
 );
 CREATE TABLE CRP0001.`LiquidacaoTemp` (
     `AutoNumero` BIGINT DEFAULT 0,
@@ -1407,7 +1409,7 @@ CREATE TABLE CRP0001.`Titulo` (
     `RecPag` VARCHAR(255) DEFAULT '',
     `Serie` VARCHAR(10) DEFAULT '',
     `Titulo` INT DEFAULT 0,
-    `ValorTitulo` VARCHAR(255) DEFAULT '',
+    `ValorTitulo` DECIMAL(18,4) DEFAULT 0,
     `Vendedor` VARCHAR(255) DEFAULT '',
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,

@@ -14,7 +14,7 @@ namespace PedidoLojas.Net.Telas
         private void FrmVendaRapida_Load(object sender, EventArgs e)
         {
             ConfigurarPesquisa(txtFilial, txtNomeFilial, cmdListaFilial, "FILIAL", "SELECT Codigo, Nome FROM CRP0001..Filial WHERE Codigo = ?", "CRP0001");
-            ConfigurarPesquisa(txtCliente, txtNomeCliente, cmdListaCliente, "FORCLI", "SELECT Codigo, Nome FROM Forcli WHERE Codigo = ?");
+            ConfigurarPesquisa(txtCliente, txtNomeCliente, cmdListaCliente, "FORCLI", "SELECT Codigo, Nome, UF FROM Forcli WHERE Codigo = ?");
             ConfigurarPesquisa(txtVendedor, txtNomeVendedor, cmdListaVendedor, "VENDEDOR", "SELECT Codigo, Nome FROM Vendedor WHERE Codigo = ?");
             ConfigurarPesquisa(txtFormaPgto, txtNomeFormaPgto, cmdListaFormaPgto, "CONDICAOPGTO", "SELECT Codigo, Nome FROM CondicoesPgto WHERE Codigo = ?");
             ConfigurarPesquisa(txtListaPreco, txtNomeListaPreco, cmdListaListaPreco, "ListaPrecoCad", "SELECT Codigo, Nome FROM ListaPreco WHERE Codigo = ?");
@@ -422,7 +422,8 @@ namespace PedidoLojas.Net.Telas
 
             txtTotalBruto.Text = Funcoes.CDec(fTblMov.Field<string>("ValorProdutos")).ToString("N2");
             txtTotalDesconto.Text = Funcoes.CDec(fTblMov.Field<string>("ValorDesconto")).ToString("N2");
-            txtTotalJuroFinanc.Text = (Funcoes.CDec(fTblMov.Field<string>("ValorJuroFinanceiro")) + Funcoes.CDec(fTblMov.Field<string>("ValorAcrescimo"))).ToString("N2");
+            // The surcharge the checkout and the instalments store already holds the financing interest.
+            txtTotalJuroFinanc.Text = Funcoes.CDec(fTblMov.Field<string>("ValorAcrescimo")).ToString("N2");
             txtTotalDevolucao.Text = Funcoes.CDec(fTblMov.Field<string>("ValorDevolucao")).ToString("N2");
             txtTotalPedido.Text = Funcoes.CDec(fTblMov.Field<string>("ValorTotal")).ToString("N2");
 

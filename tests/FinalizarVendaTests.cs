@@ -1,0 +1,643 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CentralDranolixCS.net;
+using ExtensionMethods;
+using PedidoLojas.Net.Telas;
+using Xunit;
+
+namespace PedidoLojas.Net.Tests
+{
+    /// <summary>
+    /// The checkout (FrmFinalizarVenda and its dialogs) on a saved quick sale, as FrmVendaRapida's
+    /// finalise opens it. The sale's rows are written as the quick sale writes them; the forms are
+    /// driven through their own handlers (a window manager's activation is the _Activated handler).
+    /// </summary>
+    public class FinalizarVendaTests
+    {
+        // ---- helpers
+
+        const string OfertaVale = "Cliente possui Vale Crédito disponível. Deseja utilizar ?";
+
+        static readonly BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
+
+        static object Chamar(object byObj, string byMetodo, params object[] byArgs) =>
+            byObj.GetType().GetMethod(byMetodo, Privado).Invoke(byObj, byArgs);
+
+        static T Campo<T>(object byObj, string byNome)
+        {
+            for (Type t = byObj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(byNome, Privado);
+                if (f != null) return (T)f.GetValue(byObj);
+            }
+            throw new MissingFieldException(byNome);
+        }
+
+        static void Ativar(Form byForm)
+        {
+            MethodInfo m = byForm.GetType().GetMethod(byForm.GetType().Name + "_Activated", Privado);
+            m?.Invoke(byForm, new object[] { byForm, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs byAcao; each dialog it opens is activated (as a window manager does) and handed to
+        /// byDialogo, which answers it (closing it); message boxes are answered by byResposta and
+        /// their texts returned.
+        /// </summary>
+        static List<string> Rodar(Action byAcao, Action<Form> byDialogo = null, Func<string, DialogResult> byResposta = null)
+        {
+            List<string> textos = new List<string>();
+            HashSet<Form> vistas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Dictionary<Form, DateTime> abertas = new Dictionary<Form, DateTime>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (vistas.Contains(f) || !f.Visible) continue;
+                    vistas.Add(f);
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        string texto = f.GetType().GetField("msgbox_text", Privado)?.GetValue(f) as string ?? f.Text;
+                        // Open credit of customer 1 (other tests may leave some) is declined unless asked for.
+                        if (byResposta == null && texto == OfertaVale) { f.DialogResult = DialogResult.No; f.Close(); continue; }
+                        textos.Add(texto);
+                        f.DialogResult = byResposta?.Invoke(texto) ?? DialogResult.OK;
+                        f.Close();
+                    }
+                    else
+                    {
+                        // Posted, so that a message box the dialog shows meets this timer again.
+                        abertas[f] = DateTime.Now;
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                Ativar(f);
+                                if (f.Visible) (byDialogo ?? (x => x.Close()))(f);
+                            }
+                            catch (Exception ex) { textos.Add((ex.InnerException ?? ex).ToString()); f.Close(); }
+                        }));
+                    }
+                }
+                // A dialog left open would hang the test: it is closed and reported.
+                foreach (Form f in abertas.Keys.Where(x => x.Visible && (DateTime.Now - abertas[x]).TotalSeconds > 20).ToList())
+                {
+                    textos.Add("Diálogo aberto: " + f.Text);
+                    abertas.Remove(f);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { byAcao(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return textos;
+        }
+
+        static string N(double byValor) => byValor.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+        static void Nenhuma(List<string> byMensagens) => Assert.True(byMensagens.Count == 0, string.Join(Environment.NewLine, byMensagens));
+
+        static Recordset Abrir(string bySql, string byBase = "GERAL")
+        {
+            Recordset r = new Recordset();
+            r.OpenService(bySql, "#temp", byBase);
+            return r;
+        }
+
+        static void Entrar(string byOperador = "1", string bySenha = "1234")
+        {
+            Assert.Empty(Dialogos.Responder(() => Assert.True(FrmLogin.Entrar(byOperador, bySenha))));
+            Funcoes.BuscarConfiguracoesGERAL();
+            Funcoes.BuscarConfiguracoesPedidoLojas();
+        }
+
+        /// <summary>
+        /// A saved quick sale of customer 1 with the given items (product, price), written as the
+        /// quick sale writes them: SalvarVenda's Movimento, the item form's MovimentoItem rows and
+        /// AtualizarTotaisNota's totals. Returns Movimento.Controle.
+        /// </summary>
+        static double CriarVenda(int byFormaPgto = 1, int byForcli = 1, params (int produto, decimal valor)[] byItens)
+        {
+            if (byItens.Length == 0) byItens = new[] { (1, 49.90m), (2, 129.90m) };
+            int pedido = Funcoes.RetornarNovoNumeroPedido(1, 7);
+            Recordset rs = new Recordset();
+            rs.Add("Filial", 1);
+            rs.Add("Forcli", byForcli);
+            rs.Add("Representante", 1);
+            rs.Add("FormaPgto", byFormaPgto);
+            rs.Add("ListadePreco", 1);
+            rs.Add("TipoOperacaoCod", 1);
+            rs.Add("DataPedido", DateTime.Today);
+            Funcoes.glCommander.AtribuirDataOperador(rs);
+            rs.Add("Nivel", 7);
+            rs.Add("Pedido", pedido);
+            rs.Add("Duplicata", pedido);
+            rs.Add("Data", DateTime.Today);
+            rs.Add("DataEntrega", DateTime.Today);
+            rs.Add("Natureza", "5102", false);
+            rs.Add("TipoES", 1);
+            rs.Add("FilialInclusao", 1);
+            rs.Add("Operador", Funcoes.glOperCodigo);
+            rs.Add("Terminal", Funcoes.glTerminalCodigo);
+            rs.Add("PedidoFinalizado", 0);
+            rs.Add("StatusPedido", 1);
+            rs.Add("Controle", "@Controle", false);
+            double ctrl = Funcoes.ExecuteServiceID("INSERT INTO Movimento " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+            Assert.True(ctrl > 0);
+
+            int item = 0;
+            foreach (var (produto, valor) in byItens)
+            {
+                Recordset it = new Recordset();
+                it.Add("Produto", produto);
+                it.Add("Descricao", Abrir("SELECT Nome FROM Produto WHERE Codigo = " + produto).Field<string>("Nome"), false);
+                it.Add("FilialRetira", 1);
+                it.Add("UN", "UN", false);
+                it.Add("Quantidade", 1m);
+                it.Add("ValorUnitario", valor);
+                it.Add("ValorDesconto", 0m);
+                it.Add("PercDesconto", 0m);
+                it.Add("TotalItem", valor);
+                Funcoes.glCommander.AtribuirDataOperador(it);
+                it.Add("Item", ++item);
+                it.Add("ItemControle", ctrl);
+                it.Add("Controle", "@Controle", false);
+                Assert.True(Funcoes.ExecuteService("DECLARE @Controle float; EXEC GERAL..RetornaId @Controle OUTPUT; INSERT INTO GERAL.dbo.MovimentoItem "
+                    + it.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid()));
+            }
+            decimal total = byItens.Sum(i => i.valor);
+            Assert.True(Funcoes.ExecuteService("UPDATE Movimento SET ValorProdutos = " + N((double)total) + ", ValorNota = " + N((double)total)
+                + " WHERE Controle = " + N(ctrl), "GERAL", Guid.NewGuid()));
+            return ctrl;
+        }
+
+        /// <summary>The quick sale in edit mode on the sale, and its checkout as FinalizarFormasPgtos opens it, loaded.</summary>
+        static FrmFinalizarVenda AbrirCheckout(double byCtrl, out FrmVendaRapida byVenda, bool byMostrar = false, int byForcli = 1)
+        {
+            byVenda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = byCtrl };
+            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = byCtrl, pbVendaAutorizada = false, pbGravarTitulo = true, pbForcli = byForcli, pbFrmVendaRapida = byVenda };
+            // Shown (for the focus the value boxes look at), or only loaded.
+            if (byMostrar) f.Show();
+            else Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+            List<string> msgs = Rodar(() => Ativar(f));
+            Nenhuma(msgs);
+            return f;
+        }
+
+        static DataGridView Grade(FrmFinalizarVenda byForm) => Campo<DataGridView>(byForm, "fGrid");
+
+        static TextBox.Net.TextBoxEx Caixa(Form byForm, string byNome) => Campo<TextBox.Net.TextBoxEx>(byForm, byNome);
+
+        /// <summary>Types a payment condition and value and clicks Adicionar, as the user does (the box's Leave looks the code up).</summary>
+        static List<string> Adicionar(FrmFinalizarVenda byForm, string byCondicao, string byValor, Action<Form> byDialogo = null)
+        {
+            TextBox.Net.TextBoxEx forma = Caixa(byForm, "txtFormaPgto");
+            forma.Text = byCondicao;
+            forma.ProcuraCadastroLocal("geral", true);
+            if (byValor != null) Caixa(byForm, "txtValor").Text = byValor;
+            return Rodar(() => Chamar(byForm, "CmdAdd_Click", byForm, EventArgs.Empty), byDialogo);
+        }
+
+        static Recordset Pagamentos(double byCtrl) =>
+            Abrir("SELECT CondicaoPgto, Valor, Troco, CodigoCartao, ValorDesconto, ValorAcrescimo FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(byCtrl) + " ORDER BY Controle");
+
+        // ---- job 1: payment forms, cash received and change
+
+        [Fact]
+        public void DinheiroComTrocoAdicionaRemoveEFinaliza()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+
+            // The sale's own condition (cash) is offered for the whole total.
+            Assert.Equal("179,80", Caixa(f, "txtTotalVenda").Text);
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
+
+            // Cash received 200,00: the cash row takes it and the change shows.
+            Nenhuma(Adicionar(f, "1", "200,00"));
+            pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal(200.0, pg.Field<double>("Valor"), 2);
+            Assert.Equal("20,20", Caixa(f, "txtTroco").Text);
+            Assert.Equal("Troco R$:", Campo<Label>(f, "lblTroco").Text);
+
+            // Removing it (the icon column) leaves the whole total owed.
+            Chamar(f, "FGrid_CellClick", Grade(f), new DataGridViewCellEventArgs(1, 0));
+            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
+            Assert.Equal("Falta R$:", Campo<Label>(f, "lblTroco").Text);
+            Assert.Equal("179,80", Caixa(f, "txtTroco").Text);
+
+            // A total not covered is refused with the amount missing.
+            Nenhuma(Adicionar(f, "1", "100,00"));
+            Assert.Equal(new[] { "Formas de Pgto não cobrem o Total da Venda. Falta R$ 79,80 !" }, Rodar(() => Chamar(f, "Finalizar")));
+            Assert.False(venda.pbFinalizou);
+
+            Nenhuma(Adicionar(f, "1", "200,00"));
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
+            Assert.True(venda.pbFinalizou);
+            pg = Pagamentos(ctrl);
+            Assert.Equal(200.0, pg.Field<double>("Valor"), 2);
+            Assert.Equal(20.20, pg.Field<double>("Troco"), 2);
+        }
+
+        [Fact]
+        public void TrocoRecebidoMenosOValorAPagar()
+        {
+            FrmTroco t = new FrmTroco();
+            t.txtApagar.Text = "179,80";
+            Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "200,00";
+            Assert.Equal("20,20", Campo<TextBox.Net.TextBoxEx>(t, "txtTroco").Text);
+            Nenhuma(Rodar(() => Chamar(t, "Confirmar")));
+            Assert.Equal(20.20, Funcoes.glTroco, 2);
+
+            // Less than the amount due is refused and no change is kept.
+            t = new FrmTroco();
+            t.txtApagar.Text = "179,80";
+            Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "100,00";
+            Assert.Equal(new[] { "Valor Recebido menor que o Valor a Pagar !" }, Rodar(() => Chamar(t, "Confirmar")));
+            Assert.Equal(0, Funcoes.glTroco);
+        }
+        // ---- job 3: card operator and due dates
+
+        [Fact]
+        public void CartaoEscolheOperadoraEGravaParcelaComVencimento()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+
+            string operadora = null;
+            Nenhuma(Adicionar(f, "3", "179,80", d =>
+            {
+                operadora = Campo<Label>(d, "lblCartao").Text;
+                Chamar(d, "Selecionar");
+            }));
+            Assert.Equal("3 - CARTÃO DE CRÉDITO", operadora);
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal("3", pg.Field<string>("CondicaoPgto"));
+            Assert.Equal(1, pg.Field<int>("CodigoCartao"));
+
+            // One card instalment is split without asking (ParcelamentoAutomatico), due Dias1 = 30 days on.
+            List<string> msgs = Rodar(() => Chamar(f, "Finalizar"), d => { });
+            Nenhuma(msgs);
+            Assert.True(venda.pbFinalizou);
+            Recordset parc = Abrir("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl));
+            Assert.Equal(1, parc.RecordCount);
+            Assert.Equal(1, parc.Field<int>("Parcela"));
+            Assert.Equal(179.80, parc.Field<double>("Valor"), 2);
+            Assert.Equal(12, parc.Field<int>("TipoContas"));
+            Assert.Equal(DateTime.Today.AddDays(30), parc.Field<DateTime>("DataVcto").Date);
+            Recordset tit = Abrir("SELECT TituloParcelas.Valor, TituloParcelas.Tipo, TituloParcelas.CodigoOperadoraCartao, TituloParcelas.DataVcto FROM Titulo"
+                + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl), "CRP0001");
+            Assert.Equal(1, tit.RecordCount);
+            Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
+            Assert.Equal(1, tit.Field<int>("CodigoOperadoraCartao"));
+        }
+        // ---- job 5: instalments
+
+        [Fact]
+        public void CrediarioFixoGravaTituloParcelasENotaSaidaParcela()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+            Nenhuma(Adicionar(f, "5", "179,80"));
+
+            // The fixed plan of the condition: 3 instalments at 30/60/90 days, confirmed with F3.
+            List<decimal> valores = null;
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                DataGridView g = Campo<DataGridView>(d, "fGrid1");
+                valores = g.Rows.Cast<DataGridViewRow>().Take(3).Select(r => Convert.ToDecimal(r.Cells["Valor"].Value)).ToList();
+                Chamar(d, "ConfirmaClick");
+            }));
+            Assert.Equal(new[] { 59.94m, 59.93m, 59.93m }, valores);
+            Assert.True(venda.pbFinalizou);
+
+            Recordset parc = Abrir("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
+            Assert.Equal(3, parc.RecordCount);
+            for (int i = 1; i <= 3; i++, parc.MoveNext())
+            {
+                Assert.Equal(i, parc.Field<int>("Parcela"));
+                Assert.Equal(10, parc.Field<int>("TipoContas"));
+                Assert.Equal(DateTime.Today.AddDays(30 * i), parc.Field<DateTime>("DataVcto").Date);
+            }
+            Recordset tit = Abrir("SELECT Titulo.Forcli, Titulo.ValorTitulo, TituloParcelas.Parcela, TituloParcelas.Valor, TituloParcelas.Tipo FROM Titulo"
+                + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY TituloParcelas.Parcela", "CRP0001");
+            Assert.Equal(3, tit.RecordCount);
+            Assert.Equal(1, tit.Field<int>("Forcli"));
+            Assert.Equal(179.80, tit.Field<double>("ValorTitulo"), 2);
+            Assert.Equal(59.94, tit.Field<double>("Valor"), 2);
+            Recordset mov = Abrir("SELECT FormaPgto, Parcelas, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(5, mov.Field<int>("FormaPgto"));
+            Assert.Equal(3, mov.Field<int>("Parcelas"));
+            Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
+        }
+        [Fact]
+        public void ParcelamentoComEntradaEJuroELivreAoMes()
+        {
+            Entrar();
+            // Fixed plan 61: 20% down today, 5% on the rest in 2 instalments.
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
+            Nenhuma(Adicionar(f, "61", "179,80"));
+            string entrada = null, juro = null;
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                entrada = Caixa(d, "txtEntrada").Text;
+                Chamar(d, "CmdCalcular_Click", d, EventArgs.Empty);
+                juro = Caixa(d, "txtJuroFinanceiro").Text;
+                Chamar(d, "ConfirmaClick");
+            }));
+            Assert.Equal("35,96", entrada);
+            Assert.Equal("7,19", juro);
+            Assert.True(venda.pbFinalizou);
+            Recordset parc = Abrir("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY TipoContas, Parcela");
+            Assert.Equal(new[] { "1:1:35,96", "2:1:7,19", "10:1:75,51", "10:2:75,52" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
+            Recordset mov = Abrir("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(7.19, mov.Field<double>("ValorJuroFinanceiro"), 2);
+            Assert.Equal(186.99, mov.Field<double>("ValorNota"), 2);
+            Assert.Equal(7.19, Abrir("SELECT SUM(ValorAcrescimoRateio) AS Rateio FROM MovimentoItem WHERE ItemControle = " + N(ctrl)).Field<double>("Rateio"), 2);
+            // Opened again, the sale shows its total with the interest once, covered by its forms.
+            f = AbrirCheckout(ctrl, out venda);
+            Assert.Equal("186,99", Caixa(f, "txtTotalVenda").Text);
+            Assert.Equal("186,99", Caixa(f, "txtTotalForma").Text);
+            Assert.Equal("0,00", Caixa(f, "txtTroco").Text);
+            // Removing the interest brings the sale back to its products, its forms to be redone.
+            Chamar(f, "CmdAjustaJuro_Click", f, EventArgs.Empty);
+            mov = Abrir("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
+            Assert.Equal(0.0, mov.Field<double>("ValorJuroFinanceiro"), 2);
+            Assert.Equal("179,80", Caixa(f, "txtTotalVenda").Text);
+            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
+
+            // Free plan 62: 3 instalments chosen, 2% a month over 3 months.
+            ctrl = CriarVenda();
+            f = AbrirCheckout(ctrl, out venda);
+            Nenhuma(Adicionar(f, "62", "179,80"));
+            string aParcelar = null;
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                Caixa(d, "txtNParcelas").Text = "3";
+                Chamar(d, "NParcelasLostFocus");
+                aParcelar = Caixa(d, "txtValorAParcelar").Text;
+                Chamar(d, "ConfirmaClick");
+            }));
+            Assert.Equal("190,59", aParcelar);
+            Assert.True(venda.pbFinalizou);
+            parc = Abrir("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " AND TipoContas = 10 ORDER BY Parcela");
+            Assert.Equal(new[] { "10:1:63,53", "10:2:63,53", "10:3:63,53" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
+        }
+
+        static string[] Linhas(Recordset byTabela, params string[] byColunas)
+        {
+            List<string> r = new List<string>();
+            for (; !byTabela.EOF; byTabela.MoveNext())
+                r.Add(string.Join(":", byColunas.Select(c => byTabela.DataTable.Columns[c].DataType == typeof(decimal) || byTabela.DataTable.Columns[c].DataType == typeof(double)
+                    ? byTabela.Field<decimal>(c).ToString("0.00") : byTabela.Field<string>(c))));
+            return r.ToArray();
+        }
+        // ---- job 2: discount or surcharge, freight, other values; the operator's discount limit
+
+        [Fact]
+        public void DescontoFreteOutrosAtualizamTotalELimiteDoOperadorPedeSenha()
+        {
+            Entrar("3", "3333");
+            double ctrl = CriarVenda();
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda, true);
+            Label troco = Campo<Label>(f, "lblTroco");
+
+            // 10% discount on the item base, typed as a percentage.
+            TextBox.Net.TextBoxEx perc = Caixa(f, "txtPercDesconto");
+            Assert.True(perc.Enabled);
+            perc.Focus();
+            perc.Text = "10";
+            Assert.Equal("17,98", Caixa(f, "txtDescAcre").Text);
+            Assert.Equal("161,82", Caixa(f, "txtTotalVenda").Text);
+            // The earlier forms are dropped: all of the new total is owed.
+            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
+            Assert.Equal("Falta R$:", troco.Text);
+            Assert.Equal("161,82", Caixa(f, "txtTroco").Text);
+
+            // Freight 5% of the discounted base and 2,00 of other values.
+            TextBox.Net.TextBoxEx percFrete = Caixa(f, "txtPercFrete");
+            percFrete.Text = "5";
+            Chamar(f, "TxtPercFrete_LostFocus", percFrete, EventArgs.Empty);
+            Assert.Equal("8,09", Caixa(f, "txtFrete").Text);
+            Caixa(f, "txtValorOutros").Text = "2,00";
+            Assert.Equal("171,91", Caixa(f, "txtTotalVenda").Text);
+
+            Nenhuma(Adicionar(f, "1", "171,91"));
+            Assert.Equal("Troco R$:", troco.Text);
+            Assert.Equal("0,00", Caixa(f, "txtTroco").Text);
+
+            // 10% is above this operator's 5%: without a supervisor the sale is not finished.
+            Assert.Equal(new[] { "Desconto Cancelado !" }, Rodar(() => Chamar(f, "Finalizar"), d => d.Close()));
+            Assert.False(venda.pbFinalizou);
+
+            // Operator 1 authorises it.
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+            {
+                Caixa(d, "txtOperador").Text = "1";
+                Caixa(d, "txtSenha").Text = "1234";
+                Chamar(d, "CmdLiberar_Click", d, EventArgs.Empty);
+            }));
+            Assert.True(venda.pbFinalizou);
+            Recordset mov = Abrir("SELECT PercDesconto, ValorDesconto, ValorFrete, PercFrete, ValorOutros, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(17.98, mov.Field<double>("ValorDesconto"), 2);
+            Assert.Equal(8.09, mov.Field<double>("ValorFrete"), 2);
+            Assert.Equal(2.0, mov.Field<double>("ValorOutros"), 2);
+            Assert.Equal(171.91, mov.Field<double>("ValorNota"), 2);
+            f.Dispose();
+        }
+        // ---- job 4: credit vouchers
+
+        /// <summary>An open credit voucher of customer 1 (as a return leaves it), numbered in branch 1's range.</summary>
+        static int CriarVale(decimal byValor)
+        {
+            int num = Math.Max(1000000, Abrir("SELECT ISNULL(MAX(NumVale), 0) AS N FROM ValeTroco WHERE NumVale BETWEEN 1000001 AND 1999999").Field<int>("N")) + 1;
+            Recordset v = new Recordset();
+            v.Add("Data", DateTime.Today.AddDays(-1));
+            v.Add("Filial", 1);
+            v.Add("Valor", byValor);
+            v.Add("Forcli", 1);
+            v.Add("FilialRetorno", 0);
+            v.Add("ControleNotaEmissao", 0);
+            v.Add("OperadorEmissao", Funcoes.glOperCodigo);
+            v.Add("GeradoPor", 0);
+            v.Add("NumVale", num);
+            Funcoes.glCommander.AtribuirDataOperador(v);
+            Assert.True(Funcoes.ExecuteService("INSERT INTO ValeTroco " + v.Insert(false), "GERAL", Guid.NewGuid()));
+            return num;
+        }
+
+        [Fact]
+        public void ValeCreditoPagaAVendaEGeraValeDaSobra()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            int vale = CriarVale(200m);
+            FrmVendaRapida venda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = ctrl };
+            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = ctrl, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = venda };
+            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+
+            // The customer has open credit: the checkout offers it; only this voucher is kept among those picked.
+            string sobra = null;
+            List<string> msgs = Rodar(() => Ativar(f), d =>
+            {
+                DataGridView g = Campo<DataGridView>(d, "fGrid");
+                while (g.RowCount > 0) Chamar(d, "ExcluirItem", 0);
+                Caixa(d, "txtNumVale").Text = vale.ToString();
+                Caixa(d, "txtValor").Text = "200,00";
+                Chamar(d, "Incluir");
+                sobra = Caixa(d, "txtValorSobra").Text;
+                Chamar(d, "Confirmar");
+            }, t => DialogResult.Yes);
+            Assert.Equal(new[] { "Cliente possui Vale Crédito disponível. Deseja utilizar ?", "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
+            Assert.Equal("20,20", sobra);
+
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal("6", pg.Field<string>("CondicaoPgto"));
+            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
+            Recordset usado = Abrir("SELECT ValorUtilizado, ControleNotaRetorno, FilialRetorno FROM ValeTroco WHERE NumVale = " + vale);
+            Assert.Equal(179.80, usado.Field<double>("ValorUtilizado"), 2);
+            Assert.Equal(ctrl, usado.Field<double>("ControleNotaRetorno"));
+            Recordset gerado = Abrir("SELECT Valor, Forcli, GeradoPor FROM ValeTroco WHERE ControleNotaEmissao = " + N(ctrl));
+            Assert.Equal(20.20, gerado.Field<double>("Valor"), 2);
+            Assert.Equal("1", gerado.Field<string>("Forcli"));
+            Assert.Equal(179.80, Abrir("SELECT ValorVale FROM Movimento WHERE Controle = " + N(ctrl)).Field<double>("ValorVale"), 2);
+
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
+            Assert.True(venda.pbFinalizou);
+        }
+        // ---- job 6: cheques of the quick sale
+
+        [Fact]
+        public void ChequeLidoPeloCmc7GravaListaEExclui()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            long numero = (long)(ctrl % 999999) + 1;
+            FrmChequeDigitacao c = new FrmChequeDigitacao { pbNivel = 1, pbControle = ctrl };
+            Chamar(c, "FrmChequeDigitacao_Load", c, EventArgs.Empty);
+            Nenhuma(Rodar(() => Ativar(c)));
+            Assert.Equal("MARIA DA SILVA", c.txtNomeCliente.Text);
+            Assert.Equal("179,80", c.txtValor.Text);
+
+            // The reader's 30 digits: bank+agency+C1, clearing+cheque+type, C2+account+C3.
+            string linha = (string)Chamar(c, "RetornarCMC7", 1L, 1234L, 12345.0, numero, 18L, 5L);
+            string leitura = new string(linha.Where(char.IsDigit).ToArray());
+            string errada = leitura.Substring(0, 29) + ((leitura[29] - '0' + 1) % 10);
+            Assert.Equal(new[] { "Problema na leitura do cheque. Dígitos verificadores não conferem." }, Rodar(() => c.txtBanco.Text = errada));
+            Assert.Equal("0", c.txtCheque.Text);
+
+            Nenhuma(Rodar(() => c.txtBanco.Text = leitura));
+            Assert.Equal("001", c.txtBanco.Text);
+            Assert.Equal("1234", c.txtAgencia.Text);
+            Assert.Equal(numero.ToString("D6"), c.txtCheque.Text);
+            Assert.Equal(linha, c.txtConsultaCMC7.Text);
+
+            Nenhuma(Rodar(() => Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty)));
+            Recordset ch = Abrir("SELECT Nivel, Banco, Agencia, Cheque, Conta, Valor, Documento, NomeEmitente FROM Cheques WHERE ControleExterno = " + N(ctrl));
+            Assert.Equal(1, ch.RecordCount);
+            Assert.Equal(1234, ch.Field<int>("Agencia"));
+            Assert.Equal(numero, ch.Field<long>("Cheque"));
+            Assert.Equal(179.80, ch.Field<double>("Valor"), 2);
+            Assert.Equal("529.982.247-25", ch.Field<string>("Documento"));
+            Assert.Equal("MARIA DA SILVA", ch.Field<string>("NomeEmitente"));
+
+            // Listed again on the order, and deleted with the Delete key.
+            c = new FrmChequeDigitacao { pbNivel = 1, pbControle = ctrl };
+            Chamar(c, "FrmChequeDigitacao_Load", c, EventArgs.Empty);
+            Nenhuma(Rodar(() => Ativar(c)));
+            DataGridView g = Campo<DataGridView>(c, "fGrid");
+            Assert.Equal(1, g.RowCount);
+            Assert.Equal("179,80", c.txtValorTotal.Text);
+            g.CurrentCell = g.Rows[0].Cells["Parcela"];
+            Assert.Equal(new[] { "Deseja excluir o Cheque selecionado ?" }, Rodar(() => Chamar(c, "FGrid_KeyDown", g, new KeyEventArgs(Keys.Delete)), null, t => DialogResult.Yes));
+            Assert.Equal(0, Abrir("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
+        }
+        // ---- job 7: the quick sale's finalise
+
+        [Fact]
+        public void FinalizarDaVendaRapidaFechaAVendaEVoltaAConsulta()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            FrmVendaRapida v = new FrmVendaRapida();
+            Nenhuma(Rodar(() => { v.Show(); Chamar(v, "FrmVendaRapida_Activated1", v, EventArgs.Empty); }));
+            v.pbCtrlMovimento = ctrl;
+            Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+            Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+            Assert.Equal("A", v.pbTipo);
+            Campo<TabControl>(v, "tabControl1").SelectedTab = Campo<TabPage>(v, "tabPage2");
+
+            // F3: the order is saved and the checkout opens; cash 200,00 finishes it.
+            Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+            {
+                FrmFinalizarVenda f = (FrmFinalizarVenda)d;
+                Nenhuma(Adicionar(f, "1", "200,00"));
+                Chamar(f, "Finalizar");
+            }));
+            Recordset mov = Abrir("SELECT PedidoFinalizado, VolumeQtd FROM Movimento WHERE Controle = " + N(ctrl));
+            Assert.Equal(1, mov.Field<int>("PedidoFinalizado"));
+            Assert.Equal(2.0, mov.Field<double>("VolumeQtd"), 2);
+            Assert.Equal(20.20, Pagamentos(ctrl).Field<double>("Troco"), 2);
+            // Back in consult mode on the finished order, its payment listed.
+            Assert.Equal("", v.pbTipo);
+            Assert.Equal(1, Campo<DataGridView>(v, "fGridPgto").RowCount);
+            v.Close();
+        }
+        [Fact]
+        public void FormasDePgtoRecusadasComAMensagemDaRegra()
+        {
+            Entrar();
+            double ctrl = CriarVenda(1, 0);
+            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda, false, 0);
+
+            Assert.Equal(new[] { "FORMA PGTO é obrigatório !" }, Adicionar(f, "0", "10,00"));
+            Assert.Equal(new[] { "VALOR é obrigatório !" }, Adicionar(f, "1", "0,00"));
+            Assert.Equal(new[] { "Vale Crédito não pode ser informado manualmente !" }, Adicionar(f, "6", "10,00"));
+            Assert.Equal(new[] { "Valor de Pgto não pode ser maior que Total da Venda !" }, Adicionar(f, "5", "500,00"));
+            Recordset pg = Pagamentos(ctrl);
+            Assert.Equal(1, pg.RecordCount);
+            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
+
+            // Instalments need a customer (condition 5 requires one).
+            Nenhuma(Adicionar(f, "5", "179,80"));
+            Assert.Equal(new[] { "Obrigatório informar CLIENTE para VENDA A PRAZO" }, Rodar(() => Chamar(f, "Finalizar")));
+            Assert.False(venda.pbFinalizou);
+            Assert.Equal(0, Abrir("SELECT Controle FROM NotaSaidaParcela WHERE Controle = " + N(ctrl)).RecordCount);
+        }
+        [Fact]
+        public void PixDepositoGuardaDataEBancoDoPagamento()
+        {
+            Entrar();
+            double ctrl = CriarVenda();
+            AbrirCheckout(ctrl, out _);
+            double linha = Abrir("SELECT Controle FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(ctrl)).Field<double>("Controle");
+
+            FrmDadosPIXDep p = new FrmDadosPIXDep { pbCtrl = linha, pbCtrlMov = ctrl };
+            Chamar(p, "FrmDadosPIXDep_Load", p, EventArgs.Empty);
+            Nenhuma(Rodar(() => Ativar(p)));
+            TextBox.Net.TextBoxEx portador = Caixa(p, "txtPortador");
+            portador.Text = "1";
+            Assert.Equal(new[] { "Necessário informar a data do pagamento" }, Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
+
+            Campo<PedidoLojas.Net.UserControls.ucData>(p, "ucData").SetData(DateTime.Today.ToString("dd/MM/yyyy"));
+            Nenhuma(Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
+            Recordset pg = Abrir("SELECT DataPgto, PortadorPgto FROM MovimentoCondicaoPgto WHERE Controle = " + N(linha));
+            Assert.Equal(DateTime.Today, pg.Field<DateTime>("DataPgto").Date);
+            Assert.Equal("1", pg.Field<string>("PortadorPgto"));
+        }
+    }
+}
