@@ -17,10 +17,12 @@ CREATE TABLE GERAL.DescontoAcrescimo (
 ) //
 
 -- SELECT * FROM dbo.DescontoAcrescimoItem(forcli, vendedor, produto, grupo, formaPgto, '') (a table-valued function in
--- T-SQL; the data service runs it as this procedure): one row, Desconto and Acrescimo in percent (0 when no rule).
+-- T-SQL; the data service calls this procedure, which fills the temporary table of the same name): one row, Desconto
+-- and Acrescimo in percent (0 when no rule).
 CREATE PROCEDURE GERAL.DescontoAcrescimoItem(IN byForcli BIGINT, IN byVendedor BIGINT, IN byProduto INT, IN byGrupo INT,
     IN byFormaPgto BIGINT, IN byTexto VARCHAR(100))
 BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE GERAL.DescontoAcrescimoItem AS
     SELECT CAST(IFNULL(MAX(r.Desconto), 0) AS DOUBLE) AS Desconto, CAST(IFNULL(MAX(r.Acrescimo), 0) AS DOUBLE) AS Acrescimo
     FROM (SELECT Desconto, Acrescimo FROM GERAL.DescontoAcrescimo
           WHERE Forcli IN (0, byForcli) AND Vendedor IN (0, byVendedor) AND Produto IN (0, byProduto)

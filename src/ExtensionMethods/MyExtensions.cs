@@ -85,7 +85,6 @@ namespace ExtensionMethods
                     (sender as TextBox.Net.TextBoxEx).Text = rs.Field<string>(0);
                     (sender as TextBox.Net.TextBoxEx).txtNome.Text = rs.Field<string>(1);
                     (sender as TextBox.Net.TextBoxEx).Existe = true;                    
-                    (sender as TextBox.Net.TextBoxEx).Tabela = rs;
                 }
                 else
                 {

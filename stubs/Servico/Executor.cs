@@ -307,21 +307,6 @@ namespace Servico
                 }
                 return;
             }
-            // SELECT * FROM [db.][dbo.]f(args): a table-valued function read whole is the procedure f, whose
-            // result set is the table (MariaDB has no table-valued functions).
-            if (from == k + 1 && t[k].S("*") && from + 2 < t.Count && t[t.Count - 1].S(")"))
-            {
-                int abre = t.FindIndex(from, x => x.S("("));
-                if (abre > from + 1 && Lexico.Fecha(t, abre) == t.Count - 1 && t.Skip(from + 1).Take(abre - from - 1).All(x => x.Tipo == TipoToken.Palavra || x.S("."))
-                    && (RotinaExiste(Banco, t[abre - 1].Texto) || RotinaExiste("geral", t[abre - 1].Texto)))
-                {
-                    var exec = new List<Token> { new Token(TipoToken.Palavra, "EXEC") };
-                    exec.AddRange(t.GetRange(from + 1, abre - from - 1));
-                    exec.AddRange(t.GetRange(abre + 1, t.Count - abre - 2));
-                    Exec(exec);
-                    return;
-                }
-            }
             Resultado = Consulta(t);
             linhas = Resultado.Rows.Count;
         }
