@@ -994,13 +994,13 @@ CREATE TABLE GERAL.`PedidoPocketPC` (
 );
 CREATE TABLE GERAL.`PlanoContas` (
     `Reduzido` INT DEFAULT 0,
-    `SA` INT DEFAULT 0,
-    `Nome` VARCHAR(255) DEFAULT ''
+    `Nome` VARCHAR(255) DEFAULT '',
+    `SA` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`Portador` (
     `Codigo` INT DEFAULT 0,
-    `Inativo` INT DEFAULT 0,
     `Nome` VARCHAR(255) DEFAULT '',
+    `Inativo` INT DEFAULT 0,
     `TipoContasPgto` INT DEFAULT 0,
     `TipoContasTarifa` INT DEFAULT 0,
     `ValorPorTitulo` DECIMAL(18,4) DEFAULT 0
@@ -1192,10 +1192,10 @@ CREATE TABLE GERAL.`TipoContasAssociacao` (
 );
 CREATE TABLE GERAL.`TipoContasGeral` (
     `Codigo` TINYINT UNSIGNED DEFAULT 0,
+    `Nome` VARCHAR(255) DEFAULT '',
     `FormaPgtoVinculada` SMALLINT DEFAULT 0,
     `Grupo` TINYINT UNSIGNED DEFAULT 0,
     `Inativo` TINYINT UNSIGNED DEFAULT 0,
-    `Nome` VARCHAR(255) DEFAULT '',
     `SomaDuplicata` INT DEFAULT 0,
     `TipoAcao` INT DEFAULT 0
 );
@@ -1323,8 +1323,8 @@ CREATE TABLE CRP0001.`ExtratoCC` (
     `NomeVendedor` VARCHAR(255) DEFAULT '',
     `Parc` VARCHAR(255) DEFAULT '',
     `Parcela` VARCHAR(255) DEFAULT '',
-    `PgtoComJuro` INT DEFAULT 0,
-    `PgtoSemJuro` INT DEFAULT 0,
+    `PgtoComJuro` TINYINT(1) UNSIGNED DEFAULT 0,
+    `PgtoSemJuro` TINYINT(1) UNSIGNED DEFAULT 0,
     `Protestado` VARCHAR(255) DEFAULT '',
     `Saldo` DECIMAL(18,4) DEFAULT 0,
     `SaldoFinal` DECIMAL(18,4) DEFAULT 0,
@@ -1357,12 +1357,12 @@ CREATE TABLE CRP0001.`Filial` (
     `PedidoVenda` INT DEFAULT 0
 );
 CREATE TABLE CRP0001.`LiquidacaoTemp` (
-    `AutoNumero` BIGINT DEFAULT 0,
+    `AutoNumero` BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     `CodigoCartao` INT DEFAULT 0,
     `Comentario` TEXT DEFAULT '',
     `Credito` VARCHAR(255) DEFAULT '',
     `DataPgto` DATETIME,
-    `DatasVctoCartao` DATETIME,
+    `DatasVctoCartao` VARCHAR(4000) DEFAULT '',
     `Debito` VARCHAR(255) DEFAULT '',
     `DiasPrazo` VARCHAR(255) DEFAULT '',
     `IDTerminal` VARCHAR(255) DEFAULT '',
@@ -1371,15 +1371,15 @@ CREATE TABLE CRP0001.`LiquidacaoTemp` (
     `Portador` VARCHAR(255) DEFAULT '',
     `Situacao` VARCHAR(255) DEFAULT '',
     `Tipo` INT DEFAULT 0,
-    `Valor` VARCHAR(255) DEFAULT '',
+    `Valor` DECIMAL(18,4) DEFAULT 0,
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
     `DataTransmissao` DATETIME
 );
 CREATE TABLE CRP0001.`PlanoContas` (
     `Reduzido` INT DEFAULT 0,
-    `SA` INT DEFAULT 0,
-    `Nome` VARCHAR(255) DEFAULT ''
+    `Nome` VARCHAR(255) DEFAULT '',
+    `SA` INT DEFAULT 0
 );
 CREATE TABLE CRP0001.`TipoContas` (
     `Codigo` INT DEFAULT 0,

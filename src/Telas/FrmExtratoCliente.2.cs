@@ -260,6 +260,8 @@ namespace PedidoLojas.Net.Telas
 			xFrmLiq.pbImpComprovante = xLaser;
 			xFrmLiq.pbViasComprovante = Funcoes.CInt(txtVias.Text);
 			xFrmLiq.pbContabil = fContabilidade;
+			xFrmLiq.pbCRPEmpresaCTB = fCRPEmpresaCTB;
+			xFrmLiq.pbForcliNome = txtNomeForcli.Text;
 			xFrmLiq.ShowDialog();
 
 			Consultar();

@@ -315,6 +315,7 @@ namespace PedidoLojas.Net.Telas
                 // example, a balance of 150.00 with a voucher of 40.00 shows 110.00.
                 vMensagem = vMensagem + Environment.NewLine + " Saldo Final: " + (querySaldo - Funcoes.CDec(txtValeCredito.Text)).ToString("##,###,##0.00");
             }
+            txtInfoCliente.Text = vMensagem;
 
             if (pbConsultaBarra != "")
             {

@@ -144,7 +144,10 @@ namespace PedidoLojas.Net.Telas
             cmdRatearJuro.Click += CmdRatearJuro_Click;
             cmdMovimento.Click += CmdMovimento_Click;
             cmdValeCredito.Click += CmdValeCredito_Click;
-            cmdLiquidar.Click += CmdLiquidar_Click;
+            cmdLiquidar.Click += (s, e) => LiquidacaoMultipla();
+            cmdOpcoes.Click += CmdOpcoes_Click;
+            // "Opções" (advanced settlement) shows for the operators it is not blocked for.
+            Load += (s, e) => cmdOpcoes.Visible = !VerificaPermissao(fPermissaoUsuario.Bloquear_Liquidacao_Avancada, "ExtratoCliente", Funcoes.glOperCodigo);
             cmdOutrosFiltros.Click += CmdOutrosFiltros_Click;
             cmdBarra.Click += CmdBarra_Click;
             cmdBarraFechar.Click += CmdBarraFechar_Click;
@@ -340,21 +343,11 @@ namespace PedidoLojas.Net.Telas
         }
 
         /// <summary>
-        /// Settles the marked rows: with the multi-payment setting on (as in "Até o Valor") through
-        /// FrmLiquidacao, else slips through LiquidarBloquetos and titles through Liquidar.
+        /// "Opções": the advanced settlement and renegotiation (FrmLiquidar) of the marked rows, handed
+        /// over in a work table (pbTemp) with what each one pays (APagar), its interest and its keys.
         /// </summary>
-        private void CmdLiquidar_Click(object sender, EventArgs e)
+        private void CmdOpcoes_Click(object sender, EventArgs e)
         {
-            if (Funcoes.glGERALConfig.LiquidacaoCHKCmbJurosMulta == "1")
-            {
-                LiquidacaoMultipla();
-                return;
-            }
-            if (VerificaPermissao(fPermissaoUsuario.Bloquear_Liquidacao, "ExtratoCliente", Funcoes.glOperCodigo))
-            {
-                MessageBox.Show("Operador não tem permissão para Liquidação", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
             string xTipo = VerificarTituloEBoletos();
             if (xTipo == "ERRO") return;
             if (xTipo == "")
@@ -362,15 +355,34 @@ namespace PedidoLojas.Net.Telas
                 MessageBox.Show("Nenhum Valor para ser Liquidado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (MessageBox.Show("Confirma Liquidação ?", "Sistema Comercial", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            fPgtoAteValor = 0;
-            if (xTipo == "BOLETOS")
-                LiquidarBloquetos();
-            else
+            long xForcli = Funcoes.CLng(txtForcli.Text);
+            if (xForcli == 0) xForcli = pbForcliBarra;
+            string xTemp = Funcoes.SelectTempID("(Ordem INT, Filial INT, Forcli INT, ControleBoleto FLOAT, ControleTitulo FLOAT, Parcela INT, Titulo FLOAT, Controle FLOAT,"
+                + " Tipo INT, Vcto VARCHAR(10), Valor MONEY, SaldoParcela MONEY, Juro MONEY, Desconto MONEY, APagar MONEY, ProtocoloBanco VARCHAR(100))", false);
+            Funcoes.ExecuteService("INSERT INTO " + xTemp + " (Ordem, Filial, Forcli, ControleBoleto, ControleTitulo, Parcela, Titulo, Controle, Tipo, Vcto, Valor, SaldoParcela, Juro, Desconto, APagar, ProtocoloBanco)"
+                + " SELECT AutoNumero, Filial, Forcli, CASE WHEN NomeProduto = 'BOLETO' THEN Controle ELSE 0 END, CASE WHEN NomeProduto = 'BOLETO' THEN 0 ELSE Controle END, Parcela, Titulo, ControleTituloParcelas,"
+                + " Tipo, CONVERT(VARCHAR(10), DataVcto, 103), Valor, SaldoParcela, CASE WHEN PgtoComJuro <> 0 THEN JuroAtraso ELSE 0 END, 0,"
+                + " CASE WHEN APagar > 0 THEN APagar WHEN PgtoComJuro <> 0 THEN SaldoParcela ELSE SaldoParcela - JuroAtraso END, ''"
+                + " FROM ExtratoCC WHERE (PgtoComJuro <> 0 OR PgtoSemJuro <> 0) AND IDTerminal = " + fRandom, "CRP0001", Guid.NewGuid());
+            fTbl.OpenService("SELECT ISNULL(SUM(APagar), 0) AS APagar, ISNULL(SUM(Juro), 0) AS Juro FROM " + xTemp, "#temp", "TEMPORARIO");
+
+            pbRetorno = false;
+            var xFrmLiquidar = new FrmLiquidar
             {
-                Liquidar();
-                Consultar();
-            }
+                pbTemp = xTemp,
+                pbForcli = (int)xForcli,
+                pbRecPag = cmbRecPag.SelectedIndex,
+                pbContabil = fContabilidade,
+                pbValorSelecao = fTbl.Field<decimal>("APagar"),
+                pbValorJuro = fTbl.Field<decimal>("Juro"),
+                pbComJuro = fTbl.Field<decimal>("Juro") > 0 ? 1 : 0,
+                pbValorDesconto = 0,
+                pbTipo = 55,
+                pbViasComprovante = Funcoes.CInt(txtVias.Text),
+                pbFrmExtrato = this
+            };
+            xFrmLiquidar.ShowDialog();
+            if (pbRetorno) Consultar();
         }
     }
 }

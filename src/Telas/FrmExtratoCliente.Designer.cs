@@ -88,7 +88,6 @@ namespace PedidoLojas.Net.Telas
             this.ucDataF = new PedidoLojas.Net.UserControls.ucData();
             this.ucDataI = new PedidoLojas.Net.UserControls.ucData();
             this.gbTotais.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.chart1)).BeginInit();
             this.SuspendLayout();
             // 
             // txtNomeFilial
@@ -1106,9 +1105,7 @@ namespace PedidoLojas.Net.Telas
             // chart1
             // 
             artChartArea.Name = "ChartArea1";
-            this.chart1.ChartAreas.Add(artChartArea);
             artLegend.Name = "Legend1";
-            this.chart1.Legends.Add(artLegend);
             this.chart1.Location = new System.Drawing.Point(295, 13);
             this.chart1.Name = "chart1";
             artSeries.ChartArea = "ChartArea1";
@@ -1116,7 +1113,6 @@ namespace PedidoLojas.Net.Telas
             artSeries.IsVisibleInLegend = false;
             artSeries.Legend = "Legend1";
             artSeries.Name = "Series1";
-            this.chart1.Series.Add(artSeries);
             this.chart1.Size = new System.Drawing.Size(285, 191);
             this.chart1.TabIndex = 10127;
             this.chart1.Text = "chart1";
@@ -2226,7 +2222,6 @@ namespace PedidoLojas.Net.Telas
             this.Text = "Situação do Cliente/Fornecedor";
             this.gbTotais.ResumeLayout(false);
             this.gbTotais.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -253,6 +253,8 @@ namespace PedidoLojas.Net.Telas
             fGrid.Columns.Clear();
             fGrid.RowsDefaultCellStyle.BackColor = Color.White;
             fGrid.RowsDefaultCellStyle.Font = new Font("Segoe UI", 13.75f, FontStyle.Regular);
+            // Rows tall enough for this font (AutoResizeRows below does not size them under Mono).
+            fGrid.RowTemplate.Height = 30;
             fGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.Gainsboro;
             fGrid.ForeColor = Color.Black;
 

@@ -487,18 +487,24 @@ namespace Servico
         {
             var dt = new DataTable();
             int semNome = 0;
+            // T-SQL's bit is declared TINYINT(1) UNSIGNED (the 255 the program writes there fits) and comes back as bool.
+            var esquema = r.GetColumnSchema();
+            var bits = new bool[r.FieldCount];
             for (int i = 0; i < r.FieldCount; i++)
             {
                 string nome = r.GetName(i);
                 if (nome == "" || nome.Contains("(") || nome.StartsWith("@") || nome.StartsWith("'")) nome = "Column" + (++semNome);
                 string unico = nome;
                 for (int n = 1; dt.Columns.Contains(unico); n++) unico = nome + n;
-                dt.Columns.Add(unico, r.GetFieldType(i));
+                bits[i] = esquema[i].DataTypeName == "TINYINT" && esquema[i].ColumnSize == 1;
+                dt.Columns.Add(unico, bits[i] ? typeof(bool) : r.GetFieldType(i));
             }
             var valores = new object[r.FieldCount];
             while (r.Read())
             {
                 r.GetValues(valores);
+                for (int i = 0; i < valores.Length; i++)
+                    if (bits[i] && !(valores[i] is DBNull)) valores[i] = Convert.ToInt32(valores[i]) != 0;
                 dt.Rows.Add(valores);
             }
             return dt;
