@@ -22,7 +22,12 @@ CREATE TABLE GERAL.`Banco` (
 );
 CREATE TABLE GERAL.`BancoConta` (
     `Banco` INT DEFAULT 0,
-    `Controle` DOUBLE DEFAULT 0
+    `Controle` DOUBLE DEFAULT 0,
+    `Tabela` VARCHAR(30) DEFAULT '',
+    `Chave` DOUBLE DEFAULT 0,
+    `Agencia` VARCHAR(30) DEFAULT '',
+    `Conta` VARCHAR(30) DEFAULT '',
+    `ChavePix` VARCHAR(255) DEFAULT ''
 );
 CREATE TABLE GERAL.`BoletimCaixa` (
     `Codigo` VARCHAR(255) DEFAULT '',
@@ -430,7 +435,10 @@ CREATE TABLE GERAL.`Integracao` (
     `Controle` DOUBLE DEFAULT 0,
     `DiretoDoContas` INT DEFAULT 0,
     `Inativo` INT DEFAULT 0,
-    `TipoTitulo` INT DEFAULT 0
+    `TipoTitulo` INT DEFAULT 0,
+    `Base` INT DEFAULT 0,
+    `Portador` INT DEFAULT 0,
+    `SqlWhere` VARCHAR(255) DEFAULT ''
 );
 CREATE TABLE GERAL.`IntegracaoItem` (
     `Conta` VARCHAR(30) DEFAULT '',

@@ -190,3 +190,9 @@ CREATE FUNCTION IF NOT EXISTS GERAL.CentralizarComprovante(byTexto VARCHAR(255))
     RETURN CONCAT(REPEAT(' ', GREATEST(0, (40 - CHAR_LENGTH(byTexto)) DIV 2)), LEFT(byTexto, 40), '\n') //
 
 DELIMITER ;
+
+-- A bank slip (MovtoBanco, registered at carrier 1, situation 0) of customer 1 for instalment 1 of title 5006, which
+-- the statement in "Bloquetos" mode lists and "Até o Valor" writes off without a return file.
+INSERT INTO GERAL.MovtoBanco (Codigo, Forcli, Filial, Titulo, Parcela, DataVcto, Valor, ValorAbatimento, Acrescimo, Situacao, TipoSituacao, Banco, DebitoEmConta, Mensagem, OperadorAlt, DataAlt)
+    VALUES (7001, 1, 1, 5006, 1, '2025-02-10', 100, 0, 0, 0, 0, 1, 0, '', 1, '2025-01-10');
+INSERT INTO GERAL.MovtoBancoTitulos (Codigo, ControleParcela, Parcela, Titulo) VALUES (7001, 900601, 1, '5006');

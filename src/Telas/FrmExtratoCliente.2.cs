@@ -209,7 +209,7 @@ namespace PedidoLojas.Net.Telas
 			else
 				xDocumento = "PGTO BOLETO " + byCodigoBoleto;
 
-			xTbl.OpenService("SEELCT ControleParcela, Parcela, Titulo FROM MovtoBancoTitulos WHERE Codigo = " + 1.ToString(), "MovtoBancoTitulos", "GERAL");
+			xTbl.OpenService("SELECT ControleParcela, Parcela, Titulo FROM MovtoBancoTitulos WHERE Codigo = " + 1.ToString(), "MovtoBancoTitulos", "GERAL");
 			if (!xTbl.EOF)
 			{
 				while (!xTbl.EOF)

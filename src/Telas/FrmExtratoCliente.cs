@@ -227,17 +227,18 @@ namespace PedidoLojas.Net.Telas
                             return false;
                         }
                         // Only a stored CentroIntegracao of 1 is carried over, as 2. Any other
-                        // value leaves 0.
+                        // value leaves 0. Likewise only operator code 1 is kept.
                         if(fTbl.Field<int>("CentroIntegracao") == 1)
                             TipoCentroIntegracao = fTbl.Field<int>("CentroIntegracao") + 1;
-                        // DataCompetencia is used when it is set. Otherwise the installment's own
-                        // date is used. DataPerido stays "" when the batch returns no row.
-                        if(fTbl.Field<DateTime>("DataCompetencia") != DateTime.MinValue)
+                        // DataCompetencia is used when IsNull reports it as set. Otherwise the
+                        // installment's own date is used. DataPerido stays "" when the batch
+                        // returns no row.
+                        if(Funcoes.IsNull((object)fTbl.Field<DateTime>("DataCompetencia")))
                             DataPerido = fTbl.Field<DateTime>("DataCompetencia").ToString("dd/MM/yyyy");
                         else
                             DataPerido = fTbl.Field<DateTime>("DataParc").ToString("dd/MM/yyyy");
 
-                        if(fTbl.Field<int>("CodigoOperadoraCartao") > 0)
+                        if(fTbl.Field<int>("CodigoOperadoraCartao") == 1)
                             CodigoOperadoraCartao = fTbl.Field<int>("CodigoOperadoraCartao");
                     }
 
