@@ -22,6 +22,24 @@ INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaD
 INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada)
     SELECT 3, 'JURO FINANCEIRO RENEGOCIACAO', 3, 1, 0, 0, 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GERAL.TipoContasGeral WHERE Codigo = 3);
 
+-- Settling with credit vouchers: the write-off type the statement writes (TipoBaixaValeCredito); customer 90 with
+-- a voucher of 150,00 still open (FilialRetorno 0) and title 5008 (below), kept apart from customer 1 so that the
+-- sale screens see no voucher there; operator 3 (password 3333), a credit clerk: character 14 of Permitir is the
+-- "CAIXA/CREDIARISTA" right the voucher settlement asks for.
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas)
+    SELECT 57, 'BAIXA POR VALE CREDITO', 2, -1, 0, '', '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM CRP0001.TipoContas WHERE Codigo = 57);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada)
+    SELECT 57, 'BAIXA POR VALE CREDITO', 2, -1, 0, 0, 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GERAL.TipoContasGeral WHERE Codigo = 57);
+UPDATE GERAL.ConfigRelatorio SET Dado = '57' WHERE Chave = 'TipoBaixaValeCredito';
+INSERT INTO GERAL.ValeTroco (NumVale, Data, Filial, Forcli, Valor, GeradoPor, FilialRetorno, ValorUtilizado, ControleNotaEmissao, OperadorEmissao, OperadorAlt, DataAlt)
+    VALUES (1000901, '2025-01-05', 1, '90', 150, '0', '0', '0', 0, 1, 1, '2025-01-05');
+INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Documento, Endereco, NumeroEndereco, Bairro, Cidade, CodigoCidade, UF, CodPais,
+    Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
+    VALUES (90, 'JOAO DO EXTRATO', 'JOAO DO EXTRATO', 0, 2, '111.444.777-35', 'RUA DA PRAIA', '50', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
+    '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
+INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Gerente, Filial, DescontoMaximo, NParcelasMaxReneg, EstoqueFilialVer, BoletimCaixaTipo, NaoPermitirLiquidacaoSemJuros)
+    VALUES (3, 'CREDIARISTA', '3333', 0, '1111111111111100000000000000000000000000', 0, 0, 1, 10, '12', 0, 0, 0);
+
 -- The chart of accounts of the accounting company 1 (CRPEmpresa.EmpresaCTB), which the settlement screens join.
 CREATE TABLE IF NOT EXISTS CTB0001.`PlanoContas` (
     `Reduzido` INT DEFAULT 0,
@@ -32,7 +50,8 @@ CREATE TABLE IF NOT EXISTS CTB0001.`PlanoContas` (
 -- Open instalment titles of customer 1 (MARIA DA SILVA), written as FrmParcelamento.GravarParcelas writes a sale on
 -- credit: one Titulo (RecPag 0, the sale's number, series, branch, level, customer, instalments, seller) and one
 -- TituloParcelas row of type 10 (DUPLICATA) per instalment, carrier 1 and situation 1.
---   5001: 4 x 100,00 (the statement's demonstration title); 5002-5007: one per test of tests/ReceberTests.cs.
+--   5001: 4 x 100,00 (the statement's demonstration title); 5002-5007: one per test of tests/ReceberTests.cs;
+--   5008: 2 x 100,00 of customer 90 (settled with the voucher).
 INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, ValorTitulo, Filial, Nivel, Forcli, Parcelas, Vendedor, Comissao, OperadorAlt, DataAlt) VALUES
     (900100, 0, '0', 'CR', 5001, '400', 1, 1, 1, '4', '1', '0', 1, '2025-01-10'),
     (900200, 0, '0', 'CR', 5002, '300', 1, 1, 1, '3', '1', '0', 1, '2025-01-10'),
@@ -40,7 +59,8 @@ INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, Valor
     (900400, 0, '0', 'CR', 5004, '300', 1, 1, 1, '3', '1', '0', 1, '2025-01-10'),
     (900500, 0, '0', 'CR', 5005, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
     (900600, 0, '0', 'CR', 5006, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
-    (900700, 0, '0', 'CR', 5007, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10');
+    (900700, 0, '0', 'CR', 5007, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10'),
+    (900800, 0, '0', 'CR', 5008, '200', 1, 1, 90, '2', '1', '0', 1, '2025-01-10');
 INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador, Situacao, Tipo, Valor, DataVcto, Data, FilialOrigem, ECF, Terminal, OperadorAlt, DataAlt) VALUES
     (900101, 900100, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900102, 900100, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
@@ -58,7 +78,9 @@ INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador,
     (900502, 900500, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900601, 900600, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900602, 900600, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
-    (900701, 900700, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10');
+    (900701, 900700, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
+    (900801, 900800, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
+    (900802, 900800, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10');
 
 DELIMITER //
 

@@ -164,7 +164,7 @@ namespace PedidoLojas.Net.Telas {
                     {
                         bValorAcum = bTotalATual - (bValRest - bTemp0007.Field<decimal>("Valor"));
                         Funcoes.ExecuteService(
-                            $"UPDATE {pbTempVale} SET Valor = {bValRest - bTotalATual} WHERE NumVale = {bTemp0007.Field<int>("NumVale")}",
+                            $"UPDATE {pbTempVale} SET Valor = {(bValRest - bTotalATual).ToString(CultureInfo.InvariantCulture)} WHERE NumVale = {bTemp0007.Field<int>("NumVale")}",
                             "GERAL", Guid.NewGuid()
                         );
                     }

@@ -27,6 +27,7 @@ namespace Servico
             var t = new List<Token>(original);
             Nomes(t);
             Limpezas(t);
+            DatasDmy(t);
             Split(t);
             ConvertCast(t);
             Funcoes(t);
@@ -80,6 +81,25 @@ namespace Servico
             {
                 if (t[i].E("COLLATE") && i + 1 < t.Count) { t.RemoveRange(i, 2); i--; }
                 else if (t[i].E("FROM") && i + 1 < t.Count && t[i + 1].S("*")) t.RemoveAt(i + 1);
+            }
+        }
+
+        // A text 'dd/MM/yyyy[ HH:mm[:ss]]' is a date the way SQL Server reads it under the program's Portuguese
+        // (dmy) date format; MariaDB is given it as 'yyyy-MM-dd[ HH:mm:ss]'.
+        static readonly System.Text.RegularExpressions.Regex Dmy = new System.Text.RegularExpressions.Regex(
+            @"^'(\d{1,2})/(\d{1,2})/(\d{4})(?: (\d{1,2}):(\d{2})(?::(\d{2}))?)?'$");
+
+        static void DatasDmy(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Tipo != TipoToken.Texto) continue;
+                var m = Dmy.Match(t[i].Texto);
+                if (!m.Success) continue;
+                string data = m.Groups[3].Value + "-" + m.Groups[2].Value.PadLeft(2, '0') + "-" + m.Groups[1].Value.PadLeft(2, '0');
+                if (m.Groups[4].Success)
+                    data += " " + m.Groups[4].Value.PadLeft(2, '0') + ":" + m.Groups[5].Value + ":" + (m.Groups[6].Success ? m.Groups[6].Value : "00");
+                t[i] = new Token(TipoToken.Texto, "'" + data + "'", t[i].Espaco);
             }
         }
 
