@@ -40,6 +40,13 @@ INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Docume
 INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Gerente, Filial, DescontoMaximo, NParcelasMaxReneg, EstoqueFilialVer, BoletimCaixaTipo, NaoPermitirLiquidacaoSemJuros)
     VALUES (3, 'CREDIARISTA', '3333', 0, '1111111111111100000000000000000000000000', 0, 0, 1, 10, '12', 0, 0, 0);
 
+-- A card payment type for the multi-payment settlement: linked to the credit-card condition 3, so that the payment
+-- line asks for the card operator (FrmCartaoOperadora).
+INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas)
+    SELECT 58, 'PAGAMENTO COM CARTAO', 2, -1, 0, '', '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM CRP0001.TipoContas WHERE Codigo = 58);
+INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada)
+    SELECT 58, 'PAGAMENTO COM CARTAO', 2, -1, 0, 0, 3 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GERAL.TipoContasGeral WHERE Codigo = 58);
+
 -- The chart of accounts of the accounting company 1 (CRPEmpresa.EmpresaCTB), which the settlement screens join.
 CREATE TABLE IF NOT EXISTS CTB0001.`PlanoContas` (
     `Reduzido` INT DEFAULT 0,

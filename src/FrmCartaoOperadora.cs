@@ -208,7 +208,10 @@ namespace PedidoLojas.Net
             if (fFrmFinalizarVenda != null)
                 fFrmFinalizarVenda.pbCartaoOperadora = Convert.ToInt32(fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Codigo"].Value);
             if (fFrmLiquidacaoItem != null)
+            {
                 fFrmLiquidacaoItem.pbNomeCondicao = fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Nome"].Value.ToString();
+                fFrmLiquidacaoItem.pbCartaoOperadora = Convert.ToInt32(fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Codigo"].Value);
+            }
             if (fFrmLiquidar != null)
             {
                 fFrmLiquidar.pbCartaoOperadora = Convert.ToInt32(fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells["Codigo"].Value);

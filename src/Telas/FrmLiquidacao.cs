@@ -253,8 +253,6 @@ namespace PedidoLojas.Net.Telas
             fGrid.Columns.Clear();
             fGrid.RowsDefaultCellStyle.BackColor = Color.White;
             fGrid.RowsDefaultCellStyle.Font = new Font("Segoe UI", 13.75f, FontStyle.Regular);
-            // Rows tall enough for this font (AutoResizeRows below does not size them under Mono).
-            fGrid.RowTemplate.Height = 30;
             fGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.Gainsboro;
             fGrid.ForeColor = Color.Black;
 
@@ -498,6 +496,8 @@ namespace PedidoLojas.Net.Telas
             ucGrid1.SetUsarAguarde();
             ucGrid1.SetAtualizarGrid(Funcoes.glSql1, "LiquidacaoTemp", "CRP0001", 999999999, "ORDER BY IDTerminal");
             fGrid.AutoResizeRows();
+            // Under Mono AutoResizeRows leaves the rows too low for the 13.75 font, whose text is then not drawn.
+            foreach (DataGridViewRow xLinha in fGrid.Rows) xLinha.Height = 30;
             AtualizarTotais();
             cmdAlterar.Enabled = false;
             cmdExcluir.Enabled = false;

@@ -54,7 +54,18 @@ namespace TextBox.Net
         public string Base { get; set; }
         /// <summary>The data service client (PedidoLojas.Net ServicoClient), called through dynamic.</summary>
         public object Service { get; set; }
-        public Recordset Tabela { get; set; }
+        /// <summary>The row found for the code; read after the code was typed anew, it is looked up again for it.</summary>
+        public Recordset Tabela
+        {
+            get
+            {
+                if (fTextoTabela != Text && Service != null && !string.IsNullOrEmpty(Sql)) LerTabela();
+                return fTabela;
+            }
+            set { fTabela = value; fTextoTabela = Text; }
+        }
+        private Recordset fTabela;
+        private string fTextoTabela;
         public Control txtNome { get; set; }
         public bool Existe { get; set; }
 
@@ -112,6 +123,18 @@ namespace TextBox.Net
             }
             if (txtNome != null)
                 txtNome.Text = Existe && Tabela.FieldsCount > 1 ? Convert.ToString(Tabela[Tabela.FieldsName(1)]) : "";
+        }
+
+        private void LerTabela()
+        {
+            var tabela = new Recordset();
+            string sql = SemCodigo ? null : MontaSql(Sql, Text);
+            if (sql != null)
+            {
+                try { tabela.SetXMLDecompress(tabela.GetString(((dynamic)Service).OpenClient("", "", 0, Guid.NewGuid(), sql, "pesquisa", Base, 0))); }
+                catch (Exception ex) { MessageBox.Show("ProcuraCadastro falhou: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
+            }
+            Tabela = tabela;
         }
 
         /// <summary>False (with a message, focus back here) when the field is required and empty, shorter
