@@ -153,6 +153,8 @@ namespace PedidoLojas.Net.Telas
             cmdBarraFechar.Click += CmdBarraFechar_Click;
             cmdBarraLimpar.Click += CmdBarraLimpar_Click;
             txtBarra.KeyDown += TxtBarra_KeyDown;
+            // The barcode box (drawn disabled) takes the codes while AtivaDesativaBarra shows it.
+            txtBarra.Enabled = true;
             chkSomenteAberto.Click += ChkSomenteAberto_Click;
             chkComProduto.Click += ChkComProduto_Click;
             fGrid.RowPrePaint += PintarGrid;
