@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CentralDranolixCS.net;
+using ExtensionMethods;
+using PedidoLojas.Net.Telas;
+using TextBox.Net;
+using Xunit;
+
+namespace PedidoLojas.Net.Tests
+{
+    /// <summary>
+    /// Receivables (issue 10): the customer statement FrmExtratoCliente and its settlement screens, driven as the menu
+    /// tile opens them, against the first-run titles of db/10-receber.sql (one title per test).
+    /// </summary>
+    public class ReceberTests
+    {
+        // ---- helpers: private members, the statement screen, dialogs
+
+        static object Membro(object o, string nome)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var c = t.GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (c != null) return c.GetValue(o);
+            }
+            throw new MissingMemberException(nome);
+        }
+
+        static object Chamar(object o, string metodo, params object[] args)
+        {
+            try { return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args); }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+        }
+
+        static T Campo<T>(object o, string nome) => (T)Membro(o, nome);
+
+        /// <summary>The statement as the menu tile opens it (Load, then the first Activated), queried for the customer.</summary>
+        static FrmExtratoCliente Extrato(int byOperador, string bySenha, string byCliente)
+        {
+            Assert.Empty(Dialogos.Responder(() => Assert.True(FrmLogin.Entrar(byOperador.ToString(), bySenha))));
+            var f = new FrmExtratoCliente();
+            f.Show();
+            Chamar(f, "FrmExtratoCliente_Activated", f, EventArgs.Empty);
+            Campo<TextBoxEx>(f, "txtForcli").Text = byCliente;
+            Assert.Empty(Dialogos.Responder(() => Chamar(f, "Consultar")));
+            return f;
+        }
+
+        static DataGridView Grade(FrmExtratoCliente f) => Campo<DataGridView>(f, "fGrid");
+
+        static DataGridViewRow Linha(FrmExtratoCliente f, string byTitulo, string byParcela) =>
+            Grade(f).Rows.Cast<DataGridViewRow>().SingleOrDefault(r => r.Cells["Titulo"].Value.ToString() == byTitulo && r.Cells["Parcela"].Value.ToString() == byParcela);
+
+        /// <summary>Ticks a row's box as a click does (the grid commits it and the totals follow).</summary>
+        static void Marcar(FrmExtratoCliente f, string byTitulo, string byParcela, string byColuna = "PgtoComJuro")
+        {
+            Linha(f, byTitulo, byParcela).Cells[byColuna].Value = true;
+            Chamar(f, "CalculaTotais", 1);
+        }
+
+        /// <summary>Open balance of an instalment, as the program sums it.</summary>
+        static decimal Aberto(double byCtrlTitulo, int byParcela) => Funcoes.ValorTituloEmAberto((decimal)byCtrlTitulo, byParcela);
+
+        static Recordset Ler(string bySql, string byBase)
+        {
+            var rs = new Recordset();
+            rs.OpenService(bySql, "#temp", byBase);
+            return rs;
+        }
+
+        /// <summary>
+        /// Runs byAcao answering what it opens: message boxes get byResposta (OK for the barcode warnings, whose
+        /// loop ends only on OK; their texts are returned), an input box takes the next of byEntradas, and a form
+        /// of type T, once shown, is handed to byTela (once).
+        /// </summary>
+        static List<string> Conduzir<T>(Action byAcao, Action<T> byTela, DialogResult byResposta = DialogResult.Yes, params string[] byEntradas) where T : Form
+        {
+            var textos = new List<string>();
+            var entradas = new Queue<string>(byEntradas);
+            var tratados = new HashSet<Form>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (tratados.Contains(f) || !f.Visible) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        tratados.Add(f);
+                        string texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text;
+                        textos.Add(texto);
+                        f.DialogResult = texto.StartsWith("Quantidade de barras") || texto.StartsWith("Barra bipada") ? DialogResult.OK : byResposta;
+                        f.Close();
+                    }
+                    else if (f is T tela && byTela != null)
+                    {
+                        tratados.Add(f);
+                        timer.Stop();
+                        try { byTela(tela); } finally { timer.Start(); }
+                    }
+                    // Interaction.InputBox is a plain Form with a TextBox and OK/Cancel buttons.
+                    else if (f.GetType() == typeof(Form) && f.Controls.OfType<System.Windows.Forms.TextBox>().Any() && entradas.Count > 0)
+                    {
+                        tratados.Add(f);
+                        f.Controls.OfType<System.Windows.Forms.TextBox>().First().Text = entradas.Dequeue();
+                        f.DialogResult = DialogResult.OK;
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { byAcao(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return textos;
+        }
+
+        static List<string> Responder(Action byAcao, DialogResult byResposta = DialogResult.Yes, params string[] byEntradas) =>
+            Conduzir<Form>(byAcao, null, byResposta, byEntradas);
+
+        // ---- job 1: the statement
+
+        [Fact]
+        public void ConsultarListaParcelasEmAbertoComSaldoEValeCredito()
+        {
+            var f = Extrato(1, "1234", "1");
+            DataGridViewRow linha = Linha(f, "5007", "1");
+            Assert.NotNull(linha);
+            Assert.Equal("1/1", linha.Cells["Parc"].Value);
+            Assert.Equal(100m, Convert.ToDecimal(linha.Cells["SaldoParcela"].Value));
+            Assert.Equal((DateTime.Today - new DateTime(2025, 2, 10)).Days, Convert.ToInt32(linha.Cells["DiasAtraso"].Value));
+            // The balance shown is the open total of the rows listed (no voucher for customer 1).
+            decimal saldo = Grade(f).Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells["SaldoParcela"].Value));
+            Assert.Equal("Valor Saldo: " + saldo.ToString("##,###,##0.00"), Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
+            // Only open rows: a settled instalment leaves the list; dates filter by due date.
+            Assert.All(Grade(f).Rows.Cast<DataGridViewRow>(), r => Assert.NotEqual(0m, Convert.ToDecimal(r.Cells["SaldoParcela"].Value)));
+            Campo<UserControls.ucData>(f, "ucDataI").SetData("01/03/2025");
+            Campo<UserControls.ucData>(f, "ucDataF").SetData("31/03/2025");
+            Assert.Empty(Dialogos.Responder(() => Chamar(f, "Consultar")));
+            Assert.NotEmpty(Grade(f).Rows);
+            Assert.All(Grade(f).Rows.Cast<DataGridViewRow>(), r => Assert.Equal(3, Convert.ToDateTime(r.Cells["DataVcto"].Value).Month));
+            f.Close();
+
+            // Customer 90 has a voucher: the voucher credit and the final balance are shown too.
+            f = Extrato(3, "3333", "90");
+            string info = Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text;
+            decimal vale = Funcoes.CDec(Campo<TextBoxEx>(f, "txtValeCredito").Text);
+            if (vale > 0)
+                Assert.Contains("Saldo Final: ", info);
+            Assert.StartsWith("Valor Saldo: ", info);
+            f.Close();
+        }
+
+        // ---- job 2: marks, running total, "Até o Valor" settling with Liquidar and its receipts
+
+        [Fact]
+        public void MarcarTotalizarELiquidarAteOValorComComprovantes()
+        {
+            var f = Extrato(1, "1234", "1");
+            // By barcode (the instalment keys) only title 5002 1/3 and 2/3 are listed.
+            f.pbConsultaBarra = "900201,900202";
+            Assert.Empty(Dialogos.Responder(() => Chamar(f, "Consultar")));
+            Assert.Equal(2, Grade(f).RowCount);
+            var total = Campo<Label>(f, "lblTotalLiquidar");
+            Marcar(f, "5002", "2");
+            Assert.Equal("100,00", total.Text);
+            Marcar(f, "5002", "1", "PgtoSemJuro");
+            Assert.Equal("200,00", total.Text);
+            Assert.Empty(Dialogos.Responder(() => Chamar(f, "DesmarcarTodos")));
+            Assert.Equal("0,00", total.Text);
+            Assert.Empty(Dialogos.Responder(() => Chamar(f, "MarcarTodos")));
+            Assert.Equal("200,00", total.Text);
+            Assert.All(Grade(f).Rows.Cast<DataGridViewRow>(), r => Assert.True(Convert.ToBoolean(r.Cells["PgtoSemJuro"].Value)));
+
+            // Up to 150,00 (standard mode): the oldest instalment whole, the next one for 50,00 (the receipts go
+            // through the printing code to a terminal that prints nothing).
+            Campo<CheckBox>(f, "chkComprovante").Checked = false;
+            Funcoes.glTermImpressoraNaoFiscal = "Não Imprimir";
+            List<string> msgs;
+            try { msgs = Responder(() => Chamar(f, "CmdAteValor_Click", f, EventArgs.Empty), DialogResult.Yes, "1", "150"); }
+            finally { Funcoes.glTermImpressoraNaoFiscal = ""; }
+            Assert.Equal("Confirma Liquidação ?", msgs[0]);
+            // Queried again by the two barcodes, one of them settled: the warning that they differ.
+            Assert.All(msgs.Skip(1), m => Assert.StartsWith("Quantidade de barras bipadas difere", m));
+            Assert.Equal(0m, Aberto(900200, 1));
+            Assert.Equal(50m, Aberto(900200, 2));
+            var pago = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE ControleTitulo = 900200 AND Tipo IN (50, 55) ORDER BY Parcela", "CRP0001");
+            Assert.Equal(55, pago.Field<int>("Tipo"));
+            Assert.Equal(100m, pago.Field<decimal>("Valor"));
+            pago.MoveNext();
+            Assert.Equal(50, pago.Field<int>("Tipo"));
+            Assert.Equal(50m, pago.Field<decimal>("Valor"));
+            // The statement was queried again: the partly paid instalment is left with 50,00.
+            Assert.Equal(50m, Convert.ToDecimal(Linha(f, "5002", "2").Cells["SaldoParcela"].Value));
+            Assert.Null(Linha(f, "5002", "1"));
+            f.Close();
+        }
+
+        // ---- job 3: multi-payment settlement (FrmLiquidacao, FrmLiquidacaoItem, card through FrmCartaoOperadora)
+
+        [Fact]
+        public void LiquidacaoMultiplaEmDinheiroECartao()
+        {
+            var f = Extrato(1, "1234", "1");
+            // "Liquidar" with nothing marked: the message the code checks.
+            Assert.Equal(new[] { "Nenhum Valor para ser Liquidado." }, Responder(() => Campo<Button>(f, "cmdLiquidar").PerformClick()));
+            Marcar(f, "5003", "1");
+            Assert.Equal("100,00", Campo<Label>(f, "lblTotalLiquidar").Text);
+
+            // One payment line of 60,00 in cash (type 50), then 40,00 by card (type 58, operator 1).
+            Action<FrmLiquidacaoItem> linhas = item =>
+            {
+                Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
+                Assert.Equal("100,00", Campo<TextBoxEx>(item, "txtValor").Text);
+                Campo<TextBoxEx>(item, "txtTipo").Text = "50";
+                Campo<TextBoxEx>(item, "txtValor").Text = "60,00";
+                Assert.Empty(Responder(() => Chamar(item, "Salvar")));
+                Assert.Equal("40,00", Campo<TextBoxEx>(item, "txtValor").Text);
+                Campo<TextBoxEx>(item, "txtTipo").Text = "58";
+                Assert.Empty(Conduzir<FrmCartaoOperadora>(() => Chamar(item, "Salvar"), cartao =>
+                {
+                    Chamar(cartao, "FrmCartaoOperadora_Activated", cartao, EventArgs.Empty);
+                    Chamar(cartao, "Selecionar");
+                }));
+            };
+            Action<FrmLiquidacao> liquidacao = liq =>
+            {
+                Chamar(liq, "FrmLiquidacao_Activated", liq, EventArgs.Empty);
+                Assert.Equal("100,00", Campo<Label>(liq, "lblTotalLiquidar").Text);
+                Assert.Empty(Conduzir(() => Campo<Button>(liq, "cmdNovo").PerformClick(), linhas));
+                Assert.Equal("100,00", Campo<Label>(liq, "lblTotalPago").Text);
+                Assert.Equal(2, Campo<DataGridView>(liq, "fGrid").RowCount);
+                Assert.Empty(Responder(() => Campo<Button>(liq, "cmdLiquidar").PerformClick()));
+            };
+            Assert.Empty(Conduzir(() => Campo<Button>(f, "cmdLiquidar").PerformClick(), liquidacao));
+
+            var pago = Ler("SELECT Tipo, Valor, CodigoOperadoraCartao FROM TituloParcelas WHERE ControleTitulo = 900300 AND Parcela = 1 AND Tipo <> 10 ORDER BY Tipo", "CRP0001");
+            Assert.Equal(2, pago.RecordCount);
+            Assert.Equal(50, pago.Field<int>("Tipo"));
+            Assert.Equal(60m, pago.Field<decimal>("Valor"));
+            pago.MoveNext();
+            Assert.Equal(58, pago.Field<int>("Tipo"));
+            Assert.Equal(40m, pago.Field<decimal>("Valor"));
+            Assert.Equal(1, pago.Field<int>("CodigoOperadoraCartao"));
+            Assert.Equal(0m, Aberto(900300, 1));
+            Assert.Null(Linha(f, "5003", "1"));
+            Assert.NotNull(Linha(f, "5003", "2"));
+            f.Close();
+        }
+    }
+}
