@@ -24,8 +24,7 @@ INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaD
 
 -- Settling with credit vouchers: the write-off type the statement writes (TipoBaixaValeCredito); customer 90 with
 -- a voucher of 150,00 still open (FilialRetorno 0) and title 5008 (below), kept apart from customer 1 so that the
--- sale screens see no voucher there; operator 3 (password 3333), a credit clerk: character 14 of Permitir is the
--- "CAIXA/CREDIARISTA" right the voucher settlement asks for.
+-- sale screens see no voucher there.
 INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas)
     SELECT 57, 'BAIXA POR VALE CREDITO', 2, -1, 0, '', '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM CRP0001.TipoContas WHERE Codigo = 57);
 INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada)
@@ -37,8 +36,6 @@ INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Docume
     Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
     VALUES (90, 'JOAO DO EXTRATO', 'JOAO DO EXTRATO', 0, 2, '111.444.777-35', 'RUA DA PRAIA', '50', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
-INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Gerente, Filial, DescontoMaximo, NParcelasMaxReneg, EstoqueFilialVer, BoletimCaixaTipo, NaoPermitirLiquidacaoSemJuros)
-    VALUES (3, 'CREDIARISTA', '3333', 0, '1111111111111100000000000000000000000000', 0, 0, 1, 10, '12', 0, 0, 0);
 
 -- A card payment type for the multi-payment settlement: linked to the credit-card condition 3, so that the payment
 -- line asks for the card operator (FrmCartaoOperadora).

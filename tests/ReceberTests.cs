@@ -79,6 +79,7 @@ namespace PedidoLojas.Net.Tests
         static List<string> Conduzir<T>(Action byAcao, Action<T> byTela, DialogResult byResposta = DialogResult.Yes, params string[] byEntradas) where T : Form
         {
             var textos = new List<string>();
+            Exception falha = null;
             var entradas = new Queue<string>(byEntradas);
             var tratados = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
@@ -99,7 +100,10 @@ namespace PedidoLojas.Net.Tests
                     {
                         tratados.Add(f);
                         timer.Stop();
-                        try { byTela(tela); } finally { timer.Start(); }
+                        // A failure inside the dialog closes it, and is thrown again once byAcao is back.
+                        try { byTela(tela); }
+                        catch (Exception ex) { falha = falha ?? ex; if (tela.Visible) tela.Close(); }
+                        finally { timer.Start(); }
                     }
                     // Interaction.InputBox is a plain Form with a TextBox and OK/Cancel buttons.
                     else if (f.GetType() == typeof(Form) && f.Controls.OfType<System.Windows.Forms.TextBox>().Any() && entradas.Count > 0)
@@ -114,6 +118,7 @@ namespace PedidoLojas.Net.Tests
             timer.Start();
             try { byAcao(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (falha != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(falha).Throw();
             return textos;
         }
 
@@ -144,7 +149,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
 
             // Customer 90 has a voucher: the voucher credit and the final balance are shown too.
-            f = Extrato(3, "3333", "90");
+            f = Extrato(1, "1234", "90");
             string info = Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text;
             decimal vale = Funcoes.CDec(Campo<TextBoxEx>(f, "txtValeCredito").Text);
             if (vale > 0)
@@ -247,6 +252,179 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(0m, Aberto(900300, 1));
             Assert.Null(Linha(f, "5003", "1"));
             Assert.NotNull(Linha(f, "5003", "2"));
+            f.Close();
+        }
+
+        // ---- job 4: advanced settlement and renegotiation (FrmLiquidar from "Opções")
+
+        [Fact]
+        public void LiquidacaoAvancadaERenegociacao()
+        {
+            var f = Extrato(1, "1234", "1");
+            Assert.True(Campo<Button>(f, "cmdOpcoes").Visible);
+
+            // Advanced settlement of 5004 1/3 with the suggested payment type 55.
+            Marcar(f, "5004", "1");
+            Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
+            {
+                Chamar(liq, "FrmLiquidar_Activated", liq, EventArgs.Empty);
+                Assert.Equal("55", Campo<TextBoxEx>(liq, "txtTipo").Text);
+                Assert.Equal("100,00", Campo<TextBoxEx>(liq, "txtValorSelecionado").Text);
+                Campo<Button>(liq, "cmdConfirma").PerformClick();
+            }));
+            Assert.Equal(0m, Aberto(900400, 1));
+            Assert.Equal(100m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<decimal>("Valor"));
+            Assert.Null(Linha(f, "5004", "1"));
+
+            // Renegotiation of 5004 2/3 and 3/3 (200,00) into 2 instalments from 15/01/2027.
+            Marcar(f, "5004", "2");
+            Marcar(f, "5004", "3");
+            List<string> msgs = null;
+            Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
+            {
+                Chamar(liq, "FrmLiquidar_Activated", liq, EventArgs.Empty);
+                var abas = Campo<TabControl>(liq, "tabControl1");
+                abas.SelectedTab = Campo<TabPage>(liq, "tabPageReneg");
+                Assert.Equal("56", Campo<TextBoxEx>(liq, "txtTipo").Text);
+                Assert.Equal("14", Campo<TextBoxEx>(liq, "txtTipo2").Text);
+                Assert.Equal("200,00", Campo<TextBoxEx>(liq, "txtValor").Text);
+                Campo<UserControls.ucData>(liq, "ucDataVcto").SetData("15/01/2027");
+                Campo<TextBoxEx>(liq, "txtSituacaoParcela").Text = "1";
+                Campo<TextBoxEx>(liq, "txtPortadorParcela").Text = "1";
+                // More instalments than the operator may give (12): refused, the supervisor is asked and declines.
+                Campo<TextBoxEx>(liq, "txtParcelas").Text = "13";
+                Assert.Equal(new[] { "Operador não tem permissão para renegociar com essa quantidade de parcelas." },
+                    Conduzir<FrmSenha>(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), senha => senha.Close()));
+                Assert.Equal(0, Ler("SELECT COUNT(*) AS N FROM Titulo WHERE Forcli = 1 AND Serie IN ('REN', 'REP') AND ValorTitulo = '200.00'", "CRP0001").Field<int>("N"));
+                Campo<TextBoxEx>(liq, "txtParcelas").Text = "2";
+                msgs = Responder(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), DialogResult.No);
+            }));
+            Assert.Equal("Deseja imprimir o Termo de Reconhecimento de Divida ?", msgs[0]);
+            Assert.StartsWith("Renegociação gerada com sucesso.", msgs[1]);
+
+            Assert.Equal(0m, Aberto(900400, 2));
+            Assert.Equal(0m, Aberto(900400, 3));
+            var baixa = Ler("SELECT Tipo, Valor, ControleOrigemParcela FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 3 AND Tipo = 56", "CRP0001");
+            Assert.Equal(100m, baixa.Field<decimal>("Valor"));
+            var nova = Ler("SELECT Controle, Parcelas, Serie FROM Titulo WHERE Controle = " + baixa.Field<double>("ControleOrigemParcela").ToString(System.Globalization.CultureInfo.InvariantCulture), "CRP0001");
+            Assert.Equal("2", nova.Field<string>("Parcelas"));
+            var parcelas = Ler("SELECT Parcela, Tipo, Valor, Situacao, Portador, DataVcto FROM TituloParcelas WHERE ControleTitulo = " + nova.Field<double>("Controle").ToString(System.Globalization.CultureInfo.InvariantCulture) + " ORDER BY Parcela", "CRP0001");
+            Assert.Equal(2, parcelas.RecordCount);
+            Assert.Equal(14, parcelas.Field<int>("Tipo"));
+            Assert.Equal(100m, parcelas.Field<decimal>("Valor"));
+            Assert.Equal(1, parcelas.Field<int>("Situacao"));
+            Assert.Equal(new DateTime(2027, 1, 15), parcelas.Field<DateTime>("DataVcto"));
+            // The statement was queried again: the new title's instalments are listed instead of the old ones.
+            Assert.Null(Linha(f, "5004", "2"));
+            Assert.Equal(2, Grade(f).Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Serie"].Value.ToString() == nova.Field<string>("Serie") && Convert.ToDateTime(r.Cells["DataVcto"].Value).Year == 2027));
+            f.Close();
+        }
+
+        // ---- job 5: credit vouchers, spread interest, barcode search, other filters
+
+        [Fact]
+        public void LiquidarComValeCredito()
+        {
+            // The cashier without the "CAIXA/CREDIARISTA" right (character 14 of Permitir) is refused.
+            var f = Extrato(2, "2222", "90");
+            Marcar(f, "5008", "1");
+            Assert.Equal(new[] { "Operador não tem acesso a essa opção! Liberado somente para CAIXA/CREDIARISTA." },
+                Responder(() => Campo<Button>(f, "cmdValeCredito").PerformClick()));
+            f.Close();
+
+            // Operator 1 pays both instalments (200,00) with the customer's voucher of 150,00: the first whole, the
+            // last one for 50,00.
+            f = Extrato(1, "1234", "90");
+            Assert.Contains("  Valor Vale: 150,00", Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
+            Marcar(f, "5008", "1");
+            Marcar(f, "5008", "2");
+            Assert.Equal("200,00", Campo<Label>(f, "lblTotalLiquidar").Text);
+            Funcoes.glTermImpressoraNaoFiscal = "Não Imprimir";
+            try
+            {
+                Assert.Empty(Conduzir<FrmValeCredito>(() => Campo<Button>(f, "cmdValeCredito").PerformClick(), vale =>
+                {
+                    Chamar(vale, "FrmValeCredito_Activated", vale, EventArgs.Empty);
+                    Assert.Equal("150,00", Campo<TextBoxEx>(vale, "txtValorUtilizado").Text);
+                    Campo<Button>(vale, "cmdConfirma").PerformClick();
+                }));
+            }
+            finally { Funcoes.glTermImpressoraNaoFiscal = ""; }
+            var pago = Ler("SELECT Parcela, Valor, Controle, Comentario FROM TituloParcelas WHERE ControleTitulo = 900800 AND Tipo = 57 ORDER BY Parcela", "CRP0001");
+            Assert.Equal(2, pago.RecordCount);
+            Assert.Equal(100m, pago.Field<decimal>("Valor"));
+            Assert.NotEqual(0d, pago.Field<double>("Controle"));
+            Assert.Equal("LIQUIDADO POR VALE CREDITO NUM 1000901", pago.Field<string>("Comentario"));
+            pago.MoveNext();
+            Assert.Equal(50m, pago.Field<decimal>("Valor"));
+            Assert.Equal(0m, Aberto(900800, 1));
+            Assert.Equal(50m, Aberto(900800, 2));
+            Assert.Equal("1", Ler("SELECT FilialRetorno FROM ValeTroco WHERE NumVale = 1000901", "GERAL").Field<string>("FilialRetorno"));
+            Assert.Equal("Valor Saldo: 50,00", Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
+
+            // Barcode search: the settled instalment is refused, the open one is listed alone.
+            Chamar(f, "CmdBarra_Click", f, EventArgs.Empty);
+            var barra = Campo<TextBoxEx>(f, "txtBarra");
+            barra.Text = "900801";
+            Assert.Equal(new[] { "Barra bipada já esta Liquidada !" }, Responder(() => Chamar(f, "TxtBarra_KeyDown", barra, new KeyEventArgs(Keys.Return))));
+            barra.Text = "900802";
+            Assert.Empty(Responder(() => Chamar(f, "TxtBarra_KeyDown", barra, new KeyEventArgs(Keys.Return))));
+            Assert.Equal(1, Grade(f).RowCount);
+            Assert.NotNull(Linha(f, "5008", "2"));
+            Assert.Equal(90, f.pbForcliBarra);
+            f.Close();
+        }
+
+        [Fact]
+        public void RatearJuroEOutrosFiltros()
+        {
+            var f = Extrato(1, "1234", "1");
+            f.pbConsultaBarra = "900102,900103,900104";
+            Assert.Empty(Responder(() => Chamar(f, "Consultar")));
+            Marcar(f, "5001", "2");
+            Marcar(f, "5001", "3");
+            Marcar(f, "5001", "4");
+            // 10,00 of interest over three rows of 100,00: 3,33 + 3,33 + 3,34 (the last one takes the rest).
+            Assert.Empty(Responder(() => Chamar(f, "CmdRatearJuro_Click", f, EventArgs.Empty), DialogResult.OK, "10"));
+            Assert.Equal(new[] { 3.33m, 3.33m, 3.34m }, new[] { "2", "3", "4" }.Select(p => Convert.ToDecimal(Linha(f, "5001", p).Cells["JuroAtraso"].Value)));
+            Assert.Equal("310,00", Campo<Label>(f, "lblTotalLiquidar").Text);
+
+            // Other filters: the series ticked in FrmOutrosFiltros narrow the rows shown.
+            Assert.Empty(Conduzir<FrmOutrosFiltros>(() => Chamar(f, "CmdOutrosFiltros_Click", f, EventArgs.Empty), filtros =>
+            {
+                var series = Campo<CheckedListBox>(filtros, "ListSerie");
+                Assert.Contains("CR", series.Items.Cast<object>().Select(x => x.ToString()));
+                series.SetItemChecked(series.Items.IndexOf("CR"), true);
+                Campo<Button>(filtros, "cmdConfirma").PerformClick();
+            }));
+            Assert.Equal(" AND ( ExtratoCC.Serie = 'CR' ) ", f.pbOutrosFiltros);
+            Assert.Equal("CR;", f.pbSeriesMarcadas);
+            f.pbConsultaBarra = "";
+            f.pbOutrosFiltros = " AND ( ExtratoCC.Serie = 'XX' ) ";
+            Assert.Empty(Responder(() => Chamar(f, "AtualizaGrid")));
+            Assert.Equal(0, Grade(f).RowCount);
+            f.Close();
+        }
+
+        // ---- job 6: slip write-off without a return file
+
+        [Fact]
+        public void LiquidarBoletoSemArquivoDeRetorno()
+        {
+            var f = Extrato(1, "1234", "1");
+            var modo = Campo<ComboBox>(f, "cmbTituloBloqueto");
+            Assert.True(modo.Visible);
+            modo.SelectedIndex = 1;
+            Assert.Empty(Responder(() => Chamar(f, "Consultar")));
+            DataGridViewRow boleto = Grade(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Controle"].Value.ToString() == "7001");
+            Assert.Equal("BOLETO", boleto.Cells["NomeProduto"].Value);
+            Assert.Equal(100m, Convert.ToDecimal(boleto.Cells["SaldoParcela"].Value));
+            Assert.Equal(new[] { "Confirma Liquidação ?" }, Responder(() => Chamar(f, "CmdAteValor_Click", f, EventArgs.Empty), DialogResult.Yes, "1", "100"));
+            var mb = Ler("SELECT Situacao, ValorPago, Mensagem FROM MovtoBanco WHERE Codigo = 7001", "GERAL");
+            Assert.Equal(3, mb.Field<int>("Situacao"));
+            Assert.Equal(100m, mb.Field<decimal>("ValorPago"));
+            Assert.StartsWith("TITULO LIQUIDADO SEM ARQUIVO DE RETORNO", mb.Field<string>("Mensagem"));
+            Assert.Equal(0, Grade(f).Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Controle"].Value.ToString() == "7001"));
             f.Close();
         }
     }

@@ -420,7 +420,7 @@ namespace PedidoLojas.Net.Telas
 					if (Convert.ToBoolean(fGrid.Rows[x].Cells["PgtoComJuro"].Value) || Convert.ToBoolean(fGrid.Rows[x].Cells["PgtoSemJuro"].Value))
 					{
 						DataGridViewCell xr = fGrid.Rows[x].Cells["ControleTituloParcelas"];
-						fTbl.OpenService("SELECT * FROM ExtratoCC WHERE ControleTituloParcelas = " + xr.Value.ToString(), "ExtratoCC", "CRP0001");
+						fTbl.OpenService("SELECT * FROM ExtratoCC WHERE ControleTituloParcelas = " + xr.Value.ToString() + " AND IDTerminal = " + fRandom, "ExtratoCC", "CRP0001");
 						if (fTbl.EOF)
 						{
 							MessageBox.Show("ERRO ao encontrar parcela " + fTbl.Field<string>("Titulo") + "/" + fTbl.Field<string>("Parcela") + " no valor de R$ " + Funcoes.Format(fTbl.Field<decimal>("SaldoParcela"), "#,###,##0.00") + " a ser liquidada, Verifique!", "Dranolix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
