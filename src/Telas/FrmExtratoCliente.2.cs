@@ -209,7 +209,7 @@ namespace PedidoLojas.Net.Telas
 			else
 				xDocumento = "PGTO BOLETO " + byCodigoBoleto;
 
-			xTbl.OpenService("SEELCT ControleParcela, Parcela, Titulo FROM MovtoBancoTitulos WHERE Codigo = " + 1.ToString(), "MovtoBancoTitulos", "GERAL");
+			xTbl.OpenService("SELECT ControleParcela, Parcela, Titulo FROM MovtoBancoTitulos WHERE Codigo = " + 1.ToString(), "MovtoBancoTitulos", "GERAL");
 			if (!xTbl.EOF)
 			{
 				while (!xTbl.EOF)
@@ -260,6 +260,8 @@ namespace PedidoLojas.Net.Telas
 			xFrmLiq.pbImpComprovante = xLaser;
 			xFrmLiq.pbViasComprovante = Funcoes.CInt(txtVias.Text);
 			xFrmLiq.pbContabil = fContabilidade;
+			xFrmLiq.pbCRPEmpresaCTB = fCRPEmpresaCTB;
+			xFrmLiq.pbForcliNome = txtNomeForcli.Text;
 			xFrmLiq.ShowDialog();
 
 			Consultar();
@@ -418,7 +420,7 @@ namespace PedidoLojas.Net.Telas
 					if (Convert.ToBoolean(fGrid.Rows[x].Cells["PgtoComJuro"].Value) || Convert.ToBoolean(fGrid.Rows[x].Cells["PgtoSemJuro"].Value))
 					{
 						DataGridViewCell xr = fGrid.Rows[x].Cells["ControleTituloParcelas"];
-						fTbl.OpenService("SELECT * FROM ExtratoCC WHERE ControleTituloParcelas = " + xr.Value.ToString(), "ExtratoCC", "CRP0001");
+						fTbl.OpenService("SELECT * FROM ExtratoCC WHERE ControleTituloParcelas = " + xr.Value.ToString() + " AND IDTerminal = " + fRandom, "ExtratoCC", "CRP0001");
 						if (fTbl.EOF)
 						{
 							MessageBox.Show("ERRO ao encontrar parcela " + fTbl.Field<string>("Titulo") + "/" + fTbl.Field<string>("Parcela") + " no valor de R$ " + Funcoes.Format(fTbl.Field<decimal>("SaldoParcela"), "#,###,##0.00") + " a ser liquidada, Verifique!", "Dranolix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -496,6 +496,8 @@ namespace PedidoLojas.Net.Telas
             ucGrid1.SetUsarAguarde();
             ucGrid1.SetAtualizarGrid(Funcoes.glSql1, "LiquidacaoTemp", "CRP0001", 999999999, "ORDER BY IDTerminal");
             fGrid.AutoResizeRows();
+            // Under Mono AutoResizeRows leaves the rows too low for the 13.75 font, whose text is then not drawn.
+            foreach (DataGridViewRow xLinha in fGrid.Rows) xLinha.Height = 30;
             AtualizarTotais();
             cmdAlterar.Enabled = false;
             cmdExcluir.Enabled = false;
