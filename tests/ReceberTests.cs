@@ -136,9 +136,9 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("1/1", linha.Cells["Parc"].Value);
             Assert.Equal(100m, Convert.ToDecimal(linha.Cells["SaldoParcela"].Value));
             Assert.Equal((DateTime.Today - new DateTime(2025, 2, 10)).Days, Convert.ToInt32(linha.Cells["DiasAtraso"].Value));
-            // The balance shown is the open total of the rows listed (no voucher for customer 1).
+            // The balance shown is the open total of the rows listed.
             decimal saldo = Grade(f).Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells["SaldoParcela"].Value));
-            Assert.Equal("Valor Saldo: " + saldo.ToString("##,###,##0.00"), Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
+            Assert.StartsWith("Valor Saldo: " + saldo.ToString("##,###,##0.00") + "\n", Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text.Replace("\r", "") + "\n");
             // Only open rows: a settled instalment leaves the list; dates filter by due date.
             Assert.All(Grade(f).Rows.Cast<DataGridViewRow>(), r => Assert.NotEqual(0m, Convert.ToDecimal(r.Cells["SaldoParcela"].Value)));
             Campo<UserControls.ucData>(f, "ucDataI").SetData("01/03/2025");

@@ -54,12 +54,13 @@ namespace TextBox.Net
         public string Base { get; set; }
         /// <summary>The data service client (PedidoLojas.Net ServicoClient), called through dynamic.</summary>
         public object Service { get; set; }
-        /// <summary>The row found for the code; read after the code was typed anew, it is looked up again for it.</summary>
+        /// <summary>The row found for the code; read after a code was typed anew, it is looked up again for it (with
+        /// no code it stays on the last row read).</summary>
         public Recordset Tabela
         {
             get
             {
-                if (fTextoTabela != Text && Service != null && !string.IsNullOrEmpty(Sql)) LerTabela();
+                if (fTextoTabela != Text && !SemCodigo && Service != null && !string.IsNullOrEmpty(Sql)) LerTabela();
                 return fTabela;
             }
             set { fTabela = value; fTextoTabela = Text; }
@@ -129,7 +130,7 @@ namespace TextBox.Net
         private void LerTabela()
         {
             var tabela = new Recordset();
-            string sql = SemCodigo ? null : MontaSql(Sql, Text);
+            string sql = MontaSql(Sql, Text);
             if (sql != null)
             {
                 try { tabela.SetXMLDecompress(tabela.GetString(((dynamic)Service).OpenClient("", "", 0, Guid.NewGuid(), sql, "pesquisa", Base, 0))); }
