@@ -748,6 +748,7 @@ CREATE TABLE GERAL.`MovimentoNFE` (
     `DataHoraCancelar` DATETIME,
     `DataProtocolo` DATETIME,
     `FilialNFE` VARCHAR(255) DEFAULT '',
+    `MensagemErro` TEXT DEFAULT '',
     `ModeloNFe` VARCHAR(255) DEFAULT '',
     `MotivoCancelar` VARCHAR(255) DEFAULT '',
     `NotaNFE` INT DEFAULT 0,

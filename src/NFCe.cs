@@ -32,6 +32,16 @@ namespace PedidoLojas.Net
                 Funcoes.ExecuteService("UPDATE Movimento " + Tbl.Update(false) + " WHERE Controle = " + byControle.ToString(), "GERAL", Guid.NewGuid());
             }
             fDocumento = new PrintDocument();
+            // The NFC-e's rows go to the NFC-e library, which lays the DANFE out on the document.
+            Tbl.OpenService("SELECT Movimento.*, MovimentoNFE.NotaNFE, MovimentoNFE.SerieNFE, MovimentoNFE.Chave, MovimentoNFE.Status, MovimentoNFE.StatusCancelar, MovimentoNFE.TpEmis,"
+                + " MovimentoNFE.DataProtocolo, MovimentoNFE.MotivoCancelar, Filial.RazaoSocial, Filial.Documento AS CNPJ, Filial.Endereco, Filial.Bairro, Filial.Cidade, Filial.UF,"
+                + " ISNULL(Forcli.Nome, '') AS NomeCliente FROM Movimento INNER JOIN MovimentoNFE ON MovimentoNFE.Controle = Movimento.Controle"
+                + " LEFT JOIN CRP0001..Filial AS Filial ON Filial.Codigo = Movimento.Filial LEFT JOIN Forcli ON Forcli.Codigo = Movimento.Forcli WHERE Movimento.Controle = " + byControle.ToString(), "Movimento", "GERAL");
+            if (Tbl.EOF) return false;
+            TblPesquisa.OpenService("SELECT Item, Produto, Descricao, Quantidade, UN, ValorUnitario, TotalItem FROM MovimentoItem WHERE ItemControle = " + byControle.ToString() + " AND ISNULL(NaoSomaNF, 0) = 0 ORDER BY Item", "MovimentoItem", "GERAL");
+            CentralDranolixCS.net.Recordset TblPgto = new CentralDranolixCS.net.Recordset();
+            TblPgto.OpenService("SELECT CondicoesPgto.Nome, MovimentoCondicaoPgto.Valor, MovimentoCondicaoPgto.Troco FROM MovimentoCondicaoPgto LEFT JOIN CondicoesPgto ON CondicoesPgto.Codigo = MovimentoCondicaoPgto.CondicaoPgto WHERE MovimentoCondicaoPgto.ItemControle = " + byControle.ToString() + " ORDER BY MovimentoCondicaoPgto.Controle", "MovimentoCondicaoPgto", "GERAL");
+            new CentralNFe.Net.rptNFCe2(new CentralDranolix.Net.Commander(), new CentralDranolix.Net.Connection(), "GERAL").ProcessarNFCe(fDocumento, Tbl.DataTable, TblPesquisa.DataTable, TblPgto.DataTable);
             try
             {
                 // Setting an unknown printer name can throw here, and the user is sent back to
@@ -97,6 +107,7 @@ namespace PedidoLojas.Net
                 // The layout height is the paper height minus 50, in hundredths of an inch, so a
                 // 1100 tall sheet gives 1050.
                 clsRelatorio.ProcessarTexto(fDocumento.DefaultPageSettings.PaperSize.Width, byFilial, byTexto, byTitulo, bySuprimentoSangria, Funcoes.glOperCodigo, Funcoes.glOperNome, Funcoes.glTerminalCodigo, (fDocumento.DefaultPageSettings.PaperSize.Height - 50), byBarra, byImprimirCabecalhoRodape);
+                clsRelatorio.ImprimirEm(fDocumento);
                 fDocumento.DocumentName = "Comprovante NFC-e";
                 if (System.Diagnostics.Debugger.IsLogging())
                     byVisualizar = true;

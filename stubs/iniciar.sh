@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
 # Starts the program as a shop machine would run it: builds it, starts what stands in for its data side
-# (stubs/servicos.sh: MariaDB and the data service stand-in), then runs it under Mono in the pt-BR culture it
-# formats for. With DISPLAY unset the window opens on a virtual screen (Xvfb).
+# (stubs/servicos.sh: MariaDB and the data service stand-in) and the printer (stubs/impressora.sh), then runs
+# it under Mono in the pt-BR culture it formats for. With DISPLAY unset the window opens on a virtual screen (Xvfb).
 set -e
 RAIZ="$(cd "$(dirname "$0")/.." && pwd)"
 dotnet build "$RAIZ/PedidoLojas.Net.slnx" > /dev/null
 bash "$RAIZ/stubs/servicos.sh"
+bash "$RAIZ/stubs/impressora.sh"
 cd "$RAIZ/src/bin/Debug/net48"
 export LANG=pt_BR.UTF-8 MONO_IOMAP=all
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono PedidoLojas.Net.exe; fi

@@ -43,7 +43,7 @@ if ! responde "$PORTA"; then
     mariadbd --no-defaults "${USUARIO[@]}" --datadir="$BANCO" --port="$PORTA" --bind-address=127.0.0.1 \
         --socket="$SOCKET" --pid-file="$PIDBANCO" --log-error="$DADOS/mariadb.err" \
         --lower-case-table-names=1 --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci \
-        --skip-name-resolve --max-connections=200 > /dev/null 2>&1 &
+        --skip-name-resolve --max-connections=200 --event-scheduler=ON > /dev/null 2>&1 &
     for i in $(seq 120); do responde "$PORTA" && break; sleep 0.5; done
     responde "$PORTA" || { echo "MariaDB não respondeu (veja $DADOS/mariadb.err)" >&2; exit 1; }
 fi

@@ -271,12 +271,12 @@ namespace PedidoLojas.Net.Telas
             lblStatus.Visible = false;
             label6.Visible = false;
             AtualizaGrid();
-            // RowCount can shrink after the refresh. If row is now past the end, focus goes to
-            // RowCount instead.
-            if (row <= fGrid.RowCount)
+            // RowCount can shrink after the refresh (the printed order leaves the list). If row is
+            // now past the end, focus goes to the last row, and nowhere when the list is empty.
+            if (row < fGrid.RowCount)
                 ucGrid1.SetCellFocus(row, column);
-            else
-                ucGrid1.SetCellFocus(fGrid.RowCount, column);
+            else if (fGrid.RowCount > 0)
+                ucGrid1.SetCellFocus(fGrid.RowCount - 1, column);
         }
 
         /// <summary>

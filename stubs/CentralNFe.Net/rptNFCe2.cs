@@ -1,9 +1,11 @@
 // Stand-in for the outside NFC-e print/PDF library CentralNFe.Net: rptNFCe2, the report that lays out
-// the terminal's texts (receipts, supply/withdrawal slips) for the non-fiscal printer. It works on
-// what it is given: the text, with a header (title, branch) and a footer (operator, terminal, date
-// and time), a signature line for a supply/withdrawal and the bar code's digits, written to a PDF
-// file (GerarPDFTexto) or printed on the default printer (ProcessarTexto). Written from the
-// callers (NFCe.cs) only.
+// the terminal's documents for the non-fiscal printer: the NFC-e itself (DANFE NFC-e: the branch, the
+// movement's items, totals and payments, the consumer, the number, series, access key and the
+// authorisation protocol, from the rows it is given) and the terminal's texts (receipts,
+// supply/withdrawal slips, with a header (title, branch) and a footer (operator, terminal, date and
+// time), a signature line for a supply/withdrawal and the bar code's digits). A text goes to a PDF file
+// (GerarPDFTexto) or, laid out by ProcessarTexto, onto the PrintDocument the caller prints
+// (ImprimirEm); the NFC-e onto the PrintDocument (ProcessarNFCe). Written from the callers (NFCe.cs) only.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -40,32 +42,136 @@ namespace CentralNFe.Net
             }
         }
 
+        private List<string> fLinhas = new List<string>();
+        private int fLargura = 280, fAltura = 1100;
+
         /// <summary>Lays the text out on pages larguraPapel wide and alturaPapel high (hundredths of an
-        /// inch) and prints them on the default printer.</summary>
+        /// inch), to be printed by the document given to ImprimirEm.</summary>
         public void ProcessarTexto(int larguraPapel, long filial, string texto, string titulo, bool suprimentoSangria,
             int operadorCodigo, string operadorNome, int terminal, int alturaPapel, string barra, bool imprimirCabecalhoRodape)
         {
-            List<string> linhas = Linhas(filial, texto, titulo, suprimentoSangria, operadorCodigo, operadorNome, terminal, barra, imprimirCabecalhoRodape);
+            fLinhas = Linhas(filial, texto, titulo, suprimentoSangria, operadorCodigo, operadorNome, terminal, barra, imprimirCabecalhoRodape);
+            fLargura = larguraPapel;
+            fAltura = alturaPapel;
+        }
+
+        /// <summary>The pages laid out last are what documento prints (or previews).</summary>
+        public void ImprimirEm(System.Drawing.Printing.PrintDocument documento) => Paginar(documento, fLinhas, fLargura, fAltura);
+
+        /// <summary>
+        /// The DANFE NFC-e onto documento: nota is the movement's row (Movimento with its MovimentoNFE, the
+        /// branch's Filial columns RazaoSocial, CNPJ, Endereco, Bairro, Cidade, UF and the consumer's NomeCliente),
+        /// itens its MovimentoItem rows and pagamentos its payments (Nome, Valor, Troco).
+        /// </summary>
+        public void ProcessarNFCe(System.Drawing.Printing.PrintDocument documento, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos)
+        {
+            Paginar(documento, LinhasNFCe(nota, itens, pagamentos), 0, 0);
+        }
+
+        /// <summary>The DANFE NFC-e as a PDF file.</summary>
+        public bool GerarPDFNFCe(string caminhoNomeArquivo, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos)
+        {
+            try { GravarPDF(caminhoNomeArquivo, LinhasNFCe(nota, itens, pagamentos)); return true; }
+            catch (Exception) { return false; }
+        }
+
+        // Courier New, shrunk so the longest line fits the width (the page's printable width when 0); a page
+        // takes the lines that fit the height (the page's when 0).
+        private static void Paginar(PrintDocument documento, List<string> linhas, int larguraPapel, int alturaPapel)
+        {
             int proxima = 0;
-            PrintDocument documento = new PrintDocument { DocumentName = titulo != "" ? titulo : "Comprovante" };
+            documento.BeginPrint += (s, e) => proxima = 0;
             documento.PrintPage += (s, e) =>
             {
-                // Courier New, shrunk so the longest line fits the paper's width.
+                float largura = larguraPapel > 0 ? larguraPapel - 20 : e.MarginBounds.Width;
+                float altura = alturaPapel > 0 ? alturaPapel : e.MarginBounds.Bottom;
+                float x = larguraPapel > 0 ? 10 : e.MarginBounds.Left, topo = larguraPapel > 0 ? 10 : e.MarginBounds.Top;
                 float tamanho = 9f;
                 using (Font medida = new Font("Courier New", tamanho))
                 {
-                    float largura = e.Graphics.MeasureString(new string('M', linhas.Max(l => l.Length)), medida).Width;
-                    if (largura > larguraPapel - 20) tamanho = tamanho * (larguraPapel - 20) / largura;
+                    float necessaria = e.Graphics.MeasureString(new string('M', Math.Max(1, linhas.Max(l => l.Length))), medida).Width;
+                    if (necessaria > largura) tamanho = tamanho * largura / necessaria;
                 }
                 using (Font fonte = new Font("Courier New", tamanho))
                 {
-                    float y = 10, altura = fonte.GetHeight(e.Graphics);
-                    for (; proxima < linhas.Count && (y + altura <= alturaPapel || y == 10); proxima++, y += altura)
-                        e.Graphics.DrawString(linhas[proxima], fonte, Brushes.Black, 10, y);
+                    float y = topo, passo = fonte.GetHeight(e.Graphics);
+                    for (; proxima < linhas.Count && (y + passo <= altura || y == topo); proxima++, y += passo)
+                        e.Graphics.DrawString(linhas[proxima], fonte, Brushes.Black, x, y);
                 }
                 e.HasMorePages = proxima < linhas.Count;
             };
-            documento.Print();
+        }
+
+        private static readonly CultureInfo ptBR = CultureInfo.GetCultureInfo("pt-BR");
+
+        private static string Valor(object v) => Convert.ToDecimal(v is DBNull || v == null ? 0 : v).ToString("#,##0.00", ptBR);
+
+        private static string Texto(System.Data.DataRow r, string coluna) =>
+            r.Table.Columns.Contains(coluna) && !(r[coluna] is DBNull) ? Convert.ToString(r[coluna], ptBR) : "";
+
+        // Two columns: the label on the left, the value on the right.
+        private static string Colunas2(string esquerda, string direita) =>
+            esquerda.Length + direita.Length >= Colunas ? esquerda + " " + direita : esquerda + new string(' ', Colunas - esquerda.Length - direita.Length) + direita;
+
+        private static List<string> LinhasNFCe(System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos)
+        {
+            List<string> l = new List<string>();
+            System.Data.DataRow n = nota.Rows[0];
+            l.Add(Centralizar(Texto(n, "RazaoSocial")));
+            string cnpj = new string(Texto(n, "CNPJ").Where(char.IsDigit).ToArray());
+            l.Add(Centralizar("CNPJ: " + (cnpj.Length == 14 ? Convert.ToUInt64(cnpj).ToString(@"00\.000\.000\/0000\-00") : cnpj)));
+            l.Add(Centralizar(Texto(n, "Endereco") + " " + Texto(n, "Bairro")));
+            l.Add(Centralizar(Texto(n, "Cidade") + " - " + Texto(n, "UF")));
+            l.Add(new string('-', Colunas));
+            l.Add(Centralizar("Documento Auxiliar da Nota Fiscal"));
+            l.Add(Centralizar("de Consumidor Eletronica"));
+            if (Texto(n, "TpEmis") == "9") l.Add(Centralizar("EMITIDA EM CONTINGENCIA"));
+            if (Texto(n, "StatusCancelar") == "3" || Texto(n, "StatusCancelar") == "4") l.Add(Centralizar("*** NFC-e CANCELADA ***"));
+            l.Add(new string('-', Colunas));
+            l.Add("#  CODIGO DESCRICAO");
+            l.Add("   QTDE UN x VL UNIT            VL TOTAL");
+            decimal quantidade = 0;
+            foreach (System.Data.DataRow i in itens.Rows)
+            {
+                l.Add((Texto(i, "Item") + "  " + Texto(i, "Produto") + " " + Texto(i, "Descricao")).PadRight(1));
+                decimal q = Convert.ToDecimal(i["Quantidade"] is DBNull ? 0 : i["Quantidade"]);
+                quantidade += q;
+                l.Add(Colunas2("   " + q.ToString("0.###", ptBR) + " " + Texto(i, "UN") + " x " + Valor(i["ValorUnitario"]), Valor(i["TotalItem"])));
+            }
+            l.Add(new string('-', Colunas));
+            l.Add(Colunas2("Qtde. total de itens", itens.Rows.Count.ToString()));
+            l.Add(Colunas2("Valor total R$", Valor(n["ValorProdutos"])));
+            if (Convert.ToDecimal(n["ValorDesconto"] is DBNull ? 0 : n["ValorDesconto"]) != 0) l.Add(Colunas2("Desconto R$", Valor(n["ValorDesconto"])));
+            if (Convert.ToDecimal(n["ValorAcrescimo"] is DBNull ? 0 : n["ValorAcrescimo"]) != 0) l.Add(Colunas2("Acrescimo R$", Valor(n["ValorAcrescimo"])));
+            l.Add(Colunas2("Valor a Pagar R$", Valor(n["ValorNota"])));
+            l.Add(Colunas2("FORMA PAGAMENTO", "VALOR PAGO R$"));
+            decimal troco = 0;
+            foreach (System.Data.DataRow p in pagamentos.Rows)
+            {
+                l.Add(Colunas2(Texto(p, "Nome"), Valor(p["Valor"])));
+                troco += Convert.ToDecimal(p["Troco"] is DBNull ? 0 : p["Troco"]);
+            }
+            if (troco != 0) l.Add(Colunas2("Troco R$", troco.ToString("#,##0.00", ptBR)));
+            l.Add(new string('-', Colunas));
+            l.Add(Centralizar("Consulte pela Chave de Acesso"));
+            string chave = Texto(n, "Chave");
+            for (int k = 0; k < chave.Length; k += 24)
+                l.Add(Centralizar(string.Join(" ", Enumerable.Range(0, (Math.Min(24, chave.Length - k) + 3) / 4).Select(b => chave.Substring(k + b * 4, Math.Min(4, chave.Length - k - b * 4))))));
+            l.Add(new string('-', Colunas));
+            string documento = Texto(n, "DocumentoECF");
+            l.Add(Centralizar(documento != "" ? "CONSUMIDOR CPF/CNPJ: " + documento : "CONSUMIDOR NAO IDENTIFICADO"));
+            if (documento != "" && Texto(n, "NomeCliente") != "") l.Add(Centralizar(Texto(n, "NomeCliente")));
+            l.Add(new string('-', Colunas));
+            DateTime data;
+            l.Add(Centralizar("NFC-e n " + Texto(n, "NotaNFE").PadLeft(9, '0') + " Serie " + Texto(n, "SerieNFE").PadLeft(3, '0')));
+            l.Add(Centralizar(DateTime.TryParse(Texto(n, "DataHoraEmissao"), ptBR, DateTimeStyles.None, out data) ? data.ToString("dd/MM/yyyy HH:mm:ss", ptBR) : Texto(n, "Data")));
+            if (DateTime.TryParse(Texto(n, "DataProtocolo"), ptBR, DateTimeStyles.None, out data))
+            {
+                l.Add(Centralizar("Data de autorizacao " + data.ToString("dd/MM/yyyy HH:mm:ss", ptBR)));
+            }
+            if (Texto(n, "StatusCancelar") == "3" || Texto(n, "StatusCancelar") == "4") l.Add(Centralizar("Motivo: " + Texto(n, "MotivoCancelar")));
+            l.Add(Centralizar("Pedido " + Texto(n, "Pedido")));
+            return l;
         }
 
         private static List<string> Linhas(long filial, string texto, string titulo, bool suprimentoSangria, int operadorCodigo, string operadorNome,
