@@ -606,7 +606,6 @@ CREATE TABLE GERAL.`MovimentoCondicaoPgto` (
     `DataAlt` DATETIME,
     `DataPgto` DATETIME,
     `DataTransmissao` DATETIME,
-    `IndiceFormaPgto` INT DEFAULT 0,
     `ItemControle` DOUBLE DEFAULT 0,
     `ObsLivre` TEXT DEFAULT '',
     `PortadorPgto` VARCHAR(255) DEFAULT '',

@@ -269,7 +269,7 @@ namespace PedidoLojas.Net
                         mTextoImpressao = mTextoImpressao.Replace(Environment.NewLine, "");
                         if (mTextoImpressao != "")
                         {
-                            if (mBold) mBold = true;
+                            Funcoes.ImprimirTextoBinario(K == 1 ? mTefDadosTransacao[L].pbPrimeiraVia : mTefDadosTransacao[L].pbSegundaVia, "", "", "Comprovante TEF", mBold, true, "", false);
                         }
                     }
 

@@ -172,7 +172,7 @@ namespace PedidoLojas.Net.Telas
             temp.OpenService("SELECT GETDATE() AS Data", "#temp", "GERAL");
             // The entered date is checked against the server date. A mismatch is allowed, but only
             // after the user confirms it.
-            if (Funcoes.CDate(ucContingenciaData.GetData()) != Funcoes.CDate(temp.Field<string>("Data")))
+            if (Funcoes.CDate(ucContingenciaData.GetData()) != Funcoes.CDate(temp.Field<string>("Data")).Date)
             {
                 if (MessageBox.Show("DATA de entrada em contingência informada(" + ucContingenciaData.GetData() + ") difere da data do servidor("
                     + Funcoes.CDate(temp.Field<string>("Data")).ToString() + ")!" + Environment.NewLine + "Confirma a data informada(" + ucContingenciaData.GetData() + ") ?", "Vendora",

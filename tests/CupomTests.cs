@@ -1,0 +1,307 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CentralDranolixCS.net;
+using ExtensionMethods;
+using PedidoLojas.Net;
+using PedidoLojas.Net.Telas;
+using Xunit;
+
+namespace PedidoLojas.Net.Tests
+{
+    /// <summary>
+    /// The fiscal coupon (issue 7): the list of orders waiting for a coupon, issuing the NFC-e of a cash and of a card
+    /// sale (TEF charge, the fiscal service stand-in's authorisation, the print that CUPS turns into a PDF file), and
+    /// cancelling one. The finished sales are written as the checkout leaves them (Movimento finished, its items and
+    /// payment lines).
+    /// </summary>
+    public class CupomTests
+    {
+        private static readonly BindingFlags Todos = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        private static void Entrar() => Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
+
+        private static Recordset Abrir(string bySql)
+        {
+            Recordset rs = new Recordset();
+            rs.OpenService(bySql, "#temp", "GERAL");
+            return rs;
+        }
+
+        /// <summary>A finished sale of a shirt and a pair of socks (59,80), paid in full with the payment condition given.</summary>
+        private static double VendaFinalizada(int byCondicaoPgto, int byTipoOperacao = 1)
+        {
+            int pedido = Funcoes.RetornarNovoNumeroPedido(1, 7);
+            Recordset rs = new Recordset();
+            rs.Add("Nivel", 7); rs.Add("Pedido", pedido); rs.Add("Duplicata", pedido); rs.Add("Filial", 1); rs.Add("FilialInclusao", 1);
+            rs.Add("Forcli", 1); rs.Add("Representante", 1); rs.Add("FormaPgto", byCondicaoPgto); rs.Add("ListadePreco", 1);
+            rs.Add("TipoOperacaoCod", byTipoOperacao); rs.Add("TipoES", 1); rs.Add("Natureza", "5102", false);
+            rs.Add("Data", DateTime.Today); rs.Add("DataPedido", DateTime.Today); rs.Add("Operador", 1); rs.Add("Terminal", 1); rs.Add("ECF", 1);
+            rs.Add("PedidoFinalizado", 1); rs.Add("StatusPedido", 1); rs.Add("ValorProdutos", 59.80); rs.Add("ValorNota", 59.80);
+            Funcoes.glCommander.AtribuirDataOperador(rs);
+            rs.Add("Controle", "@Controle", false);
+            double ctrl = Funcoes.ExecuteServiceID("INSERT INTO Movimento " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
+            int item = 0;
+            foreach (var (produto, nome, valor) in new[] { (1, "CAMISETA BÁSICA", 49.90), (4, "MEIA ESPORTIVA", 9.90) })
+            {
+                rs.Clear();
+                rs.Add("ItemControle", ctrl); rs.Add("Item", ++item); rs.Add("Produto", produto); rs.Add("Descricao", nome, false); rs.Add("UN", "UN", false);
+                rs.Add("Quantidade", 1); rs.Add("ValorUnitario", valor); rs.Add("PrecoVenda", valor); rs.Add("TotalItem", valor);
+                rs.Add("NaturezaItem", "5102", false); rs.Add("Filial", 1);
+                Funcoes.glCommander.AtribuirDataOperador(rs);
+                rs.Add("Controle", "@Controle", false);
+                Funcoes.ExecuteServiceID("INSERT INTO MovimentoItem " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
+            }
+            rs.Clear();
+            rs.Add("ItemControle", ctrl); rs.Add("CondicaoPgto", byCondicaoPgto.ToString(), false); rs.Add("Valor", 59.80);
+            Funcoes.glCommander.AtribuirDataOperador(rs);
+            rs.Add("Controle", "@Controle", false);
+            Funcoes.ExecuteServiceID("INSERT INTO MovimentoCondicaoPgto " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
+            return ctrl;
+        }
+
+        /// <summary>
+        /// Runs byAcao while a timer answers the screens it opens as the user would: the message boxes (byResposta,
+        /// texts returned), the coupon data (the document printed on the NFC-e, then Imprimir), the print mode (F4 -
+        /// Imprimir), the NFC-e status once it may close (Esc) and the payment list (closed, its rows kept in byPagamentos). Without a window manager a form is
+        /// not activated, so the timer raises Activated once, as the activation would.
+        /// </summary>
+        private static List<string> Usuario(Action byAcao, DialogResult byResposta = DialogResult.Yes, List<string> byPagamentos = null)
+        {
+            HashSet<Form> ativadas = new HashSet<Form>();
+            List<string> textos = new List<string>();
+            int esperas = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        textos.Add(f.GetType().GetField("msgbox_text", Todos)?.GetValue(f) as string ?? f.Text);
+                        f.DialogResult = byResposta;
+                        f.Close();
+                        continue;
+                    }
+                    bool primeira = ativadas.Add(f);
+                    if (primeira && (f is FrmImpCupomDados || f is FrmFormaPgto))
+                        typeof(Form).GetMethod("OnActivated", Todos).Invoke(f, new object[] { EventArgs.Empty });
+                    if (f is FrmImpCupomDados dados && primeira)
+                    {
+                        ((CheckBox)dados.GetType().GetField("chkImprimirCPFNota", Todos).GetValue(dados)).Checked = true;
+                        ((Button)dados.GetType().GetField("cmdImprimir", Todos).GetValue(dados)).PerformClick();
+                    }
+                    else if (f is FrmNFCeImpressaoModo modo && primeira)
+                        ((Button)modo.GetType().GetField("cmdImprimir", Todos).GetValue(modo)).PerformClick();
+                    else if (f is FrmStatusNFCe status && (bool)typeof(FrmStatusNFCe).GetField("fFechar", Todos).GetValue(status)
+                        && !((Timer)typeof(FrmStatusNFCe).GetField("timer1", Todos).GetValue(status)).Enabled
+                        && Application.OpenForms.Cast<Form>().Last() == status && ++esperas > 5)
+                        typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos).Invoke(status, new object[] { Keys.Escape });
+                    else if (f is FrmFormaPgto pgto && primeira)
+                    {
+                        DataGridView grade = ((UserControls.UcGrid)pgto.GetType().GetField("ucGrid", Todos).GetValue(pgto)).GetDataGridView();
+                        byPagamentos?.AddRange(((System.Data.DataView)grade.DataSource).Cast<System.Data.DataRowView>().Select(r => r["NomeCond"].ToString().Trim() + "|" + Convert.ToDecimal(r["Valor"]).ToString("0.00")));
+                        pgto.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { byAcao(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return textos;
+        }
+
+        /// <summary>The text of the PDF file that CUPS (cups-pdf) made of a print started after byDesde and containing byTexto.</summary>
+        private static string Impresso(DateTime byDesde, string byTexto)
+        {
+            string pasta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            for (int i = 0; i < 100; i++)
+            {
+                if (Directory.Exists(pasta))
+                    foreach (string arquivo in Directory.GetFiles(pasta, "*.pdf").Where(a => File.GetLastWriteTime(a) >= byDesde.AddSeconds(-1)))
+                    {
+                        Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + arquivo + "\" -") { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = System.Text.Encoding.UTF8 });
+                        string texto = p.StandardOutput.ReadToEnd();
+                        p.WaitForExit();
+                        if (texto.Contains(byTexto)) return texto;
+                    }
+                System.Threading.Thread.Sleep(200);
+            }
+            return null;
+        }
+
+        private static Recordset Nfce(double byCtrl) =>
+            Abrir("SELECT MovimentoNFE.*, Movimento.Nota, Movimento.StatusPedido, Movimento.DocumentoECF FROM MovimentoNFE INNER JOIN Movimento ON Movimento.Controle = MovimentoNFE.Controle WHERE MovimentoNFE.Controle = " + byCtrl);
+
+        [Fact]
+        public void ListaDePedidosAguardandoCupomFiltraMostraPagamentosEImprime()
+        {
+            Entrar();
+            double ctrl = VendaFinalizada(1);
+            string pedido = Abrir("SELECT Pedido FROM Movimento WHERE Controle = " + ctrl).Field<string>("Pedido");
+            FrmVendaRapida venda = new FrmVendaRapida();
+            FrmImpCupom lista = new FrmImpCupom { pbVendaRapida = venda };
+            lista.Show();
+            Usuario(() => typeof(Form).GetMethod("OnActivated", Todos).Invoke(lista, new object[] { EventArgs.Empty }));
+            DataGridView grade = ((UserControls.UcGrid)typeof(FrmImpCupom).GetField("ucGrid1", Todos).GetValue(lista)).GetDataGridView();
+            Assert.Contains(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["Pedido"].Value.ToString() == pedido);
+
+            // The order list filter and F9 leave only that order; the payment button lists its payments.
+            ((TextBox.Net.TextBoxEx)typeof(FrmImpCupom).GetField("txtPedido", Todos).GetValue(lista)).Text = pedido + ",";
+            typeof(FrmImpCupom).GetMethod("FrmImpCupom_KeyDown", Todos).Invoke(lista, new object[] { lista, new KeyEventArgs(Keys.F9) });
+            Assert.Equal(1, grade.RowCount);
+            Assert.Equal("DINHEIRO", grade.Rows[0].Cells["NomeFormaPgto"].Value);
+            List<string> pagamentos = new List<string>();
+            grade.CurrentCell = grade.Rows[0].Cells[7];
+            Usuario(() => typeof(FrmImpCupom).GetMethod("FGrid_CellContentClick", Todos).Invoke(lista, new object[] { grade, new DataGridViewCellEventArgs(7, 0) }), DialogResult.OK, pagamentos);
+            Assert.Equal(new[] { "DINHEIRO|59,80" }, pagamentos);
+
+            // Enter on the row issues its NFC-e: authorised by the fiscal service, printed, and the order leaves the list.
+            DateTime antes = DateTime.Now;
+            Assert.Empty(Usuario(() => typeof(FrmImpCupom).GetMethod("FGrid_KeyDown", Todos).Invoke(lista, new object[] { grade, new KeyEventArgs(Keys.Return) })));
+            Recordset nfce = Nfce(ctrl);
+            Assert.False(nfce.EOF);
+            Assert.Equal(3, nfce.Field<int>("Status"));
+            Assert.Equal(nfce.Field<int>("NotaNFE"), nfce.Field<int>("Nota"));
+            Assert.Equal(0, grade.RowCount);
+            string danfe = Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000"));
+            Assert.NotNull(danfe);
+            Assert.Contains("DINHEIRO", danfe);
+            Assert.Contains("CAMISETA", danfe);
+            lista.Close();
+            venda.Dispose();
+        }
+
+        [Fact]
+        public void VendaNoCartaoCobraNoTEFAutorizaEImprimeANFCe()
+        {
+            Entrar();
+            double ctrl = VendaFinalizada(3);
+            FrmVendaRapida venda = new FrmVendaRapida();
+            DateTime antes = DateTime.Now;
+            Assert.Empty(Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label())));
+
+            Recordset tef = Abrir("SELECT TEFTransacao.Valor, TEFTransacao.NomeModalidade FROM TEFTransacao INNER JOIN MovimentoCondicaoPgto ON MovimentoCondicaoPgto.Controle = TEFTransacao.ControleOrigem WHERE MovimentoCondicaoPgto.ItemControle = " + ctrl);
+            Assert.Equal(1, tef.RecordCount);
+            Assert.Equal(59.80m, tef.Field<decimal>("Valor"));
+            Assert.Equal("CREDITO A VISTA", tef.Field<string>("NomeModalidade"));
+            Recordset nfce = Nfce(ctrl);
+            Assert.Equal(3, nfce.Field<int>("Status"));
+            Assert.Equal(44, nfce.Field<string>("Chave").Length);
+            Assert.Equal("529.982.247-25", nfce.Field<string>("DocumentoECF"));
+            Assert.Equal(Funcoes.BuscaCodigoStatusTipo(2, 0, ctrl), nfce.Field<int>("StatusPedido"));
+            Assert.False(Abrir("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + ctrl).EOF);
+            Assert.NotNull(Impresso(antes, "VIA DO CLIENTE"));
+            string danfe = Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000"));
+            Assert.NotNull(danfe);
+            Assert.Contains("CONSUMIDOR CPF/CNPJ: 529.982.247-25", danfe);
+            Assert.Contains("CARTÃO DE CRÉDITO", danfe);
+
+            // The same order is not issued twice.
+            Assert.Equal(new[] { "Pedido já tem documento fiscal emitido (nota " + nfce.Field<int>("NotaNFE") + ") !" }, Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label())));
+            venda.Dispose();
+        }
+
+        [Fact]
+        public void CupomRecusaCPFInvalidoEPedidoNaoFinalizado()
+        {
+            Entrar();
+            double ctrl = VendaFinalizada(1);
+            FrmImpCupomDados dados = new FrmImpCupomDados { pbCtrlMov = ctrl, pbForcli = 1 };
+            dados.Show();
+            typeof(Form).GetMethod("OnActivated", Todos).Invoke(dados, new object[] { EventArgs.Empty });
+            TextBox.Net.TextBoxEx documento = (TextBox.Net.TextBoxEx)typeof(FrmImpCupomDados).GetField("txtDocumento", Todos).GetValue(dados);
+            Assert.Equal("529.982.247-25", documento.Text);
+            documento.Text = "529.982.247-26";
+            Funcoes.glImprimirCupom = false;
+            Assert.Equal(new[] { "CPF Inválido !" }, Dialogos.Responder(() => ((Button)typeof(FrmImpCupomDados).GetField("cmdImprimir", Todos).GetValue(dados)).PerformClick()));
+            Assert.False(Funcoes.glImprimirCupom);
+            dados.Close();
+
+            Funcoes.ExecuteService("UPDATE Movimento SET PedidoFinalizado = 0 WHERE Controle = " + ctrl, "GERAL");
+            FrmVendaRapida venda = new FrmVendaRapida();
+            Assert.Equal(new[] { "Este pedido ainda não foi FINALIZADO !" }, Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label())));
+            Assert.True(Nfce(ctrl).EOF);
+            venda.Dispose();
+        }
+
+        [Fact]
+        public void CancelaNFCeComMotivoEEstornaOTEF()
+        {
+            Entrar();
+            double ctrl = VendaFinalizada(2);
+            FrmVendaRapida venda = new FrmVendaRapida();
+            Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label()));
+            Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));
+
+            FrmNFCeCancelar cancelar = new FrmNFCeCancelar { pbControle = ctrl };
+            cancelar.Show();
+            TextBox.Net.TextBoxEx motivo = (TextBox.Net.TextBoxEx)typeof(FrmNFCeCancelar).GetField("txtMotivo", Todos).GetValue(cancelar);
+            Button confirma = (Button)typeof(FrmNFCeCancelar).GetField("cmdConfirma", Todos).GetValue(cancelar);
+            motivo.Text = "  DESISTIU  ";
+            Assert.Equal(new[] { "O motivo de cancelamento deve ter mais que 15 caracteres" }, Usuario(() => confirma.PerformClick()));
+            Assert.Equal(0, Nfce(ctrl).Field<int>("StatusCancelar"));
+
+            motivo.Text = "CLIENTE DESISTIU DA COMPRA";
+            Assert.Equal(new[] { "Confirma o cancelamento do TEF ?" }, Usuario(() => confirma.PerformClick()));
+            Recordset nfce = Nfce(ctrl);
+            Assert.Equal("CLIENTE DESISTIU DA COMPRA", nfce.Field<string>("MotivoCancelar"));
+            Assert.Contains(nfce.Field<int>("StatusCancelar"), new[] { 1, 3 });
+            Recordset tef = Abrir("SELECT TEFTransacao.NSUCancelamento FROM TEFTransacao INNER JOIN MovimentoCondicaoPgto ON MovimentoCondicaoPgto.Controle = TEFTransacao.ControleOrigem WHERE MovimentoCondicaoPgto.ItemControle = " + ctrl + " ORDER BY TEFTransacao.Controle");
+            Assert.Equal(2, tef.RecordCount);
+            Assert.NotEqual("", tef.Field<string>("NSUCancelamento"));
+
+            // The fiscal service authorises the cancellation; the NFC-e printed again says so.
+            for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("StatusCancelar") != 3; i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(3, Nfce(ctrl).Field<int>("StatusCancelar"));
+            DateTime antes = DateTime.Now;
+            Assert.True(new NFCe().ImprimirCupomNovo(ctrl, false));
+            string danfe = Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000"));
+            Assert.Contains("NFC-e CANCELADA", danfe);
+            Assert.Contains("CLIENTE DESISTIU DA COMPRA", danfe);
+            venda.Dispose();
+        }
+
+        [Fact]
+        public void ContingenciaEmiteOffLineEAutorizaAoSair()
+        {
+            Entrar();
+            FrmNFCeContingencia contingencia = new FrmNFCeContingencia();
+            contingencia.Show();
+            try
+            {
+                ((TextBox.Net.TextBoxEx)typeof(FrmNFCeContingencia).GetField("txtContingenciaJustificativa", Todos).GetValue(contingencia)).Text = "SEM INTERNET NA LOJA";
+                Assert.Empty(Usuario(() => ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(contingencia)).PerformClick()));
+                Assert.Equal(9, Abrir("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
+
+                // Issued offline: printed at once, and waits for the fiscal service while in contingency.
+                double ctrl = VendaFinalizada(1);
+                FrmVendaRapida venda = new FrmVendaRapida();
+                DateTime antes = DateTime.Now;
+                Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label()), DialogResult.Yes);
+                Recordset nfce = Nfce(ctrl);
+                Assert.Equal(9, nfce.Field<int>("TpEmis"));
+                Assert.Contains("EMITIDA EM CONTINGENCIA", Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000")));
+                System.Threading.Thread.Sleep(2500);
+                Assert.Equal(0, Nfce(ctrl).Field<int>("Status"));
+                venda.Dispose();
+
+                contingencia = new FrmNFCeContingencia();
+                contingencia.Show();
+                ((Button)typeof(FrmNFCeContingencia).GetField("cmdSairContingencia", Todos).GetValue(contingencia)).PerformClick();
+                Assert.Equal(1, Abrir("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
+                for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("Status") != 3; i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));
+            }
+            finally
+            {
+                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1 WHERE Terminal = 1 AND Filial = 1", "GERAL");
+                if (!contingencia.IsDisposed) contingencia.Close();
+            }
+        }
+    }
+}
