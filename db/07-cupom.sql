@@ -224,7 +224,7 @@ proc: BEGIN
     INSERT INTO GERAL.MovimentoNFE (Controle, FilialNFE, SerieNFE, NotaNFE, ModeloNFe, Chave, Status, StatusCancelar, TpEmis, Versao,
         MotivoCancelar, OperadorAlt, DataAlt, DataTransmissao)
     VALUES (byCtrl, vFilial, IFNULL(vECF, 1), vNota, '65', vChave, 0, 0, vTpEmis, '4.00', '', byOperador, NOW(), NOW());
-    UPDATE GERAL.Movimento SET Nota = vNota, ECF = IFNULL(vECF, ECF), Terminal = byTerminal, Especie = 'NFCE', DataHoraEmissao = NOW(),
+    UPDATE GERAL.Movimento SET Nota = vNota, ECF = IFNULL(vECF, ECF), Terminal = byTerminal, Especie = '65', DataHoraEmissao = NOW(),
         OperadorAlt = byOperador, DataAlt = NOW(), DataTransmissao = NOW()
     WHERE Controle = byCtrl;
     CALL GERAL.BuscaCodigoStatusTipo(2, vStatus, byOperador, 0, byCtrl);

@@ -67,10 +67,11 @@ namespace PedidoLojas.Net.Tests
         /// <summary>
         /// Runs byAcao while a timer answers the screens it opens as the user would: the message boxes (byResposta,
         /// texts returned), the coupon data (the document printed on the NFC-e, then Imprimir), the print mode (F4 -
-        /// Imprimir), the NFC-e status once it may close (Esc) and the payment list (closed, its rows kept in byPagamentos). Without a window manager a form is
+        /// Imprimir), the NFC-e status once it may close (Esc), the payment list
+        /// (closed, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
         /// not activated, so the timer raises Activated once, as the activation would.
         /// </summary>
-        private static List<string> Usuario(Action byAcao, DialogResult byResposta = DialogResult.Yes, List<string> byPagamentos = null)
+        private static List<string> Usuario(Action byAcao, DialogResult byResposta = DialogResult.Yes, List<string> byPagamentos = null, Action<Form> byOutraTela = null)
         {
             HashSet<Form> ativadas = new HashSet<Form>();
             List<string> textos = new List<string>();
@@ -101,10 +102,15 @@ namespace PedidoLojas.Net.Tests
                         && !((Timer)typeof(FrmStatusNFCe).GetField("timer1", Todos).GetValue(status)).Enabled
                         && Application.OpenForms.Cast<Form>().Last() == status && ++esperas > 5)
                         typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos).Invoke(status, new object[] { Keys.Escape });
-                    else if (f is FrmFormaPgto pgto && primeira)
+                    else if (f is FrmNFCeContingencia && primeira && byOutraTela != null)
+                        f.BeginInvoke(byOutraTela, f);
+                    else if (f is FrmFormaPgto pgto)
                     {
+                        // Closed once its rows are shown (or after 3 s).
                         DataGridView grade = ((UserControls.UcGrid)pgto.GetType().GetField("ucGrid", Todos).GetValue(pgto)).GetDataGridView();
-                        byPagamentos?.AddRange(((System.Data.DataView)grade.DataSource).Cast<System.Data.DataRowView>().Select(r => r["NomeCond"].ToString().Trim() + "|" + Convert.ToDecimal(r["Valor"]).ToString("0.00")));
+                        if (grade.DataSource is System.Data.DataView linhas && linhas.Count > 0)
+                            byPagamentos?.AddRange(linhas.Cast<System.Data.DataRowView>().Select(r => r["NomeCond"].ToString().Trim() + "|" + Convert.ToDecimal(r["Valor"]).ToString("0.00")));
+                        else if (++esperas < 30) continue;
                         pgto.Close();
                     }
                 }
@@ -157,7 +163,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("DINHEIRO", grade.Rows[0].Cells["NomeFormaPgto"].Value);
             List<string> pagamentos = new List<string>();
             grade.CurrentCell = grade.Rows[0].Cells[7];
-            Usuario(() => typeof(FrmImpCupom).GetMethod("FGrid_CellContentClick", Todos).Invoke(lista, new object[] { grade, new DataGridViewCellEventArgs(7, 0) }), DialogResult.OK, pagamentos);
+            Assert.Empty(Usuario(() => typeof(FrmImpCupom).GetMethod("FGrid_CellContentClick", Todos).Invoke(lista, new object[] { grade, new DataGridViewCellEventArgs(7, 0) }), DialogResult.OK, pagamentos));
             Assert.Equal(new[] { "DINHEIRO|59,80" }, pagamentos);
 
             // Enter on the row issues its NFC-e: authorised by the fiscal service, printed, and the order leaves the list.
@@ -172,6 +178,16 @@ namespace PedidoLojas.Net.Tests
             Assert.NotNull(danfe);
             Assert.Contains("DINHEIRO", danfe);
             Assert.Contains("CAMISETA", danfe);
+
+            // An operation that prints no coupon (a quote) only takes the status of type 2, with its history.
+            double orcamento = VendaFinalizada(1, 2);
+            ((TextBox.Net.TextBoxEx)typeof(FrmImpCupom).GetField("txtPedido", Todos).GetValue(lista)).Text = Abrir("SELECT Pedido FROM Movimento WHERE Controle = " + orcamento).Field<string>("Pedido");
+            typeof(FrmImpCupom).GetMethod("FrmImpCupom_KeyDown", Todos).Invoke(lista, new object[] { lista, new KeyEventArgs(Keys.F9) });
+            Assert.Equal(1, grade.RowCount);
+            Assert.Empty(Usuario(() => typeof(FrmImpCupom).GetMethod("FGrid_KeyDown", Todos).Invoke(lista, new object[] { grade, new KeyEventArgs(Keys.Return) })));
+            Assert.True(Nfce(orcamento).EOF);
+            Assert.Equal(Funcoes.BuscaCodigoStatusTipo(2, 0, orcamento), Abrir("SELECT StatusPedido FROM Movimento WHERE Controle = " + orcamento).Field<int>("StatusPedido"));
+            Assert.False(Abrir("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + orcamento).EOF);
             lista.Close();
             venda.Dispose();
         }
@@ -270,19 +286,25 @@ namespace PedidoLojas.Net.Tests
         public void ContingenciaEmiteOffLineEAutorizaAoSair()
         {
             Entrar();
-            FrmNFCeContingencia contingencia = new FrmNFCeContingencia();
-            contingencia.Show();
+            // The status screen's key T opens the contingency screen: the branch enters contingency with a justification.
+            FrmStatusNFCe status = new FrmStatusNFCe();
+            MethodInfo tecla = typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos);
             try
             {
-                ((TextBox.Net.TextBoxEx)typeof(FrmNFCeContingencia).GetField("txtContingenciaJustificativa", Todos).GetValue(contingencia)).Text = "SEM INTERNET NA LOJA";
-                Assert.Empty(Usuario(() => ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(contingencia)).PerformClick()));
-                Assert.Equal(9, Abrir("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
+                Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null, f =>
+                {
+                    ((TextBox.Net.TextBoxEx)typeof(FrmNFCeContingencia).GetField("txtContingenciaJustificativa", Todos).GetValue(f)).Text = "SEM INTERNET NA LOJA";
+                    ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
+                });
+                Recordset terminal = Abrir("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
+                Assert.Equal(9, terminal.Field<int>("NFCeTipoEmissao"));
+                Assert.Equal("SEM INTERNET NA LOJA", terminal.Field<string>("NFCeContingenciaJustificativa"));
 
                 // Issued offline: printed at once, and waits for the fiscal service while in contingency.
                 double ctrl = VendaFinalizada(1);
                 FrmVendaRapida venda = new FrmVendaRapida();
                 DateTime antes = DateTime.Now;
-                Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label()), DialogResult.Yes);
+                Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label()));
                 Recordset nfce = Nfce(ctrl);
                 Assert.Equal(9, nfce.Field<int>("TpEmis"));
                 Assert.Contains("EMITIDA EM CONTINGENCIA", Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000")));
@@ -290,17 +312,17 @@ namespace PedidoLojas.Net.Tests
                 Assert.Equal(0, Nfce(ctrl).Field<int>("Status"));
                 venda.Dispose();
 
-                contingencia = new FrmNFCeContingencia();
-                contingencia.Show();
-                ((Button)typeof(FrmNFCeContingencia).GetField("cmdSairContingencia", Todos).GetValue(contingencia)).PerformClick();
+                // Leaving contingency: the fiscal service then authorises it.
+                Assert.Empty(Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
+                    f => ((Button)typeof(FrmNFCeContingencia).GetField("cmdSairContingencia", Todos).GetValue(f)).PerformClick()));
                 Assert.Equal(1, Abrir("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
                 for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("Status") != 3; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));
             }
             finally
             {
-                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1 WHERE Terminal = 1 AND Filial = 1", "GERAL");
-                if (!contingencia.IsDisposed) contingencia.Close();
+                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1, NFCeContingenciaData = '', NFCeContingenciaDataSaida = '' WHERE Terminal = 1 AND Filial = 1", "GERAL");
+                status.Dispose();
             }
         }
     }

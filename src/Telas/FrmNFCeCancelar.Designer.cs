@@ -62,7 +62,7 @@ namespace PedidoLojas.Net.Telas
             this.txtMotivo.CampoTela = "1";
             this.txtMotivo.CasasDecimais = ((byte)(0));
             this.txtMotivo.DBCampo = "";
-            this.txtMotivo.Enabled = false;
+            this.txtMotivo.Enabled = true;
             this.txtMotivo.Existe = false;
             this.txtMotivo.ListaPesquisa = "";
             this.txtMotivo.Location = new System.Drawing.Point(12, 27);

@@ -84,9 +84,9 @@ namespace PedidoLojas.Net.Telas
                     // TimeOfDay.ToString() gives "hh:mm:ss". Taking five characters leaves
                     // "14:05", which fits the "__:__" mask.
                     txtContingenciaHora.Text = rsPDVTerminalFilial.Field<DateTime>("NFCeContingenciaData").TimeOfDay.ToString().Substring(0, 5);
-                    // The query maps a null exit date to '', so an empty string here means no exit
-                    // time was stored.
-                    if (rsPDVTerminalFilial.Field<string>("NFCeContingenciaDataSaida") != "")
+                    // No exit time stored reads as '' (null) or as the empty mask Gravar writes, so
+                    // only a date is read as the exit time.
+                    if (Funcoes.IsDate(rsPDVTerminalFilial.Field<string>("NFCeContingenciaDataSaida")))
                         txtContingenciaSaidaHora.Text = rsPDVTerminalFilial.Field<DateTime>("NFCeContingenciaDataSaida").TimeOfDay.ToString().Substring(0, 5);
                     else
                         txtContingenciaSaidaHora.SetaPadrao();
