@@ -2,16 +2,6 @@
 -- screen of this program creates. CREATE OR REPLACE: a routine another screen also calls may come in another file too.
 DELIMITER //
 
--- The status a new order gets: EXEC BuscaCodigoStatusTipo tipo, @byStatus OUTPUT, operador, perfil, controle
--- (Funcoes.BuscaCodigoStatusTipo, FrmImpCupom). The first status (by Ordem) of that StatusPedido.Tipo and Perfil;
--- 0 when there is none. The operator and the order are taken and not used.
-CREATE OR REPLACE PROCEDURE GERAL.BuscaCodigoStatusTipo(IN byTipo INT, OUT byStatus INT, IN byOperador INT, IN byPerfil INT,
-    IN byCtrlMov DOUBLE)
-BEGIN
-    SET byStatus = IFNULL((SELECT CAST(Codigo AS SIGNED) FROM GERAL.StatusPedido WHERE Tipo = byTipo AND Perfil = byPerfil
-                           ORDER BY Ordem, Codigo LIMIT 1), 0);
-END //
-
 -- The prices of a product in a price list, one row per unit: SELECT ListaOrigem, Preco FROM dbo.TabelaListaPreco(lista,
 -- 'yyyy/MM/dd', produto, 0) WHERE UN = 'UN' (FrmPedidoLojasItem). A table-valued function: the data service calls this
 -- procedure, which fills the temporary table of the same name, and the statement reads the table. ListaOrigem is

@@ -98,16 +98,6 @@ BEGIN
     WHERE ItemControle = byControle AND vBase <> 0 ORDER BY TotalItem DESC, Controle LIMIT 1;
 END //
 
--- EXEC CalculaImposto movimento: the sale's ICMS, ST and IPI totals from its items.
-CREATE PROCEDURE IF NOT EXISTS GERAL.CalculaImposto(IN byControle DOUBLE)
-BEGIN
-    UPDATE GERAL.Movimento SET
-        ValorICMS = IFNULL((SELECT SUM(ValorICM) FROM GERAL.MovimentoItem WHERE ItemControle = byControle), 0),
-        ValorICMSSubst = IFNULL((SELECT SUM(ValorICMSSubst) FROM GERAL.MovimentoItem WHERE ItemControle = byControle), 0),
-        ValorIPI = IFNULL((SELECT SUM(ValorIpi) FROM GERAL.MovimentoItem WHERE ItemControle = byControle), 0)
-    WHERE Controle = byControle;
-END //
-
 -- EXEC VendaXCustoGravacao movimento: each item's costs (purchase, average, replacement) from its product in the sale's
 -- branch, for its quantity.
 CREATE PROCEDURE IF NOT EXISTS GERAL.VendaXCustoGravacao(IN byControle DOUBLE)
@@ -142,16 +132,6 @@ BEGIN
         UPDATE GERAL.Movimento SET TipoES = vTipoES, TipoOperacaoCod = byOperacao WHERE Controle = byControle;
         UPDATE GERAL.MovimentoItem SET Tipo = vTipoES WHERE ItemControle = byControle;
     END IF;
-END //
-
--- EXEC SetaNaturezaItem natureza, tributario, categoria, ncm, valor, pauta, ipi, forcli, produto, @Mensagem OUTPUT,
--- @SetaNaturezaItem OUTPUT: the item's CFOP is the sale's one (no tax rule here changes it); no message.
-CREATE PROCEDURE IF NOT EXISTS GERAL.SetaNaturezaItem(IN byNatureza VARCHAR(10), IN byTributario VARCHAR(10), IN byCategoria VARCHAR(50),
-    IN byNCM VARCHAR(20), IN byValorUnitario DOUBLE, IN byPrecoPauta DOUBLE, IN byIPI DOUBLE, IN byForcli INT, IN byProduto INT,
-    INOUT byMensagem VARCHAR(4000), OUT byNaturezaItem VARCHAR(50))
-BEGIN
-    SET byMensagem = '';
-    SET byNaturezaItem = byNatureza;
 END //
 
 DELIMITER ;

@@ -437,6 +437,19 @@ namespace Servico
             }
         }
 
+        // Whether the column is of a text type (CHAR, VARCHAR, TEXT ...).
+        public bool ColunaTexto(string banco, string tabela, string coluna)
+        {
+            using (var cmd = new MySqlCommand("SELECT DATA_TYPE FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = @b AND TABLE_NAME = @t AND COLUMN_NAME = @c", con))
+            {
+                cmd.Parameters.AddWithValue("@b", banco.ToLowerInvariant());
+                cmd.Parameters.AddWithValue("@t", tabela.ToLowerInvariant());
+                cmd.Parameters.AddWithValue("@c", coluna);
+                string tipo = cmd.ExecuteScalar() as string;
+                return tipo != null && (tipo.ToLowerInvariant().Contains("char") || tipo.ToLowerInvariant().Contains("text"));
+            }
+        }
+
         public bool RotinaExiste(string banco, string nome)
         {
             if (rotinas == null)

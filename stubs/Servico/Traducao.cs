@@ -27,7 +27,7 @@ namespace Servico
             var t = new List<Token>(original);
             Nomes(t);
             Limpezas(t);
-            DatasDmy(t);
+            DatasDmy(t, ex);
             Split(t);
             ConvertCast(t);
             Funcoes(t, ex);
@@ -86,22 +86,52 @@ namespace Servico
         }
 
         // A text 'dd/MM/yyyy[ HH:mm[:ss]]' is a date the way SQL Server reads it under the program's Portuguese
-        // (dmy) date format; MariaDB is given it as 'yyyy-MM-dd[ HH:mm:ss]'.
+        // (dmy) date format; MariaDB is given it as 'yyyy-MM-dd[ HH:mm:ss]'. Written into a text column it stays text.
         static readonly System.Text.RegularExpressions.Regex Dmy = new System.Text.RegularExpressions.Regex(
             @"^'(\d{1,2})/(\d{1,2})/(\d{4})(?: (\d{1,2}):(\d{2})(?::(\d{2}))?)?'$");
 
-        static void DatasDmy(List<Token> t)
+        static void DatasDmy(List<Token> t, Executor ex)
         {
             for (int i = 0; i < t.Count; i++)
             {
                 if (t[i].Tipo != TipoToken.Texto) continue;
                 var m = Dmy.Match(t[i].Texto);
-                if (!m.Success) continue;
+                if (!m.Success || ColunaTexto(t, i, ex)) continue;
                 string data = m.Groups[3].Value + "-" + m.Groups[2].Value.PadLeft(2, '0') + "-" + m.Groups[1].Value.PadLeft(2, '0');
                 if (m.Groups[4].Success)
                     data += " " + m.Groups[4].Value.PadLeft(2, '0') + ":" + m.Groups[5].Value + ":" + (m.Groups[6].Success ? m.Groups[6].Value : "00");
                 t[i] = new Token(TipoToken.Texto, "'" + data + "'", t[i].Espaco);
             }
+        }
+
+        // Whether the literal at i is the value an UPDATE's SET or an INSERT's VALUES gives a text column.
+        static bool ColunaTexto(List<Token> t, int i, Executor ex)
+        {
+            int k = t.Count > 2 && t[0].E("UPDATE") ? 1 : t.Count > 2 && t[0].E("INSERT") ? (t[1].E("INTO") ? 2 : 1) : -1;
+            if (k < 0) return false;
+            var nome = new List<string>();
+            for (; k < t.Count && (t[k].Tipo == TipoToken.Palavra && !Chave(t[k]) || t[k].S(".")); k++)
+                if (t[k].Tipo == TipoToken.Palavra) nome.Add(t[k].Texto.Trim('`', '[', ']'));
+            if (nome.Count == 0) return false;
+            string coluna = null;
+            if (t[0].E("UPDATE"))
+            {
+                if (i >= 3 && t[i - 1].S("=") && t[i - 2].Tipo == TipoToken.Palavra && (t[i - 3].E("SET") || t[i - 3].S(",")))
+                    coluna = t[i - 2].Texto.Trim('`', '[', ']');
+            }
+            else if (k < t.Count && t[k].S("("))
+            {
+                int f = Lexico.Fecha(t, k);
+                int v = t.FindIndex(f, x => x.E("VALUES"));
+                if (v < 0 || v + 1 >= t.Count || !t[v + 1].S("(") || i < v || i > Lexico.Fecha(t, v + 1)) return false;
+                var colunas = Lexico.Partes(t, k + 1, f);
+                var valores = Lexico.Partes(t, v + 2, Lexico.Fecha(t, v + 1));
+                int n = valores.FindIndex(x => x.Count == 1 && ReferenceEquals(x[0], t[i]));
+                if (n >= 0 && n < colunas.Count && colunas[n].Count == 1) coluna = colunas[n][0].Texto.Trim('`', '[', ']');
+            }
+            if (coluna == null) return false;
+            string banco = nome.Count > 1 ? nome[0] : ex.Banco, tabela = nome[nome.Count - 1];
+            return ex.ColunaTexto(banco, tabela, coluna) || (nome.Count == 1 && ex.ColunaTexto("geral", tabela, coluna));
         }
 
         // GERAL..Split('a,b', ',') (a table-valued function) becomes a JSON_TABLE with the column Items (also Itens).
