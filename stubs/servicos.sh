@@ -50,7 +50,7 @@ fi
 
 if [ "$novo" = 1 ]; then
     for f in "$RAIZ"/db/*.sql; do
-        if ! mariadb --no-defaults --socket="$SOCKET" -uroot < "$f"; then
+        if ! mariadb --no-defaults --default-character-set=utf8mb4 --socket="$SOCKET" -uroot < "$f"; then
             echo "falhou ao carregar $f; o banco novo é apagado" >&2
             kill "$(cat "$PIDBANCO")"; sleep 3; rm -rf "$BANCO"; exit 1
         fi
