@@ -531,7 +531,7 @@ namespace PedidoLojas.Net
                 fSQL.Clear();
                 fSQL.Add("Fone", sFone.Substring(0, Math.Min(sFone.Length, 100)));
                 Funcoes.glCommander.AtribuirDataOperador(fSQL);
-                Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + " " + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
                 sFone = "";
                 if (pbTabelaOrigem != "FOLHA..Candidato")
                 {
@@ -539,7 +539,7 @@ namespace PedidoLojas.Net
                     fSQL.Clear();
                     fSQL.Add("Fax", sFone.Substring(0, Math.Min(sFone.Length, 100)));
                     Funcoes.glCommander.AtribuirDataOperador(fSQL);
-                    Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + " " + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
+                    Funcoes.ExecuteService("UPDATE " + pbTabelaOrigem + fSQL.Update() + " WHERE Codigo = " + lCodigo, "GERAL", Guid.NewGuid());
                 }
             }
         }

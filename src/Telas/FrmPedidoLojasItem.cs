@@ -91,8 +91,7 @@ namespace PedidoLojas.Net.Telas
 		/// </summary>
 		public long pbControleMov = 0; 
 		/// <summary>
-		/// When above 0, this product is loaded into a new item as soon as the form first
-		/// activates; an edited item shows its stored product.
+		/// When above 0, this product is loaded as soon as the form first activates.
 		/// </summary>
 		public int pbProduto = 0; 
 
@@ -1584,7 +1583,7 @@ namespace PedidoLojas.Net.Telas
 				VerificaSeOperadorPermiteAlterarPreco();
 				MostrarDados();
 
-				if (pbProduto > 0 && pbTipo == "N") CarregaDadosItem();
+				if (pbProduto > 0) CarregaDadosItem();
 
 				//Se for Alteração, busca o Item
 				if (pbTipo == "A")

@@ -5,6 +5,12 @@ namespace PedidoLojas.Net.nfe {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("NFe")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class NFe : global::System.Data.DataSet {
         
         /// <summary>
