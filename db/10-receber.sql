@@ -36,6 +36,17 @@ INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Docume
     Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
     VALUES (90, 'JOAO DO EXTRATO', 'JOAO DO EXTRATO', 0, 2, '111.444.777-35', 'RUA DA PRAIA', '50', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
+-- Customer 91 with a voucher of 80,00 and title 5010 (below): a voucher line of the multi-payment settlement.
+INSERT INTO GERAL.ValeTroco (NumVale, Data, Filial, Forcli, Valor, GeradoPor, FilialRetorno, ValorUtilizado, ControleNotaEmissao, OperadorEmissao, OperadorAlt, DataAlt)
+    VALUES (1000902, '2025-01-05', 1, '91', 80, '0', '0', '0', 0, 1, 1, '2025-01-05');
+INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Documento, Endereco, NumeroEndereco, Bairro, Cidade, CodigoCidade, UF, CodPais,
+    Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
+    VALUES (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '529.982.247-25', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
+    '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
+-- The sale (order 9009, customer 1, on credit) that title 5009 comes from: the statement's "Ir Venda" opens it.
+INSERT INTO GERAL.Movimento (Controle, Filial, Nivel, Pedido, Nota, Forcli, TipoES, TipoOperacaoCod, Data, DataPedido, Natureza, StatusPedido,
+    Representante, FormaPgto, ListadePreco, ValorNota)
+    VALUES (900900, 1, 7, 9009, 0, 1, 0, 0, '2025-01-10', '2025-01-10', '', 0, 1, 5, 1, 100);
 
 -- A card payment type for the multi-payment settlement: linked to the credit-card condition 3, so that the payment
 -- line asks for the card operator (FrmCartaoOperadora).
@@ -55,7 +66,8 @@ CREATE TABLE IF NOT EXISTS CTB0001.`PlanoContas` (
 -- credit: one Titulo (RecPag 0, the sale's number, series, branch, level, customer, instalments, seller) and one
 -- TituloParcelas row of type 10 (DUPLICATA) per instalment, carrier 1 and situation 1.
 --   5001: 4 x 100,00 (the statement's demonstration title); 5002-5007: one per test of tests/ReceberTests.cs;
---   5008: 2 x 100,00 of customer 90 (settled with the voucher).
+--   5008: 2 x 100,00 of customer 90 (settled with the voucher); 5009: 1 x 100,00 of the sale 900900; 5010: 1 x 100,00
+--   of customer 91 (settled by multi-payment with a voucher line).
 INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, ValorTitulo, Filial, Nivel, Forcli, Parcelas, Vendedor, Comissao, OperadorAlt, DataAlt) VALUES
     (900100, 0, '0', 'CR', 5001, '400', 1, 1, 1, '4', '1', '0', 1, '2025-01-10'),
     (900200, 0, '0', 'CR', 5002, '300', 1, 1, 1, '3', '1', '0', 1, '2025-01-10'),
@@ -64,7 +76,9 @@ INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, Valor
     (900500, 0, '0', 'CR', 5005, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
     (900600, 0, '0', 'CR', 5006, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
     (900700, 0, '0', 'CR', 5007, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10'),
-    (900800, 0, '0', 'CR', 5008, '200', 1, 1, 90, '2', '1', '0', 1, '2025-01-10');
+    (900800, 0, '0', 'CR', 5008, '200', 1, 1, 90, '2', '1', '0', 1, '2025-01-10'),
+    (900900, 900900, '0', 'CR', 5009, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10'),
+    (901000, 0, '0', 'CR', 5010, '100', 1, 1, 91, '1', '1', '0', 1, '2025-01-10');
 INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador, Situacao, Tipo, Valor, DataVcto, Data, FilialOrigem, ECF, Terminal, OperadorAlt, DataAlt) VALUES
     (900101, 900100, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900102, 900100, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
@@ -84,7 +98,9 @@ INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador,
     (900602, 900600, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900701, 900700, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900801, 900800, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
-    (900802, 900800, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10');
+    (900802, 900800, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
+    (900901, 900900, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
+    (901001, 901000, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10');
 
 DELIMITER //
 

@@ -482,7 +482,7 @@ namespace PedidoLojas.Net
                 {
                     vVal += fTbl.Field<decimal>("Valor");
 
-                    // somente para o extrato
+                    // somente para o extrato (e a liquidação, pela tabela do item)
                     if (pbCtrlMov == 0)
                     {
                         fSQL.Clear();
@@ -493,7 +493,7 @@ namespace PedidoLojas.Net
                             fSQL.Add("Valor", Funcoes.CDec(txtValorUtilizado.Text) - (vVal - fTbl.Field<decimal>("Valor")));
                         else
                             fSQL.Add("Valor", fTbl.Field<decimal>("Valor"));
-                        Funcoes.ExecuteService("INSERT INTO " + pbFrmExtratoCliente.pbTempVale + fSQL.Insert(false), "GERAL", Guid.NewGuid());
+                        Funcoes.ExecuteService("INSERT INTO " + (pbFrmLiquidacaoItem != null ? pbFrmLiquidacaoItem.fFrmLiquidacao.pbTempVale : pbFrmExtratoCliente.pbTempVale) + fSQL.Insert(false), "GERAL", Guid.NewGuid());
                     }
                     fSQL.Clear();
                     // Formatting and parsing the date again drops the time of day, so DataRetorno
@@ -521,11 +521,13 @@ namespace PedidoLojas.Net
                 }
                 while (!fTbl.EOF);
             }
-            // Hands the amount used back to whichever parent screen is named in pbNomeTela.
+            // Hands the amount used back to whichever parent screen is named in pbNomeTela, or to the settlement whose item opened it.
             if (pbNomeTela == "FinalizarVenda")
                 pbFrmFinalizarVenda.pbValeCredito = Convert.ToDecimal(txtValorUtilizado.Text);
             if (pbNomeTela == "ExtratoCliente")
                 pbFrmExtratoCliente.pbValeCredito = Convert.ToDecimal(txtValorUtilizado.Text);
+            if (pbFrmLiquidacaoItem != null)
+                pbFrmLiquidacaoItem.fFrmLiquidacao.pbValeCredito = Convert.ToDecimal(txtValorUtilizado.Text);
             return true;
         }
 

@@ -255,6 +255,48 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
+        [Fact]
+        public void LiquidacaoMultiplaComLinhaDeValeCredito()
+        {
+            // Customer 91 pays title 5010 (100,00) with a voucher line (type 57: the voucher of 80,00 chosen in
+            // FrmValeCredito) and 20,00 in cash.
+            var f = Extrato(1, "1234", "91");
+            Marcar(f, "5010", "1");
+            Action<FrmLiquidacaoItem> linhas = item =>
+            {
+                Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
+                Campo<TextBoxEx>(item, "txtTipo").Text = "57";
+                Assert.Empty(Conduzir<FrmValeCredito>(() => Chamar(item, "Salvar"), vale =>
+                {
+                    Chamar(vale, "FrmValeCredito_Activated", vale, EventArgs.Empty);
+                    Assert.Equal("80,00", Campo<TextBoxEx>(vale, "txtValorUtilizado").Text);
+                    Campo<Button>(vale, "cmdConfirma").PerformClick();
+                }));
+                Assert.Equal("20,00", Campo<TextBoxEx>(item, "txtValor").Text);
+                Campo<TextBoxEx>(item, "txtTipo").Text = "50";
+                Assert.Empty(Responder(() => Chamar(item, "Salvar")));
+            };
+            Action<FrmLiquidacao> liquidacao = liq =>
+            {
+                Chamar(liq, "FrmLiquidacao_Activated", liq, EventArgs.Empty);
+                Assert.Empty(Conduzir(() => Campo<Button>(liq, "cmdNovo").PerformClick(), linhas));
+                Assert.Equal("100,00", Campo<Label>(liq, "lblTotalPago").Text);
+                Assert.Empty(Responder(() => Campo<Button>(liq, "cmdLiquidar").PerformClick()));
+            };
+            Assert.Empty(Conduzir(() => Campo<Button>(f, "cmdLiquidar").PerformClick(), liquidacao));
+
+            var pago = Ler("SELECT Tipo, Valor, Comentario FROM TituloParcelas WHERE ControleTitulo = 901000 AND Tipo <> 10 ORDER BY Tipo", "CRP0001");
+            Assert.Equal(2, pago.RecordCount);
+            Assert.Equal(50, pago.Field<int>("Tipo"));
+            Assert.Equal(20m, pago.Field<decimal>("Valor"));
+            pago.MoveNext();
+            Assert.Equal(57, pago.Field<int>("Tipo"));
+            Assert.Equal(80m, pago.Field<decimal>("Valor"));
+            Assert.Equal(0m, Aberto(901000, 1));
+            Assert.Equal("1", Ler("SELECT FilialRetorno FROM ValeTroco WHERE NumVale = 1000902", "GERAL").Field<string>("FilialRetorno"));
+            f.Close();
+        }
+
         // ---- job 4: advanced settlement and renegotiation (FrmLiquidar from "Opções")
 
         [Fact]
@@ -373,6 +415,23 @@ namespace PedidoLojas.Net.Tests
             Assert.NotNull(Linha(f, "5008", "2"));
             Assert.Equal(90, f.pbForcliBarra);
             f.Close();
+        }
+
+        [Fact]
+        public void IrVendaAbreOPedidoDoTituloNaVendaRapida()
+        {
+            // "Ir Venda" on title 5009 (from the sale 900900, order 9009): the statement closes and the quick sale opens
+            // on that order, as from the menu.
+            var f = Extrato(1, "1234", "1");
+            if (!(Funcoes.glPrincipal is FrmPrincipal menu) || menu.IsDisposed) Funcoes.glPrincipal = new FrmPrincipal();
+            Grade(f).CurrentCell = Linha(f, "5009", "1").Cells["Titulo"];
+            Assert.Empty(Responder(() => Campo<Button>(f, "cmdMovimento").PerformClick()));
+            Assert.True(f.IsDisposed);
+            FrmVendaRapida venda = Application.OpenForms.OfType<FrmVendaRapida>().Last();
+            Assert.Equal(900900d, venda.pbCtrlMovimento);
+            Assert.Equal("9009", Campo<TextBoxEx>(venda, "txtPedido").Text);
+            Assert.Equal("1", Campo<TextBoxEx>(venda, "txtCliente").Text);
+            venda.Close();
         }
 
         [Fact]

@@ -72,7 +72,7 @@ namespace PedidoLojas.Net.Telas
             this.txtCodigo.CampoTela = "1";
             this.txtCodigo.CasasDecimais = 0;
             this.txtCodigo.DBCampo = "";
-            this.txtCodigo.Existe = true;
+            this.txtCodigo.Existe = false;
             this.txtCodigo.ListaPesquisa = "";
             this.txtCodigo.Location = new System.Drawing.Point(98, 29);
             this.txtCodigo.Mascara = "";

@@ -297,8 +297,10 @@ namespace PedidoLojas.Net.Telas {
                 txtControle.Value, "Titulo", "CRP0001");
 
             if (!fTbl.EOF) {
-                // Variável do form de venda rápida, repasse do controle
+                // Variável do form de venda rápida, repasse do controle; aberto do menu, abre a venda rápida
+                pbVendaRapida = pbVendaRapida ?? new FrmVendaRapida();
                 pbVendaRapida.pbCtrlMovExtratoCliente = fTbl.Field<string>("Controle");
+                if (!pbVendaRapida.Visible) ((FrmPrincipal)Funcoes.glPrincipal).AbrirAjustarFormulario(pbVendaRapida, "Venda Rápida", 0, "");
                 Close();
             }
         }

@@ -17,7 +17,7 @@ namespace PedidoLojas.Net.Telas
     /// </summary>
     public class FrmLiquidacao : Form
     {
-        private FrmExtratoCliente fFrmExtratoCliente = null;
+        internal FrmExtratoCliente fFrmExtratoCliente = null;
         /// <summary>
         /// Session key sent as IDTerminal in every query here. Two open screens with the same value
         /// would read and delete each other's rows.
@@ -32,7 +32,7 @@ namespace PedidoLojas.Net.Telas
         private bool fBoleto = false;
         private DataGridView fGrid = null;
         private string fTempVale = "";
-        private int fValeCredito = 0;
+        private decimal fValeCredito = 0;
         private int fNumValeGerado = 0;
         private string fForcliNome = "";
         private bool fImpComprovante = false;
@@ -71,7 +71,7 @@ namespace PedidoLojas.Net.Telas
         public bool pbBoleto { get { return fBoleto; } set { fBoleto = value; } }
         public DataGridView pbGrid { get { return fGrid; } private set { fGrid = value; } }
         public string pbTempVale { get { return fTempVale; } set { fTempVale = value; } }
-        public int pbValeCredito { get { return fValeCredito; } set { fValeCredito = value; } }
+        public decimal pbValeCredito { get { return fValeCredito; } set { fValeCredito = value; } }
         public int pbNumValeGerado { get { return fNumValeGerado; } set { fNumValeGerado = value; } }
         public string pbForcliNome { get { return fForcliNome; } set { fForcliNome = value; } }
         public bool pbImpComprovante { get { return fImpComprovante; } set { fImpComprovante = value; } }

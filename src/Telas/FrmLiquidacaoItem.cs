@@ -18,7 +18,7 @@ namespace PedidoLojas.Net.Telas
     {
         #region Variaveis e propriedades globais
 
-        FrmLiquidacao fFrmLiquidacao;
+        internal FrmLiquidacao fFrmLiquidacao;
         /// <summary>
         /// Shared recordset. Every OpenService replaces its current result, so a field must be read
         /// before the next query runs on it. See how TipoCartao is saved at 197 before the reopen
@@ -539,7 +539,7 @@ namespace PedidoLojas.Net.Telas
             FrmValeCredito frmValeCredito = new FrmValeCredito()
             {
                 pbCtrlMov = 0,
-                pbForcli = 1,
+                pbForcli = Funcoes.CLng(fFrmLiquidacao.fFrmExtratoCliente.txtForcli.Text),
                 pbValorOperacao = Funcoes.CDec(txtValor.Text),
                 pbFrmLiquidacaoItem = this
             };

@@ -91,7 +91,8 @@ namespace PedidoLojas.Net.Telas
 		/// </summary>
 		public long pbControleMov = 0; 
 		/// <summary>
-		/// When above 0, this product is loaded as soon as the form first activates.
+		/// When above 0, this product is loaded into a new item as soon as the form first
+		/// activates; an edited item shows its stored product.
 		/// </summary>
 		public int pbProduto = 0; 
 
@@ -1583,7 +1584,7 @@ namespace PedidoLojas.Net.Telas
 				VerificaSeOperadorPermiteAlterarPreco();
 				MostrarDados();
 
-				if (pbProduto > 0) CarregaDadosItem();
+				if (pbProduto > 0 && pbTipo == "N") CarregaDadosItem();
 
 				//Se for Alteração, busca o Item
 				if (pbTipo == "A")

@@ -39,7 +39,7 @@ namespace PedidoLojas.Net.Telas
             this.txtOperador.BackColorObrigatorio = System.Drawing.Color.MistyRose;
             this.txtOperador.Base = null;
             this.txtOperador.CampoTela = "1";
-            this.txtOperador.CasasDecimais = ((byte)(4));
+            this.txtOperador.CasasDecimais = ((byte)(0));
             this.txtOperador.DBCampo = "";
             this.txtOperador.Existe = true;
             this.txtOperador.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -263,7 +263,7 @@ namespace PedidoLojas.Net.Telas
 					if (!(fTbl.EOF))
 					{
 						rstNsp.Clear();
-						rstNsp.Add("ValorTitulo", fTbl.Field<int>("Parcelas"));
+						rstNsp.Add("Parcelas", fTbl.Field<int>("Parcelas"));
 						Funcoes.glCommander.AtribuirDataOperador(rstNsp);
 
 						Funcoes.ExecuteService("UPDATE Titulo " + rstNsp.Update(false) + " WHERE Controle = " + fCtrlTitulo.ToString(), "CRP0001", Guid.NewGuid());

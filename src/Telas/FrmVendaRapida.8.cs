@@ -44,7 +44,8 @@ namespace PedidoLojas.Net.Telas
             ucGridCheque.SetOcultarNavegacao();
 
             CarregarVariaveisTela();
-            // An opener may hand over an order to show.
+            // An opener may hand over an order to show (the customer statement's "Ir Venda" hands its Controle).
+            if (pbCtrlMovExtratoCliente != "") pbCtrlMovimento = Funcoes.CDbl(pbCtrlMovExtratoCliente);
             if (pbCtrlMovimento > 0) AtualizarDadosPedido();
             else LimparCampos();
         }
