@@ -41,7 +41,7 @@ INSERT INTO GERAL.ValeTroco (NumVale, Data, Filial, Forcli, Valor, GeradoPor, Fi
     VALUES (1000902, '2025-01-05', 1, '91', 80, '0', '0', '0', 0, 1, 1, '2025-01-05');
 INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Documento, Endereco, NumeroEndereco, Bairro, Cidade, CodigoCidade, UF, CodPais,
     Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
-    VALUES (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '529.982.247-25', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
+    VALUES (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '123.456.789-09', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
 -- The sale (order 9009, customer 1, on credit) that title 5009 comes from: the statement's "Ir Venda" opens it.
 INSERT INTO GERAL.Movimento (Controle, Filial, Nivel, Pedido, Nota, Forcli, TipoES, TipoOperacaoCod, Data, DataPedido, Natureza, StatusPedido,

@@ -1104,6 +1104,8 @@ namespace PedidoLojas.Net.Telas
             // 
             // chart1
             // 
+            // Mono's Chart throws NotImplementedException from BeginInit/EndInit and ChartAreas/Series.Add (and
+            // NullReferenceException from Legends.Add), so those calls are left out; no code fills the chart.
             artChartArea.Name = "ChartArea1";
             artLegend.Name = "Legend1";
             this.chart1.Location = new System.Drawing.Point(295, 13);

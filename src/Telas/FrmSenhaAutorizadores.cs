@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CentralDranolixCS.net;
-using CentralDranolixCS.net;
 using DataTable = System.Data.DataTable;
 
 namespace PedidoLojas.Net.Telas
