@@ -449,3 +449,8 @@ INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo
 INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (27, 'TEXTOS', 'Textos da nota', 'GERAL', 'Textos', 'Textos', '', '', '', '', 'Textos.Nome', 'Textos.Nome', 0);
 INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (27, 72, 1, 1, 'Textos.Codigo', 'Código', 1000, 0);
 INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (27, 73, 2, 0, 'Textos.Nome', 'Nome', 4000, 0);
+-- The saved screens of the screen designer, picked from the menu tile "Telas" (none picked: a new screen).
+INSERT INTO GERAL.ListaPesquisa (Codigo, NomeLista, Titulo, Base, Tabela, `From`, FromSQL, `Where`, whereParam, `Group`, `Order`, PesquisarPor, nDigitosPesquisa) VALUES (28, 'TELA', 'Telas', 'GERAL', 'Tela', 'Tela', '', '', '', '', 'Tela.Nome', 'Tela.Nome', 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (28, 74, 1, 0, 'Tela.Guid', 'Guid', 0, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (28, 75, 2, 0, 'Tela.Nome', 'Nome', 2000, 0);
+INSERT INTO GERAL.ListaPesquisaItem (CodigoLista, Controle, Ordem, Numero, Campo, Descricao, Tamanho, Decimais) VALUES (28, 76, 3, 0, 'Tela.Descricao', 'Descrição', 3000, 0);

@@ -89,9 +89,16 @@ namespace PedidoLojas.Net.Tests
             string guid = Tela(nome).guid;
             Assert.NotEqual("", guid);
 
-            // Edit, undo: the saved description comes back.
-            tela = new frmTela { pbGuid = guid };
-            tela.Show();
+            // Edit, undo (the tile "Telas" opens the screen picked in its list): the saved description comes back.
+            if (!(Funcoes.glPrincipal is FrmPrincipal menu) || menu.IsDisposed) Funcoes.glPrincipal = new FrmPrincipal();
+            Funcoes.glPrincipal_STRING = "Telas";
+            Dialogos.Responder<FrmPesquisa>(() => ((FrmPrincipal)Funcoes.glPrincipal).AbrirTela(), lista =>
+            {
+                DataGridView grade = lista.Controls.Find("dgvLista", true).OfType<DataGridView>().First();
+                grade.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == guid).Selected = true;
+                lista.Retornar();
+            });
+            tela = Application.OpenForms.OfType<frmTela>().Last();
             Assert.Equal(nome, Campo<TextBoxEx>(tela, "txtNome").Text);
             Assert.False(Campo<TextBoxEx>(tela, "txtDescricao").Enabled);
             Tecla(tela, Keys.F5);

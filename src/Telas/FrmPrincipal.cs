@@ -29,7 +29,7 @@ namespace PedidoLojas.Net.Telas
             AdicionarTela("Devolução", Resources.Estoque24, () => new FrmDevolucao());
             AdicionarTela("Boletim de Caixa", Resources.Home, () => new FrmBoletimCaixa());
             AdicionarTela("Configurações", Resources.ConfigUsuario, () => new PedidoLojas.Net.FrmConfig());
-            AdicionarTela("Telas", Resources.Produto, () => new frmTela { pbGuid = "" });
+            AdicionarTela("Telas", Resources.Produto, () => new frmTela { pbGuid = EscolherTela() });
         }
 
         private UcModuloComImagem NovoTile(string byTexto, Bitmap byImagem)
@@ -69,6 +69,9 @@ namespace PedidoLojas.Net.Telas
             fDelegateAnterior = Funcoes.glDelegateFuncao;
             Funcoes.glDelegateFuncao = AbrirTela;
         }
+
+        /// <summary>The saved screen picked in the search list TELA (its Guid) for frmTela to edit; "" (none picked) is a new one.</summary>
+        private static string EscolherTela() => Funcoes.Pesquisar.MontaListaSQL("TELA") ? Funcoes.Pesquisar.pbCodigo ?? "" : "";
 
         /// <summary>Opens the screen of the tile named in glPrincipal_STRING.</summary>
         public void AbrirTela()
