@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using CentralDranolixCS.net;
@@ -11,6 +10,7 @@ using PedidoLojas.Net.Telas;
 using PedidoLojas.Net.UserControls;
 using TextBox.Net;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -20,13 +20,7 @@ namespace PedidoLojas.Net.Tests
     /// </summary>
     public class BoletimTests
     {
-        private const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly int fTerminal = new Random().Next(100000, 999999);
-
-        private static T Campo<T>(object byForm, string byNome) => (T)byForm.GetType().GetField(byNome, Privado).GetValue(byForm);
-
-        private static object Chamar(object byForm, string byMetodo, params object[] byArgs) =>
-            byForm.GetType().GetMethod(byMetodo, Privado).Invoke(byForm, byArgs);
 
         /// <summary>The screen as the tile opens it, activated, set to "Terminal" fTerminal.</summary>
         private FrmBoletimCaixa AbrirBoletim()

@@ -9,6 +9,7 @@ using ExtensionMethods;
 using PedidoLojas.Net.Tabelas;
 using PedidoLojas.Net.Telas;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -16,8 +17,6 @@ namespace PedidoLojas.Net.Tests
     public class ClientesTests
     {
         const BindingFlags Todos = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static T Campo<T>(object byObjeto, string byNome) => (T)byObjeto.GetType().GetField(byNome, Todos).GetValue(byObjeto);
 
         static void Chamar(object byObjeto, Type byTipo, string byMetodo, params object[] byArgs) => byTipo.GetMethod(byMetodo, Todos).Invoke(byObjeto, byArgs);
 
@@ -30,13 +29,6 @@ namespace PedidoLojas.Net.Tests
         {
             DateTime fim = DateTime.Now.AddSeconds(10);
             while (!byCondicao() && DateTime.Now < fim) { Application.DoEvents(); Thread.Sleep(20); }
-        }
-
-        static Recordset Ler(string bySql)
-        {
-            Recordset tbl = new Recordset();
-            tbl.OpenService(bySql, "T", "GERAL");
-            return tbl;
         }
 
         static void Entrar()

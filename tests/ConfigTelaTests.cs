@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CentralDranolixCS.net;
 using ExtensionMethods;
@@ -8,19 +7,14 @@ using PedidoLojas.Net;
 using PedidoLojas.Net.Telas;
 using TextBox.Net;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
     /// <summary>The settings screen (tile "Configurações") and the screen designer (tile "Telas": frmTela, frmTelaCampo).</summary>
     public class ConfigTelaTests
     {
-        private const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
         private const string Chave = "PedidoLojasIniciarVendaCorpoPedido";
-
-        private static T Campo<T>(object byForm, string byNome) => (T)byForm.GetType().GetField(byNome, Privado).GetValue(byForm);
-
-        private static object Chamar(object byForm, string byMetodo, params object[] byArgs) =>
-            byForm.GetType().GetMethod(byMetodo, Privado).Invoke(byForm, byArgs);
 
         private static void Tecla(Form byForm, Keys byTecla) => Chamar(byForm, "OnKeyDown", new KeyEventArgs(byTecla));
 

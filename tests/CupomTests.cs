@@ -10,6 +10,7 @@ using ExtensionMethods;
 using PedidoLojas.Net;
 using PedidoLojas.Net.Telas;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -24,13 +25,6 @@ namespace PedidoLojas.Net.Tests
         private static readonly BindingFlags Todos = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
         private static void Entrar() => Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
-
-        private static Recordset Abrir(string bySql)
-        {
-            Recordset rs = new Recordset();
-            rs.OpenService(bySql, "#temp", "GERAL");
-            return rs;
-        }
 
         /// <summary>A finished sale of a shirt and a pair of socks (59,80), paid in full with the payment condition given.</summary>
         private static double VendaFinalizada(int byCondicaoPgto, int byTipoOperacao = 1)
@@ -141,14 +135,14 @@ namespace PedidoLojas.Net.Tests
         }
 
         private static Recordset Nfce(double byCtrl) =>
-            Abrir("SELECT MovimentoNFE.*, Movimento.Nota, Movimento.StatusPedido, Movimento.DocumentoECF FROM MovimentoNFE INNER JOIN Movimento ON Movimento.Controle = MovimentoNFE.Controle WHERE MovimentoNFE.Controle = " + byCtrl);
+            Ler("SELECT MovimentoNFE.*, Movimento.Nota, Movimento.StatusPedido, Movimento.DocumentoECF FROM MovimentoNFE INNER JOIN Movimento ON Movimento.Controle = MovimentoNFE.Controle WHERE MovimentoNFE.Controle = " + byCtrl);
 
         [Fact]
         public void ListaDePedidosAguardandoCupomFiltraMostraPagamentosEImprime()
         {
             Entrar();
             double ctrl = VendaFinalizada(1);
-            string pedido = Abrir("SELECT Pedido FROM Movimento WHERE Controle = " + ctrl).Field<string>("Pedido");
+            string pedido = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + ctrl).Field<string>("Pedido");
             FrmVendaRapida venda = new FrmVendaRapida();
             FrmImpCupom lista = new FrmImpCupom { pbVendaRapida = venda };
             lista.Show();
@@ -181,13 +175,13 @@ namespace PedidoLojas.Net.Tests
 
             // An operation that prints no coupon (a quote) only takes the status of type 2, with its history.
             double orcamento = VendaFinalizada(1, 2);
-            ((TextBox.Net.TextBoxEx)typeof(FrmImpCupom).GetField("txtPedido", Todos).GetValue(lista)).Text = Abrir("SELECT Pedido FROM Movimento WHERE Controle = " + orcamento).Field<string>("Pedido");
+            ((TextBox.Net.TextBoxEx)typeof(FrmImpCupom).GetField("txtPedido", Todos).GetValue(lista)).Text = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + orcamento).Field<string>("Pedido");
             typeof(FrmImpCupom).GetMethod("FrmImpCupom_KeyDown", Todos).Invoke(lista, new object[] { lista, new KeyEventArgs(Keys.F9) });
             Assert.Equal(1, grade.RowCount);
             Assert.Empty(Usuario(() => typeof(FrmImpCupom).GetMethod("FGrid_KeyDown", Todos).Invoke(lista, new object[] { grade, new KeyEventArgs(Keys.Return) })));
             Assert.True(Nfce(orcamento).EOF);
-            Assert.Equal(Funcoes.BuscaCodigoStatusTipo(2, 0, orcamento), Abrir("SELECT StatusPedido FROM Movimento WHERE Controle = " + orcamento).Field<int>("StatusPedido"));
-            Assert.False(Abrir("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + orcamento).EOF);
+            Assert.Equal(Funcoes.BuscaCodigoStatusTipo(2, 0, orcamento), Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + orcamento).Field<int>("StatusPedido"));
+            Assert.False(Ler("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + orcamento).EOF);
             lista.Close();
             venda.Dispose();
         }
@@ -201,7 +195,7 @@ namespace PedidoLojas.Net.Tests
             DateTime antes = DateTime.Now;
             Assert.Empty(Usuario(() => venda.ImprimirCupom(ctrl, 1, new Label())));
 
-            Recordset tef = Abrir("SELECT TEFTransacao.Valor, TEFTransacao.NomeModalidade FROM TEFTransacao INNER JOIN MovimentoCondicaoPgto ON MovimentoCondicaoPgto.Controle = TEFTransacao.ControleOrigem WHERE MovimentoCondicaoPgto.ItemControle = " + ctrl);
+            Recordset tef = Ler("SELECT TEFTransacao.Valor, TEFTransacao.NomeModalidade FROM TEFTransacao INNER JOIN MovimentoCondicaoPgto ON MovimentoCondicaoPgto.Controle = TEFTransacao.ControleOrigem WHERE MovimentoCondicaoPgto.ItemControle = " + ctrl);
             Assert.Equal(1, tef.RecordCount);
             Assert.Equal(59.80m, tef.Field<decimal>("Valor"));
             Assert.Equal("CREDITO A VISTA", tef.Field<string>("NomeModalidade"));
@@ -210,7 +204,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(44, nfce.Field<string>("Chave").Length);
             Assert.Equal("529.982.247-25", nfce.Field<string>("DocumentoECF"));
             Assert.Equal(Funcoes.BuscaCodigoStatusTipo(2, 0, ctrl), nfce.Field<int>("StatusPedido"));
-            Assert.False(Abrir("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + ctrl).EOF);
+            Assert.False(Ler("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + ctrl).EOF);
             Assert.NotNull(Impresso(antes, "VIA DO CLIENTE"));
             string danfe = Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000"));
             Assert.NotNull(danfe);
@@ -267,7 +261,7 @@ namespace PedidoLojas.Net.Tests
             Recordset nfce = Nfce(ctrl);
             Assert.Equal("CLIENTE DESISTIU DA COMPRA", nfce.Field<string>("MotivoCancelar"));
             Assert.Contains(nfce.Field<int>("StatusCancelar"), new[] { 1, 3 });
-            Recordset tef = Abrir("SELECT TEFTransacao.NSUCancelamento FROM TEFTransacao INNER JOIN MovimentoCondicaoPgto ON MovimentoCondicaoPgto.Controle = TEFTransacao.ControleOrigem WHERE MovimentoCondicaoPgto.ItemControle = " + ctrl + " ORDER BY TEFTransacao.Controle");
+            Recordset tef = Ler("SELECT TEFTransacao.NSUCancelamento FROM TEFTransacao INNER JOIN MovimentoCondicaoPgto ON MovimentoCondicaoPgto.Controle = TEFTransacao.ControleOrigem WHERE MovimentoCondicaoPgto.ItemControle = " + ctrl + " ORDER BY TEFTransacao.Controle");
             Assert.Equal(2, tef.RecordCount);
             Assert.NotEqual("", tef.Field<string>("NSUCancelamento"));
 
@@ -296,7 +290,7 @@ namespace PedidoLojas.Net.Tests
                     ((TextBox.Net.TextBoxEx)typeof(FrmNFCeContingencia).GetField("txtContingenciaJustificativa", Todos).GetValue(f)).Text = "SEM INTERNET NA LOJA";
                     ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
                 });
-                Recordset terminal = Abrir("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
+                Recordset terminal = Ler("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
                 Assert.Equal(9, terminal.Field<int>("NFCeTipoEmissao"));
                 Assert.Equal("SEM INTERNET NA LOJA", terminal.Field<string>("NFCeContingenciaJustificativa"));
 
@@ -315,7 +309,7 @@ namespace PedidoLojas.Net.Tests
                 // Leaving contingency: the fiscal service then authorises it.
                 Assert.Empty(Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
                     f => ((Button)typeof(FrmNFCeContingencia).GetField("cmdSairContingencia", Todos).GetValue(f)).PerformClick()));
-                Assert.Equal(1, Abrir("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
+                Assert.Equal(1, Ler("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
                 for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("Status") != 3; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));
             }

@@ -7,6 +7,7 @@ using ExtensionMethods;
 using PedidoLojas.Net.Telas;
 using TextBox.Net;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -19,16 +20,8 @@ namespace PedidoLojas.Net.Tests
     {
         const BindingFlags Priv = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T Campo<T>(object byObjeto, string byNome) => (T)byObjeto.GetType().GetField(byNome, Priv).GetValue(byObjeto);
         static void Evento(object byObjeto, string byNome) => byObjeto.GetType().GetMethod(byNome, Priv).Invoke(byObjeto, new object[] { byObjeto, EventArgs.Empty });
         static void Metodo(object byObjeto, string byNome) => byObjeto.GetType().GetMethod(byNome, Priv).Invoke(byObjeto, null);
-
-        static Recordset Abrir(string bySql, string byBase = "GERAL")
-        {
-            Recordset rs = new Recordset();
-            rs.OpenService(bySql, "#temp", byBase);
-            return rs;
-        }
 
         static long Inserir(string byTabela, Recordset byCampos, string byBase)
         {
@@ -207,19 +200,19 @@ namespace PedidoLojas.Net.Tests
             var textos = Dialogos.Responder(() => Evento(tela, "CmdGerar_Click"));
             Assert.StartsWith("Devolução gerada no valor de R$ 49,90 !", Assert.Single(textos));
 
-            Recordset mov = Abrir("SELECT * FROM Movimento WHERE Origem = 9 AND ControleOrigem = " + venda.ctrl);
+            Recordset mov = Ler("SELECT * FROM Movimento WHERE Origem = 9 AND ControleOrigem = " + venda.ctrl);
             Assert.Equal(1, mov.RecordCount);
             Assert.Equal(("1202", 0, 1, 1, venda.pedido, 6, 49.90m), (mov.Field<string>("Natureza"), mov.Field<int>("TipoES"), mov.Field<int>("Filial"), mov.Field<int>("Forcli"),
                 mov.Field<int>("Pedido"), mov.Field<int>("FormaPgto"), mov.Field<decimal>("ValorNota")));
             string ctrl = mov.Field<string>("Controle");
-            Recordset item = Abrir("SELECT MovimentoItem.*, MovimentoItemVinculo.ControleDoItemOrigem FROM MovimentoItem"
+            Recordset item = Ler("SELECT MovimentoItem.*, MovimentoItemVinculo.ControleDoItemOrigem FROM MovimentoItem"
                 + " INNER JOIN MovimentoItemVinculo ON MovimentoItem.Controle = MovimentoItemVinculo.ControleDoItem WHERE ItemControle = " + ctrl);
             Assert.Equal(1, item.RecordCount);
             Assert.Equal((1, 1m, 49.90m, 49.90m, "1202", 4, venda.itens[0]), (item.Field<int>("Produto"), item.Field<decimal>("QuantidadeCaixa"), item.Field<decimal>("ValorUnitario"),
                 item.Field<decimal>("TotalItem"), item.Field<string>("NaturezaItem"), item.Field<int>("Tipo"), item.Field<long>("ControleDoItemOrigem")));
-            Recordset pgto = Abrir("SELECT CondicaoPgto, Valor FROM MovimentoCondicaoPgto WHERE ItemControle = " + ctrl);
+            Recordset pgto = Ler("SELECT CondicaoPgto, Valor FROM MovimentoCondicaoPgto WHERE ItemControle = " + ctrl);
             Assert.Equal(("6", 49.90m), (pgto.Field<string>("CondicaoPgto"), pgto.Field<decimal>("Valor")));
-            Recordset vale = Abrir("SELECT * FROM ValeTroco WHERE ControleNotaEmissao = " + ctrl);
+            Recordset vale = Ler("SELECT * FROM ValeTroco WHERE ControleNotaEmissao = " + ctrl);
             Assert.Equal((49.90m, "1", 0), (vale.Field<decimal>("Valor"), vale.Field<string>("Forcli"), vale.Field<int>("GeradoPor")));
             Assert.Contains("Vale Crédito nº " + vale.Field<string>("NumVale"), textos[0]);
 
@@ -241,16 +234,16 @@ namespace PedidoLojas.Net.Tests
             // A quantity above the sold one (as typed in the line) stops the whole return.
             Funcoes.ExecuteService("UPDATE " + fTemp + " SET QtdeDev = 4", "TEMPORARIO");
             Assert.Equal(new[] { "Quantidade de devolução não pode ser maior que a vendida !" }, Dialogos.Responder(() => Evento(tela, "CmdGerar_Click")));
-            Assert.Equal(0, Abrir("SELECT COUNT(*) AS N FROM Movimento WHERE Origem = 9 AND ControleOrigem = " + vendaA.ctrl).Field<int>("N"));
+            Assert.Equal(0, Ler("SELECT COUNT(*) AS N FROM Movimento WHERE Origem = 9 AND ControleOrigem = " + vendaA.ctrl).Field<int>("N"));
 
             // A sale on instalments is returned under its own condition, with no credit voucher.
             Evento(tela, "CmdDesmarca_Click");
             Assert.Empty(DevolverProduto(tela, "3", "2"));
             Assert.Single(Dialogos.Responder(() => Evento(tela, "CmdGerar_Click")));
-            Recordset mov = Abrir("SELECT Controle, FormaPgto FROM Movimento WHERE Origem = 9 AND ControleOrigem = " + vendaA.ctrl);
+            Recordset mov = Ler("SELECT Controle, FormaPgto FROM Movimento WHERE Origem = 9 AND ControleOrigem = " + vendaA.ctrl);
             Assert.Equal(5, mov.Field<int>("FormaPgto"));
-            Assert.Equal("5", Abrir("SELECT CondicaoPgto FROM MovimentoCondicaoPgto WHERE ItemControle = " + mov.Field<string>("Controle")).Field<string>("CondicaoPgto"));
-            Assert.True(Abrir("SELECT NumVale FROM ValeTroco WHERE ControleNotaEmissao = " + mov.Field<string>("Controle")).EOF);
+            Assert.Equal("5", Ler("SELECT CondicaoPgto FROM MovimentoCondicaoPgto WHERE ItemControle = " + mov.Field<string>("Controle")).Field<string>("CondicaoPgto"));
+            Assert.True(Ler("SELECT NumVale FROM ValeTroco WHERE ControleNotaEmissao = " + mov.Field<string>("Controle")).EOF);
 
             // One of three is left of sale A: more than that is refused.
             Assert.Equal(new[] { "Quantidade informada é maior que a quantidade da relação !" }, DevolverProduto(tela, "3", "2"));

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CentralDranolixCS.net;
+using ExtensionMethods;
 
 // The program keeps its session in static globals (Funcoes), so tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -44,6 +46,44 @@ namespace PedidoLojas.Net.Tests
             try { byAcao(); }
             finally { timer.Stop(); timer.Dispose(); }
             return textos;
+        }
+    }
+    /// <summary>The program's private members and its data, as the tests reach them (imported with using static).</summary>
+    static class Teste
+    {
+        const BindingFlags Todos = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+
+        /// <summary>A field of the object, declared by its class or a base class.</summary>
+        public static T Campo<T>(object byObjeto, string byNome)
+        {
+            for (Type t = byObjeto.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(byNome, Todos);
+                if (f != null) return (T)f.GetValue(byObjeto);
+            }
+            throw new MissingFieldException(byNome);
+        }
+
+        /// <summary>A method of the object (its class or a base class) taking as many arguments as byArgs; the method's own
+        /// exception comes through unwrapped.</summary>
+        public static object Chamar(object byObjeto, string byMetodo, params object[] byArgs)
+        {
+            for (Type t = byObjeto.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(Todos).FirstOrDefault(x => x.Name == byMetodo && x.GetParameters().Length == byArgs.Length);
+                if (m == null) continue;
+                try { return m.Invoke(byObjeto, byArgs); }
+                catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+            }
+            throw new MissingMethodException(byMetodo);
+        }
+
+        /// <summary>The rows of a query, through the program's own data service client.</summary>
+        public static Recordset Ler(string bySql, string byBase = "GERAL")
+        {
+            Recordset rs = new Recordset();
+            rs.OpenService(bySql, "#temp", byBase);
+            return rs;
         }
     }
 }

@@ -7,6 +7,7 @@ using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net.Telas;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -22,19 +23,6 @@ namespace PedidoLojas.Net.Tests
         const string OfertaVale = "Cliente possui Vale Crédito disponível. Deseja utilizar ?";
 
         static readonly BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
-
-        static object Chamar(object byObj, string byMetodo, params object[] byArgs) =>
-            byObj.GetType().GetMethod(byMetodo, Privado).Invoke(byObj, byArgs);
-
-        static T Campo<T>(object byObj, string byNome)
-        {
-            for (Type t = byObj.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(byNome, Privado);
-                if (f != null) return (T)f.GetValue(byObj);
-            }
-            throw new MissingFieldException(byNome);
-        }
 
         static void Ativar(Form byForm)
         {
@@ -101,13 +89,6 @@ namespace PedidoLojas.Net.Tests
 
         static void Nenhuma(List<string> byMensagens) => Assert.True(byMensagens.Count == 0, string.Join(Environment.NewLine, byMensagens));
 
-        static Recordset Abrir(string bySql, string byBase = "GERAL")
-        {
-            Recordset r = new Recordset();
-            r.OpenService(bySql, "#temp", byBase);
-            return r;
-        }
-
         static void Entrar(string byOperador = "1", string bySenha = "1234")
         {
             Assert.Empty(Dialogos.Responder(() => Assert.True(FrmLogin.Entrar(byOperador, bySenha))));
@@ -154,7 +135,7 @@ namespace PedidoLojas.Net.Tests
             {
                 Recordset it = new Recordset();
                 it.Add("Produto", produto);
-                it.Add("Descricao", Abrir("SELECT Nome FROM Produto WHERE Codigo = " + produto).Field<string>("Nome"), false);
+                it.Add("Descricao", Ler("SELECT Nome FROM Produto WHERE Codigo = " + produto).Field<string>("Nome"), false);
                 it.Add("FilialRetira", 1);
                 it.Add("UN", "UN", false);
                 it.Add("Quantidade", 1m);
@@ -203,7 +184,7 @@ namespace PedidoLojas.Net.Tests
         }
 
         static Recordset Pagamentos(double byCtrl) =>
-            Abrir("SELECT CondicaoPgto, Valor, Troco, CodigoCartao, ValorDesconto, ValorAcrescimo FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(byCtrl) + " ORDER BY Controle");
+            Ler("SELECT CondicaoPgto, Valor, Troco, CodigoCartao, ValorDesconto, ValorAcrescimo FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(byCtrl) + " ORDER BY Controle");
 
         // ---- job 1: payment forms, cash received and change
 
@@ -289,13 +270,13 @@ namespace PedidoLojas.Net.Tests
             List<string> msgs = Rodar(() => Chamar(f, "Finalizar"), d => { });
             Nenhuma(msgs);
             Assert.True(venda.pbFinalizou);
-            Recordset parc = Abrir("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl));
+            Recordset parc = Ler("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl));
             Assert.Equal(1, parc.RecordCount);
             Assert.Equal(1, parc.Field<int>("Parcela"));
             Assert.Equal(179.80, parc.Field<double>("Valor"), 2);
             Assert.Equal(12, parc.Field<int>("TipoContas"));
             Assert.Equal(DateTime.Today.AddDays(30), parc.Field<DateTime>("DataVcto").Date);
-            Recordset tit = Abrir("SELECT TituloParcelas.Valor, TituloParcelas.Tipo, TituloParcelas.CodigoOperadoraCartao, TituloParcelas.DataVcto FROM Titulo"
+            Recordset tit = Ler("SELECT TituloParcelas.Valor, TituloParcelas.Tipo, TituloParcelas.CodigoOperadoraCartao, TituloParcelas.DataVcto FROM Titulo"
                 + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl), "CRP0001");
             Assert.Equal(1, tit.RecordCount);
             Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
@@ -322,7 +303,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(new[] { 59.94m, 59.93m, 59.93m }, valores);
             Assert.True(venda.pbFinalizou);
 
-            Recordset parc = Abrir("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
+            Recordset parc = Ler("SELECT Parcela, Valor, DataVcto, TipoContas FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
             Assert.Equal(3, parc.RecordCount);
             for (int i = 1; i <= 3; i++, parc.MoveNext())
             {
@@ -330,13 +311,13 @@ namespace PedidoLojas.Net.Tests
                 Assert.Equal(10, parc.Field<int>("TipoContas"));
                 Assert.Equal(DateTime.Today.AddDays(30 * i), parc.Field<DateTime>("DataVcto").Date);
             }
-            Recordset tit = Abrir("SELECT Titulo.Forcli, Titulo.ValorTitulo, TituloParcelas.Parcela, TituloParcelas.Valor, TituloParcelas.Tipo FROM Titulo"
+            Recordset tit = Ler("SELECT Titulo.Forcli, Titulo.ValorTitulo, TituloParcelas.Parcela, TituloParcelas.Valor, TituloParcelas.Tipo FROM Titulo"
                 + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY TituloParcelas.Parcela", "CRP0001");
             Assert.Equal(3, tit.RecordCount);
             Assert.Equal(1, tit.Field<int>("Forcli"));
             Assert.Equal(179.80, tit.Field<double>("ValorTitulo"), 2);
             Assert.Equal(59.94, tit.Field<double>("Valor"), 2);
-            Recordset mov = Abrir("SELECT FormaPgto, Parcelas, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
+            Recordset mov = Ler("SELECT FormaPgto, Parcelas, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
             Assert.Equal(5, mov.Field<int>("FormaPgto"));
             Assert.Equal(3, mov.Field<int>("Parcelas"));
             Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
@@ -360,12 +341,12 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("35,96", entrada);
             Assert.Equal("7,19", juro);
             Assert.True(venda.pbFinalizou);
-            Recordset parc = Abrir("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY TipoContas, Parcela");
+            Recordset parc = Ler("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY TipoContas, Parcela");
             Assert.Equal(new[] { "1:1:35,96", "2:1:7,19", "10:1:75,51", "10:2:75,52" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
-            Recordset mov = Abrir("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
+            Recordset mov = Ler("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
             Assert.Equal(7.19, mov.Field<double>("ValorJuroFinanceiro"), 2);
             Assert.Equal(186.99, mov.Field<double>("ValorNota"), 2);
-            Assert.Equal(7.19, Abrir("SELECT SUM(ValorAcrescimoRateio) AS Rateio FROM MovimentoItem WHERE ItemControle = " + N(ctrl)).Field<double>("Rateio"), 2);
+            Assert.Equal(7.19, Ler("SELECT SUM(ValorAcrescimoRateio) AS Rateio FROM MovimentoItem WHERE ItemControle = " + N(ctrl)).Field<double>("Rateio"), 2);
             // Opened again, the sale shows its total with the interest once, covered by its forms.
             f = AbrirCheckout(ctrl, out venda);
             Assert.Equal("186,99", Caixa(f, "txtTotalVenda").Text);
@@ -373,7 +354,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("0,00", Caixa(f, "txtTroco").Text);
             // Removing the interest brings the sale back to its products, its forms to be redone.
             Chamar(f, "CmdAjustaJuro_Click", f, EventArgs.Empty);
-            mov = Abrir("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
+            mov = Ler("SELECT ValorNota, ValorJuroFinanceiro, ValorAcrescimo FROM Movimento WHERE Controle = " + N(ctrl));
             Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
             Assert.Equal(0.0, mov.Field<double>("ValorJuroFinanceiro"), 2);
             Assert.Equal("179,80", Caixa(f, "txtTotalVenda").Text);
@@ -393,7 +374,7 @@ namespace PedidoLojas.Net.Tests
             }));
             Assert.Equal("190,59", aParcelar);
             Assert.True(venda.pbFinalizou);
-            parc = Abrir("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " AND TipoContas = 10 ORDER BY Parcela");
+            parc = Ler("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " AND TipoContas = 10 ORDER BY Parcela");
             Assert.Equal(new[] { "10:1:63,53", "10:2:63,53", "10:3:63,53" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
         }
 
@@ -451,7 +432,7 @@ namespace PedidoLojas.Net.Tests
                 Chamar(d, "CmdLiberar_Click", d, EventArgs.Empty);
             }));
             Assert.True(venda.pbFinalizou);
-            Recordset mov = Abrir("SELECT PercDesconto, ValorDesconto, ValorFrete, PercFrete, ValorOutros, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
+            Recordset mov = Ler("SELECT PercDesconto, ValorDesconto, ValorFrete, PercFrete, ValorOutros, ValorNota FROM Movimento WHERE Controle = " + N(ctrl));
             Assert.Equal(17.98, mov.Field<double>("ValorDesconto"), 2);
             Assert.Equal(8.09, mov.Field<double>("ValorFrete"), 2);
             Assert.Equal(2.0, mov.Field<double>("ValorOutros"), 2);
@@ -463,7 +444,7 @@ namespace PedidoLojas.Net.Tests
         /// <summary>An open credit voucher of customer 1 (as a return leaves it), numbered in branch 1's range.</summary>
         static int CriarVale(decimal byValor)
         {
-            int num = Math.Max(1000000, Abrir("SELECT ISNULL(MAX(NumVale), 0) AS N FROM ValeTroco WHERE NumVale BETWEEN 1000001 AND 1999999").Field<int>("N")) + 1;
+            int num = Math.Max(1000000, Ler("SELECT ISNULL(MAX(NumVale), 0) AS N FROM ValeTroco WHERE NumVale BETWEEN 1000001 AND 1999999").Field<int>("N")) + 1;
             Recordset v = new Recordset();
             v.Add("Data", DateTime.Today.AddDays(-1));
             v.Add("Filial", 1);
@@ -508,13 +489,13 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(1, pg.RecordCount);
             Assert.Equal("6", pg.Field<string>("CondicaoPgto"));
             Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
-            Recordset usado = Abrir("SELECT ValorUtilizado, ControleNotaRetorno, FilialRetorno FROM ValeTroco WHERE NumVale = " + vale);
+            Recordset usado = Ler("SELECT ValorUtilizado, ControleNotaRetorno, FilialRetorno FROM ValeTroco WHERE NumVale = " + vale);
             Assert.Equal(179.80, usado.Field<double>("ValorUtilizado"), 2);
             Assert.Equal(ctrl, usado.Field<double>("ControleNotaRetorno"));
-            Recordset gerado = Abrir("SELECT Valor, Forcli, GeradoPor FROM ValeTroco WHERE ControleNotaEmissao = " + N(ctrl));
+            Recordset gerado = Ler("SELECT Valor, Forcli, GeradoPor FROM ValeTroco WHERE ControleNotaEmissao = " + N(ctrl));
             Assert.Equal(20.20, gerado.Field<double>("Valor"), 2);
             Assert.Equal("1", gerado.Field<string>("Forcli"));
-            Assert.Equal(179.80, Abrir("SELECT ValorVale FROM Movimento WHERE Controle = " + N(ctrl)).Field<double>("ValorVale"), 2);
+            Assert.Equal(179.80, Ler("SELECT ValorVale FROM Movimento WHERE Controle = " + N(ctrl)).Field<double>("ValorVale"), 2);
 
             Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
             Assert.True(venda.pbFinalizou);
@@ -547,7 +528,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(linha, c.txtConsultaCMC7.Text);
 
             Nenhuma(Rodar(() => Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty)));
-            Recordset ch = Abrir("SELECT Nivel, Banco, Agencia, Cheque, Conta, Valor, Documento, NomeEmitente FROM Cheques WHERE ControleExterno = " + N(ctrl));
+            Recordset ch = Ler("SELECT Nivel, Banco, Agencia, Cheque, Conta, Valor, Documento, NomeEmitente FROM Cheques WHERE ControleExterno = " + N(ctrl));
             Assert.Equal(1, ch.RecordCount);
             Assert.Equal(1234, ch.Field<int>("Agencia"));
             Assert.Equal(numero, ch.Field<long>("Cheque"));
@@ -564,7 +545,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("179,80", c.txtValorTotal.Text);
             g.CurrentCell = g.Rows[0].Cells["Parcela"];
             Assert.Equal(new[] { "Deseja excluir o Cheque selecionado ?" }, Rodar(() => Chamar(c, "FGrid_KeyDown", g, new KeyEventArgs(Keys.Delete)), null, t => DialogResult.Yes));
-            Assert.Equal(0, Abrir("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
+            Assert.Equal(0, Ler("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
         }
         // ---- job 7: the quick sale's finalise
 
@@ -588,7 +569,7 @@ namespace PedidoLojas.Net.Tests
                 Nenhuma(Adicionar(f, "1", "200,00"));
                 Chamar(f, "Finalizar");
             }));
-            Recordset mov = Abrir("SELECT PedidoFinalizado, VolumeQtd FROM Movimento WHERE Controle = " + N(ctrl));
+            Recordset mov = Ler("SELECT PedidoFinalizado, VolumeQtd FROM Movimento WHERE Controle = " + N(ctrl));
             Assert.Equal(1, mov.Field<int>("PedidoFinalizado"));
             Assert.Equal(2.0, mov.Field<double>("VolumeQtd"), 2);
             Assert.Equal(20.20, Pagamentos(ctrl).Field<double>("Troco"), 2);
@@ -616,7 +597,7 @@ namespace PedidoLojas.Net.Tests
             Nenhuma(Adicionar(f, "5", "179,80"));
             Assert.Equal(new[] { "Obrigatório informar CLIENTE para VENDA A PRAZO" }, Rodar(() => Chamar(f, "Finalizar")));
             Assert.False(venda.pbFinalizou);
-            Assert.Equal(0, Abrir("SELECT Controle FROM NotaSaidaParcela WHERE Controle = " + N(ctrl)).RecordCount);
+            Assert.Equal(0, Ler("SELECT Controle FROM NotaSaidaParcela WHERE Controle = " + N(ctrl)).RecordCount);
         }
         [Fact]
         public void PixDepositoGuardaDataEBancoDoPagamento()
@@ -624,7 +605,7 @@ namespace PedidoLojas.Net.Tests
             Entrar();
             double ctrl = CriarVenda();
             AbrirCheckout(ctrl, out _);
-            double linha = Abrir("SELECT Controle FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(ctrl)).Field<double>("Controle");
+            double linha = Ler("SELECT Controle FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(ctrl)).Field<double>("Controle");
 
             FrmDadosPIXDep p = new FrmDadosPIXDep { pbCtrl = linha, pbCtrlMov = ctrl };
             Chamar(p, "FrmDadosPIXDep_Load", p, EventArgs.Empty);
@@ -635,7 +616,7 @@ namespace PedidoLojas.Net.Tests
 
             Campo<PedidoLojas.Net.UserControls.ucData>(p, "ucData").SetData(DateTime.Today.ToString("dd/MM/yyyy"));
             Nenhuma(Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
-            Recordset pg = Abrir("SELECT DataPgto, PortadorPgto FROM MovimentoCondicaoPgto WHERE Controle = " + N(linha));
+            Recordset pg = Ler("SELECT DataPgto, PortadorPgto FROM MovimentoCondicaoPgto WHERE Controle = " + N(linha));
             Assert.Equal(DateTime.Today, pg.Field<DateTime>("DataPgto").Date);
             Assert.Equal("1", pg.Field<string>("PortadorPgto"));
         }

@@ -10,6 +10,7 @@ using PedidoLojas.Net.Telas;
 using PedidoLojas.Net.UserControls;
 using TextBox.Net;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -23,17 +24,8 @@ namespace PedidoLojas.Net.Tests
     {
         const BindingFlags Todos = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T Campo<T>(object o, string nome) => (T)o.GetType().GetField(nome, Todos).GetValue(o);
-
         static void Chamar(object o, string metodo) =>
             o.GetType().GetMethod(metodo, Todos).Invoke(o, new object[] { o, EventArgs.Empty });
-
-        static Recordset Ler(string sql)
-        {
-            Recordset r = new Recordset();
-            r.OpenService(sql, "Tabela", "GERAL");
-            return r;
-        }
 
         static void Sim(Action acao, string byPergunta = "Confirma dados?") =>
             Assert.Equal(new[] { byPergunta }, Dialogos.Responder(acao, DialogResult.Yes));

@@ -8,6 +8,7 @@ using ExtensionMethods;
 using PedidoLojas.Net.Telas;
 using TextBox.Net;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -18,24 +19,6 @@ namespace PedidoLojas.Net.Tests
     public class ReceberTests
     {
         // ---- helpers: private members, the statement screen, dialogs
-
-        static object Membro(object o, string nome)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var c = t.GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (c != null) return c.GetValue(o);
-            }
-            throw new MissingMemberException(nome);
-        }
-
-        static object Chamar(object o, string metodo, params object[] args)
-        {
-            try { return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args); }
-            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
-        }
-
-        static T Campo<T>(object o, string nome) => (T)Membro(o, nome);
 
         /// <summary>The statement as the menu tile opens it (Load, then the first Activated), queried for the customer.</summary>
         static FrmExtratoCliente Extrato(int byOperador, string bySenha, string byCliente)
@@ -63,13 +46,6 @@ namespace PedidoLojas.Net.Tests
 
         /// <summary>Open balance of an instalment, as the program sums it.</summary>
         static decimal Aberto(double byCtrlTitulo, int byParcela) => Funcoes.ValorTituloEmAberto((decimal)byCtrlTitulo, byParcela);
-
-        static Recordset Ler(string bySql, string byBase)
-        {
-            var rs = new Recordset();
-            rs.OpenService(bySql, "#temp", byBase);
-            return rs;
-        }
 
         /// <summary>
         /// Runs byAcao answering what it opens: message boxes get byResposta (OK for the barcode warnings, whose

@@ -4,6 +4,7 @@ using CentralDranolixCS.net;
 using ExtensionMethods;
 using PedidoLojas.Net;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -18,31 +19,24 @@ namespace PedidoLojas.Net.Tests
             if (Funcoes.glServico == null) Funcoes.glServico = new CompumateServico.ServicoClient("BasicHttpBinding_IServico");
         }
 
-        private static Recordset Abrir(string bySql, string byBase = "GERAL")
-        {
-            Recordset rs = new Recordset();
-            rs.OpenService(bySql, "#temp", byBase);
-            return rs;
-        }
-
         [Fact]
         public void VariaveisIfCursorERetornaId()
         {
             // DECLARE / SELECT @v = ... returns only the final SELECT; no row keeps the value.
-            Recordset rs = Abrir("DECLARE @Nome VARCHAR(100) DECLARE @X VARCHAR(10) = 'antes' SELECT @Nome = Nome FROM Operador WHERE Codigo = 1 " +
+            Recordset rs = Ler("DECLARE @Nome VARCHAR(100) DECLARE @X VARCHAR(10) = 'antes' SELECT @Nome = Nome FROM Operador WHERE Codigo = 1 " +
                 "SELECT @X = Nome FROM Operador WHERE Codigo = -1 SELECT @Nome AS Nome, @X AS X");
             Assert.Equal("ADMINISTRADOR", rs.Field<string>("Nome"));
             Assert.Equal("antes", rs.Field<string>("X"));
 
-            rs = Abrir("SELECT Codigo FROM Operador WHERE Codigo = 99 IF @@ROWCOUNT = 0 BEGIN SELECT 'nao achou' AS R END ELSE BEGIN SELECT 'achou' AS R END");
+            rs = Ler("SELECT Codigo FROM Operador WHERE Codigo = 99 IF @@ROWCOUNT = 0 BEGIN SELECT 'nao achou' AS R END ELSE BEGIN SELECT 'achou' AS R END");
             Assert.Equal("nao achou", rs.Field<string>("R"));
 
-            rs = Abrir("DECLARE @Msg VARCHAR(MAX) = '' DECLARE @Chave VARCHAR(100) DECLARE c CURSOR LOCAL FOR SELECT Chave FROM ConfigRelatorio WHERE Chave LIKE 'BoletimCaixaECF%' ORDER BY Chave " +
+            rs = Ler("DECLARE @Msg VARCHAR(MAX) = '' DECLARE @Chave VARCHAR(100) DECLARE c CURSOR LOCAL FOR SELECT Chave FROM ConfigRelatorio WHERE Chave LIKE 'BoletimCaixaECF%' ORDER BY Chave " +
                 "OPEN c FETCH NEXT FROM c INTO @Chave WHILE(@@FETCH_STATUS = 0) BEGIN SET @Msg = @Msg + @Chave + ';' FETCH NEXT FROM c INTO @Chave END CLOSE c DEALLOCATE c SELECT @Msg AS Msg");
             Assert.Equal("BoletimCaixaECF0;BoletimCaixaECFObrigatorio;", rs.Field<string>("Msg"));
 
-            double primeiro = Abrir("DECLARE @Controle FLOAT EXEC GERAL..RetornaId @Controle OUTPUT SELECT @Controle AS Controle").Field<double>("Controle");
-            double segundo = Abrir("DECLARE @Controle FLOAT EXEC RetornaId @Controle OUTPUT SELECT @Controle AS Controle", "CRP0001").Field<double>("Controle");
+            double primeiro = Ler("DECLARE @Controle FLOAT EXEC GERAL..RetornaId @Controle OUTPUT SELECT @Controle AS Controle").Field<double>("Controle");
+            double segundo = Ler("DECLARE @Controle FLOAT EXEC RetornaId @Controle OUTPUT SELECT @Controle AS Controle", "CRP0001").Field<double>("Controle");
             Assert.True(segundo > primeiro);
         }
 
@@ -58,9 +52,9 @@ namespace PedidoLojas.Net.Tests
             long controle = Funcoes.ExecuteServiceID("INSERT INTO Telefone " + rs.Insert().Replace("'@Controle'", "@Controle"), "GERAL");
 
             Assert.True(controle > 0);
-            Assert.Equal("999990000", Abrir("SELECT Fone FROM Telefone WHERE Controle = " + controle).Field<string>("Fone"));
+            Assert.Equal("999990000", Ler("SELECT Fone FROM Telefone WHERE Controle = " + controle).Field<string>("Fone"));
             Assert.True(Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Controle = " + controle + "', 1", "GERAL"));
-            Assert.True(Abrir("SELECT Fone FROM Telefone WHERE Controle = " + controle).EOF);
+            Assert.True(Ler("SELECT Fone FROM Telefone WHERE Controle = " + controle).EOF);
         }
 
         [Fact]
@@ -69,11 +63,11 @@ namespace PedidoLojas.Net.Tests
             Recordset rs = new Recordset();
             long total = 0;
             rs.OpenServicePAGE("SELECT Codigo, NomeLista FROM* ListaPesquisa WHERE Codigo > 0 ORDER BY Codigo", "#temp", "GERAL", 2, 5, ref total);
-            long todas = Abrir("SELECT COUNT(*) AS N FROM ListaPesquisa WHERE Codigo > 0").Field<long>("N");
+            long todas = Ler("SELECT COUNT(*) AS N FROM ListaPesquisa WHERE Codigo > 0").Field<long>("N");
 
             Assert.Equal(todas, total);
             Assert.Equal(5, rs.RecordCount);
-            Assert.Equal(Abrir("SELECT Codigo FROM ListaPesquisa WHERE Codigo > 0 ORDER BY Codigo LIMIT 5, 1").Field<int>("Codigo"), rs.Field<int>("Codigo"));
+            Assert.Equal(Ler("SELECT Codigo FROM ListaPesquisa WHERE Codigo > 0 ORDER BY Codigo LIMIT 5, 1").Field<int>("Codigo"), rs.Field<int>("Codigo"));
         }
 
         [Fact]

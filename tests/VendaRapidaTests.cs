@@ -9,6 +9,7 @@ using ExtensionMethods;
 using PedidoLojas.Net;
 using PedidoLojas.Net.Telas;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -20,26 +21,6 @@ namespace PedidoLojas.Net.Tests
     public class VendaRapidaTests
     {
         // ---- helpers: private members, modal forms, the screen as the tile opens it
-
-        private static object Chamar(object byObjeto, string byMetodo, params object[] byArgs)
-        {
-            for (Type t = byObjeto.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(byMetodo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (m != null) return m.Invoke(byObjeto, byArgs);
-            }
-            throw new MissingMethodException(byMetodo);
-        }
-
-        private static T Campo<T>(object byObjeto, string byCampo)
-        {
-            for (Type t = byObjeto.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(byCampo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(byObjeto);
-            }
-            throw new MissingFieldException(byCampo);
-        }
 
         /// <summary>Runs byAcao on the form of type T once it is shown (a modal form opened by the code under test).</summary>
         private static void AoAbrir<T>(Action<T> byAcao) where T : Form
@@ -66,13 +47,6 @@ namespace PedidoLojas.Net.Tests
                 Campo<TextBox.Net.TextBoxEx>(s, "txtSenha").Text = bySenha;
                 Chamar(s, "CmdLiberar_Click", s, EventArgs.Empty);
             });
-        }
-
-        private static Recordset Ler(string bySql)
-        {
-            Recordset r = new Recordset();
-            r.OpenService(bySql, "#temp", "GERAL");
-            return r;
         }
 
         /// <summary>The quick sale as the menu opens it, its first activation done (the product list loaded).</summary>
