@@ -70,33 +70,24 @@ BEGIN
     END IF;
 END //
 
--- EXEC RatearAcrescimo movimento: the sale's surcharge (Movimento.ValorAcrescimo) spread over its items by their
--- totals (MovimentoItem.ValorAcrescimoRateio); the cents left by rounding go to the largest item.
+-- EXEC RatearAcrescimo / RatearDesconto movimento: the sale's surcharge and discount (Movimento.ValorAcrescimo,
+-- ValorDesconto) spread over its items by their totals (MovimentoItem.ValorAcrescimoRateio, ValorDescontoRateio); the
+-- cents left by rounding go to the largest item. Either name spreads both, from the sale's values as they stand.
 CREATE PROCEDURE IF NOT EXISTS GERAL.RatearAcrescimo(IN byControle DOUBLE)
 BEGIN
-    DECLARE vValor DECIMAL(18,4);
+    DECLARE vAcrescimo DECIMAL(18,4);
+    DECLARE vDesconto DECIMAL(18,4);
     DECLARE vBase DECIMAL(18,4);
-    SET vValor = IFNULL((SELECT ValorAcrescimo FROM GERAL.Movimento WHERE Controle = byControle), 0);
+    SELECT IFNULL(MAX(ValorAcrescimo), 0), IFNULL(MAX(ValorDesconto), 0) INTO vAcrescimo, vDesconto FROM GERAL.Movimento WHERE Controle = byControle;
     SET vBase = IFNULL((SELECT SUM(TotalItem) FROM GERAL.MovimentoItem WHERE ItemControle = byControle), 0);
-    UPDATE GERAL.MovimentoItem SET ValorAcrescimoRateio = IF(vBase = 0, 0, ROUND(vValor * TotalItem / vBase, 2)) WHERE ItemControle = byControle;
-    UPDATE GERAL.MovimentoItem SET ValorAcrescimoRateio = ValorAcrescimoRateio + vValor
-        - (SELECT s FROM (SELECT IFNULL(SUM(ValorAcrescimoRateio), 0) AS s FROM GERAL.MovimentoItem WHERE ItemControle = byControle) AS x)
+    UPDATE GERAL.MovimentoItem SET ValorAcrescimoRateio = IF(vBase = 0, 0, ROUND(vAcrescimo * TotalItem / vBase, 2)),
+        ValorDescontoRateio = IF(vBase = 0, 0, ROUND(vDesconto * TotalItem / vBase, 2)) WHERE ItemControle = byControle;
+    UPDATE GERAL.MovimentoItem SET
+        ValorAcrescimoRateio = ValorAcrescimoRateio + vAcrescimo - (SELECT s FROM (SELECT IFNULL(SUM(ValorAcrescimoRateio), 0) AS s FROM GERAL.MovimentoItem WHERE ItemControle = byControle) AS x),
+        ValorDescontoRateio = ValorDescontoRateio + vDesconto - (SELECT s FROM (SELECT IFNULL(SUM(ValorDescontoRateio), 0) AS s FROM GERAL.MovimentoItem WHERE ItemControle = byControle) AS y)
     WHERE ItemControle = byControle AND vBase <> 0 ORDER BY TotalItem DESC, Controle LIMIT 1;
 END //
-
--- EXEC RatearDesconto movimento: the sale's discount (Movimento.ValorDesconto) spread the same way
--- (MovimentoItem.ValorDescontoRateio).
-CREATE PROCEDURE IF NOT EXISTS GERAL.RatearDesconto(IN byControle DOUBLE)
-BEGIN
-    DECLARE vValor DECIMAL(18,4);
-    DECLARE vBase DECIMAL(18,4);
-    SET vValor = IFNULL((SELECT ValorDesconto FROM GERAL.Movimento WHERE Controle = byControle), 0);
-    SET vBase = IFNULL((SELECT SUM(TotalItem) FROM GERAL.MovimentoItem WHERE ItemControle = byControle), 0);
-    UPDATE GERAL.MovimentoItem SET ValorDescontoRateio = IF(vBase = 0, 0, ROUND(vValor * TotalItem / vBase, 2)) WHERE ItemControle = byControle;
-    UPDATE GERAL.MovimentoItem SET ValorDescontoRateio = ValorDescontoRateio + vValor
-        - (SELECT s FROM (SELECT IFNULL(SUM(ValorDescontoRateio), 0) AS s FROM GERAL.MovimentoItem WHERE ItemControle = byControle) AS x)
-    WHERE ItemControle = byControle AND vBase <> 0 ORDER BY TotalItem DESC, Controle LIMIT 1;
-END //
+CREATE PROCEDURE IF NOT EXISTS GERAL.RatearDesconto(IN byControle DOUBLE) CALL GERAL.RatearAcrescimo(byControle) //
 
 -- EXEC VendaXCustoGravacao movimento: each item's costs (purchase, average, replacement) from its product in the sale's
 -- branch, for its quantity.
