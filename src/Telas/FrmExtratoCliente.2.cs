@@ -209,17 +209,61 @@ namespace PedidoLojas.Net.Telas
 			else
 				xDocumento = "PGTO BOLETO " + byCodigoBoleto;
 
-			xTbl.OpenService("SELECT ControleParcela, Parcela, Titulo FROM MovtoBancoTitulos WHERE Codigo = " + 1.ToString(), "MovtoBancoTitulos", "GERAL");
+			xTbl.OpenService("SELECT ControleParcela, Parcela, Titulo FROM MovtoBancoTitulos WHERE Codigo = " + byCodigoBoleto, "MovtoBancoTitulos", "GERAL");
 			if (!xTbl.EOF)
 			{
+				// Each title of the slip is written off as the statement settles an instalment (payment, its late
+				// interest apart), in the share of the slip's principal its open value is.
+				decimal xPrincipal = fTbl.Field<decimal>("Valor") - fTbl.Field<decimal>("Acrescimo") - fTbl.Field<decimal>("ValorAbatimento");
 				while (!xTbl.EOF)
 				{
+					xSql.OpenService("SELECT ControleTitulo, Parcela, DataVcto, Portador, Situacao FROM TituloParcelas WHERE Controle = " + xTbl.Field<string>("ControleParcela"), "TituloParcelas", "CRP0001");
+					decimal xAberto = Funcoes.ValorTituloEmAberto(xSql.Field<decimal>("ControleTitulo"), xSql.Field<int>("Parcela"));
+					decimal xPago = xAberto, xJuro = 0, xDescontoParcela = 0;
+					if (xValorPago < xPrincipal)
+						xPago = Math.Round(xAberto * xValorPago / xPrincipal, 2);
+					else if (xAcrecimosPago > 0)
+						xJuro = Math.Round(xAberto * xPercJuros, 2);
 					if (Funcoes.glGERALConfig.NaoConsiderarComoDescontoLiquidacaoBoletoParcial == "1")
 					{
+						// A partial payment is no discount (the rest stays open); only the discount announced above is.
+						if (xValorPago >= xPrincipal && xValorPago < fTbl.Field<decimal>("Valor") - fTbl.Field<decimal>("Acrescimo"))
+						{
+							xDescontoParcela = Math.Max(Math.Round(xAberto * xPercJuros, 2), 0);
+							xPago = xAberto - xDescontoParcela;
+							xJuro = 0;
+						}
 					}
+					else
+						xDescontoParcela = xAberto - xPago;
+
+					void GravarParcela(int byTipoConta, decimal byValor)
+					{
+						xRc.Clear();
+						xRc.Add("ControleTitulo", xSql.Field<string>("ControleTitulo"), true);
+						xRc.Add("Parcela", xSql.Field<int>("Parcela"));
+						xRc.Add("Tipo", byTipoConta);
+						xRc.Add("Valor", byValor);
+						xRc.Add("DataVcto", xSql.Field<DateTime>("DataVcto"));
+						xRc.Add("Data", Funcoes.CDate(byDataPgto));
+						if (byDataContabil != "") xRc.Add("DataContabil", Funcoes.CDate(byDataContabil));
+						xRc.Add("Portador", byPortador > 0 ? byPortador : xSql.Field<int>("Portador"));
+						xRc.Add("Situacao", xSql.Field<int>("Situacao"));
+						xRc.Add("FilialOrigem", fFilialPadrao);
+						xRc.Add("Comentario", xMensagem, false);
+						xRc.Add("ECF", Funcoes.glTermECF);
+						xRc.Add("Terminal", Funcoes.glTerminalCodigo);
+						Funcoes.glCommander.AtribuirDataOperador(xRc);
+						xRc.Add("Controle", "@Controle", true);
+						Funcoes.ExecuteServiceID("INSERT INTO TituloParcelas " + xRc.Insert(true), "CRP0001", Guid.NewGuid());
+					}
+					GravarParcela(byTipo > 0 ? byTipo : 55, xPago + xJuro);
+					if (xJuro > 0) GravarParcela(byTipoJuros > 0 ? byTipoJuros : 65, xJuro);
+					if (xDescontoParcela > 0) GravarParcela(byTipoDesconto > 0 ? byTipoDesconto : 60, xDescontoParcela);
 
 					xTbl.MoveNext();
 				}
+				return true;
 			}
 
 			return false;
