@@ -281,22 +281,25 @@ namespace PedidoLojas.Net.Tests
             var f = Extrato(1, "1234", "1");
             Assert.True(Campo<Button>(f, "cmdOpcoes").Visible);
 
-            // Advanced settlement of 5004 1/3 with the suggested payment type 55.
+            // Advanced settlement of 5004 1/3, with 10,00 of interest, with the suggested payment type 55.
             Marcar(f, "5004", "1");
+            Assert.Empty(Responder(() => Chamar(f, "CmdRatearJuro_Click", f, EventArgs.Empty), DialogResult.OK, "10"));
             Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
             {
                 Chamar(liq, "FrmLiquidar_Activated", liq, EventArgs.Empty);
                 Assert.Equal("55", Campo<TextBoxEx>(liq, "txtTipo").Text);
-                Assert.Equal("100,00", Campo<TextBoxEx>(liq, "txtValorSelecionado").Text);
+                Assert.Equal("110,00", Campo<TextBoxEx>(liq, "txtValorSelecionado").Text);
                 Campo<Button>(liq, "cmdConfirma").PerformClick();
             }));
             Assert.Equal(0m, Aberto(900400, 1));
-            Assert.Equal(100m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<decimal>("Valor"));
+            Assert.Equal(110m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<decimal>("Valor"));
+            Assert.Equal(10m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 65", "CRP0001").Field<decimal>("Valor"));
             Assert.Null(Linha(f, "5004", "1"));
 
-            // Renegotiation of 5004 2/3 and 3/3 (200,00) into 2 instalments from 15/01/2027.
+            // Renegotiation of 5004 2/3 and 3/3 (200,00 and 50,00 of interest) into 2 instalments from 15/01/2027.
             Marcar(f, "5004", "2");
             Marcar(f, "5004", "3");
+            Assert.Empty(Responder(() => Chamar(f, "CmdRatearJuro_Click", f, EventArgs.Empty), DialogResult.OK, "50"));
             List<string> msgs = null;
             Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
             {
@@ -326,8 +329,10 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(100m, baixa.Field<decimal>("Valor"));
             var nova = Ler("SELECT Controle, Parcelas, Serie FROM Titulo WHERE Controle = " + baixa.Field<double>("ControleOrigemParcela").ToString(System.Globalization.CultureInfo.InvariantCulture), "CRP0001");
             Assert.Equal("2", nova.Field<string>("Parcelas"));
-            var parcelas = Ler("SELECT Parcela, Tipo, Valor, Situacao, Portador, DataVcto FROM TituloParcelas WHERE ControleTitulo = " + nova.Field<double>("Controle").ToString(System.Globalization.CultureInfo.InvariantCulture) + " ORDER BY Parcela", "CRP0001");
+            var parcelas = Ler("SELECT Parcela, Tipo, Valor, Situacao, Portador, DataVcto FROM TituloParcelas WHERE Tipo = 14 AND ControleTitulo = " + nova.Field<double>("Controle").ToString(System.Globalization.CultureInfo.InvariantCulture) + " ORDER BY Parcela", "CRP0001");
             Assert.Equal(2, parcelas.RecordCount);
+            // The new title owes the renegotiated debt once: 200,00 in instalments and the 50,00 of interest.
+            Assert.Equal(250m, Aberto(nova.Field<double>("Controle"), 1) + Aberto(nova.Field<double>("Controle"), 2));
             Assert.Equal(14, parcelas.Field<int>("Tipo"));
             Assert.Equal(100m, parcelas.Field<decimal>("Valor"));
             Assert.Equal(1, parcelas.Field<int>("Situacao"));
@@ -459,6 +464,9 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(3, mb.Field<int>("Situacao"));
             Assert.Equal(100m, mb.Field<decimal>("ValorPago"));
             Assert.StartsWith("TITULO LIQUIDADO SEM ARQUIVO DE RETORNO", mb.Field<string>("Mensagem"));
+            // The slip's title 5006/1 is paid (type 55) and its balance is down to nothing.
+            Assert.Equal(100m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900600 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<decimal>("Valor"));
+            Assert.Equal(0m, Aberto(900600, 1));
             Assert.Equal(0, Grade(f).Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Controle"].Value.ToString() == "7001"));
             f.Close();
         }

@@ -375,7 +375,8 @@ namespace PedidoLojas.Net.Telas
                 pbForcli = (int)xForcli,
                 pbRecPag = cmbRecPag.SelectedIndex,
                 pbContabil = fContabilidade,
-                pbValorSelecao = fTbl.Field<decimal>("APagar"),
+                // Without the interest: a renegotiation writes pbValorJuro as a row of its own.
+                pbValorSelecao = fTbl.Field<decimal>("APagar") - fTbl.Field<decimal>("Juro"),
                 pbValorJuro = fTbl.Field<decimal>("Juro"),
                 pbComJuro = fTbl.Field<decimal>("Juro") > 0 ? 1 : 0,
                 pbValorDesconto = 0,
