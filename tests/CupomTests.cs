@@ -116,7 +116,7 @@ namespace PedidoLojas.Net.Tests
         }
 
         /// <summary>The text of the PDF file that CUPS (cups-pdf) made of a print started after byDesde and containing byTexto.</summary>
-        private static string Impresso(DateTime byDesde, string byTexto)
+        internal static string Impresso(DateTime byDesde, string byTexto)
         {
             string pasta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             for (int i = 0; i < 100; i++)

@@ -301,6 +301,7 @@ namespace PedidoLojas.Net.Tests
             Marcar(f, "5004", "3");
             Assert.Empty(Responder(() => Chamar(f, "CmdRatearJuro_Click", f, EventArgs.Empty), DialogResult.OK, "50"));
             List<string> msgs = null;
+            DateTime antes = DateTime.Now;
             Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
             {
                 Chamar(liq, "FrmLiquidar_Activated", liq, EventArgs.Empty);
@@ -318,10 +319,13 @@ namespace PedidoLojas.Net.Tests
                     Conduzir<FrmSenha>(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), senha => senha.Close()));
                 Assert.Equal(0, Ler("SELECT COUNT(*) AS N FROM Titulo WHERE Forcli = 1 AND Serie IN ('REN', 'REP') AND ValorTitulo = '200.00'", "CRP0001").Field<int>("N"));
                 Campo<TextBoxEx>(liq, "txtParcelas").Text = "2";
-                msgs = Responder(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), DialogResult.No);
+                msgs = Responder(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), DialogResult.Yes);
             }));
             Assert.Equal("Deseja imprimir o Termo de Reconhecimento de Divida ?", msgs[0]);
             Assert.StartsWith("Renegociação gerada com sucesso.", msgs[1]);
+            // The printed term names the company as the payee.
+            string termo = System.Text.RegularExpressions.Regex.Replace(CupomTests.Impresso(antes, "TERMO DE RECONHECIMENTO DE DIVIDA") ?? "", @"\s+", " ");
+            Assert.Contains("O pagamento deve ser efetuado na LOJA MODELO COMERCIO LTDA.", termo);
 
             Assert.Equal(0m, Aberto(900400, 2));
             Assert.Equal(0m, Aberto(900400, 3));

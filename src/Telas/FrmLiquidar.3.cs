@@ -51,7 +51,7 @@ namespace PedidoLojas.Net.Telas
                     byTexto = byTexto + " Em caso de inadimplência vencerão as demais em uma única parcela, com multa de clausula penal de " + valorMulta + " % sob o valor da divida.";
             }
 
-            byTexto = byTexto + " O pagamento deve ser efetuado na " + rst.Field<string>("RazaoSocial") + ".";
+            byTexto = byTexto + " O pagamento deve ser efetuado na " + Funcoes.glTblEmp.Field<string>("RazaoSocial") + ".";
 
             //Monta o final do termo de reconhecimento de divida
             string byFim = "";
