@@ -43,7 +43,7 @@ INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Docume
     Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
     VALUES (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '123.456.789-09', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
--- The sale (order 9009, customer 1, on credit) that title 5009 comes from: the statement's "Ir Venda" opens it.
+-- The sale (order 9009, customer 1, on credit) that title 9009 comes from: the statement's "Ir Venda" opens it.
 INSERT INTO GERAL.Movimento (Controle, Filial, Nivel, Pedido, Nota, Forcli, TipoES, TipoOperacaoCod, Data, DataPedido, Natureza, StatusPedido,
     Representante, FormaPgto, ListadePreco, ValorNota)
     VALUES (900900, 1, 7, 9009, 0, 1, 0, 0, '2025-01-10', '2025-01-10', '', 0, 1, 5, 1, 100);
@@ -66,7 +66,8 @@ CREATE TABLE IF NOT EXISTS CTB0001.`PlanoContas` (
 -- credit: one Titulo (RecPag 0, the sale's number, series, branch, level, customer, instalments, seller) and one
 -- TituloParcelas row of type 10 (DUPLICATA) per instalment, carrier 1 and situation 1.
 --   5001: 4 x 100,00 (the statement's demonstration title); 5002-5007: one per test of tests/ReceberTests.cs;
---   5008: 2 x 100,00 of customer 90 (settled with the voucher); 5009: 1 x 100,00 of the sale 900900; 5010: 1 x 100,00
+--   5008: 2 x 100,00 of customer 90 (settled with the voucher); 9009: 1 x 100,00 of the sale 900900 (as the quick sale's
+--   checkout writes it: series P, the order's number, the sale's level 7); 5010: 1 x 100,00
 --   of customer 91 (settled by multi-payment with a voucher line).
 INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, ValorTitulo, Filial, Nivel, Forcli, Parcelas, Vendedor, Comissao, OperadorAlt, DataAlt) VALUES
     (900100, 0, '0', 'CR', 5001, '400', 1, 1, 1, '4', '1', '0', 1, '2025-01-10'),
@@ -77,7 +78,7 @@ INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, Valor
     (900600, 0, '0', 'CR', 5006, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
     (900700, 0, '0', 'CR', 5007, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10'),
     (900800, 0, '0', 'CR', 5008, '200', 1, 1, 90, '2', '1', '0', 1, '2025-01-10'),
-    (900900, 900900, '0', 'CR', 5009, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10'),
+    (900900, 900900, '0', 'P', 9009, '100', 1, 7, 1, '1', '1', '0', 1, '2025-01-10'),
     (901000, 0, '0', 'CR', 5010, '100', 1, 1, 91, '1', '1', '0', 1, '2025-01-10');
 INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador, Situacao, Tipo, Valor, DataVcto, Data, FilialOrigem, ECF, Terminal, OperadorAlt, DataAlt) VALUES
     (900101, 900100, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),

@@ -396,11 +396,11 @@ namespace PedidoLojas.Net.Tests
         [Fact]
         public void IrVendaAbreOPedidoDoTituloNaVendaRapida()
         {
-            // "Ir Venda" on title 5009 (from the sale 900900, order 9009): the statement closes and the quick sale opens
+            // "Ir Venda" on title 9009 (from the sale 900900, order 9009): the statement closes and the quick sale opens
             // on that order, as from the menu.
             var f = Extrato(1, "1234", "1");
             if (!(Funcoes.glPrincipal is FrmPrincipal menu) || menu.IsDisposed) Funcoes.glPrincipal = new FrmPrincipal();
-            Grade(f).CurrentCell = Linha(f, "5009", "1").Cells["Titulo"];
+            Grade(f).CurrentCell = Linha(f, "9009", "1").Cells["Titulo"];
             Assert.Empty(Responder(() => Campo<Button>(f, "cmdMovimento").PerformClick()));
             Assert.True(f.IsDisposed);
             FrmVendaRapida venda = Application.OpenForms.OfType<FrmVendaRapida>().Last();
