@@ -244,10 +244,12 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("149,70", pedido.txTotalProduto.Text);
             pedido.Close();
 
+            // Viewing the order writes nothing: a total the items alone don't give (a freight of 10,00) stays.
+            Assert.True(Funcoes.ExecuteService("UPDATE Movimento SET ValorNota = 159.7 WHERE Controle = " + controle, "GERAL", Guid.NewGuid()));
             FrmPedidoLojas reaberto = new FrmPedidoLojas { pbTipo = "", pbControle = controle };
             Mostrar(reaberto);
-            Assert.Equal("149,70", reaberto.txtValorNota.Text);
-            Assert.Equal(149.7m, Ler("SELECT ValorNota FROM Movimento WHERE Controle = " + controle).Field<decimal>("ValorNota"));
+            Assert.Equal("159,70", reaberto.txtValorNota.Text);
+            Assert.Equal(159.7m, Ler("SELECT ValorNota FROM Movimento WHERE Controle = " + controle).Field<decimal>("ValorNota"));
             reaberto.Close();
         }
 

@@ -200,7 +200,7 @@ namespace PedidoLojas.Net.Telas
         /// Items belong to the order through ItemControle. The INNER JOIN hides any item whose
         /// product row is missing.
         /// </summary>
-        public void AtualizarGrid()
+        public void AtualizarGrid(bool byGravarTotais = true)
         {
             var consultaItem = "SELECT MovimentoItem.Controle, Produto, Descricao, Referencia, UN, Quantidade, ValorUnitario, PercDesconto, ValorDesconto, TotalItem, FilialRetira, Encomendar";
             consultaItem = consultaItem + " FROM MovimentoItem";
@@ -213,17 +213,17 @@ namespace PedidoLojas.Net.Telas
 
             ucGridLista.SetUsarAguarde();
             ucGridLista.SetAtualizarGrid(consultaItem, "MovimentoItem", "GERAL", 0x3B9AC9FF, " ORDER BY Item");
-            AtualizarTotais();
+            AtualizarTotais(byGravarTotais);
         }
 
         /// <summary>
         /// The order's totals from its items, kept as the quick sale keeps them: written on the order
-        /// (ValorProdutos, ValorNota, which the order list shows) and shown in the header's total boxes.
+        /// (ValorProdutos, ValorNota, which the order list shows) when its items change, and shown in the header's total boxes.
         /// </summary>
-        private void AtualizarTotais()
+        private void AtualizarTotais(bool byGravar)
         {
             string soma = "(SELECT ISNULL(SUM(TotalItem), 0) FROM MovimentoItem WHERE ItemControle = " + pbControle + ")";
-            Funcoes.ExecuteService("UPDATE Movimento SET ValorProdutos = " + soma + ", ValorNota = " + soma + " WHERE Controle = " + pbControle, "GERAL", Guid.NewGuid());
+            if (byGravar) Funcoes.ExecuteService("UPDATE Movimento SET ValorProdutos = " + soma + ", ValorNota = " + soma + " WHERE Controle = " + pbControle, "GERAL", Guid.NewGuid());
 
             Recordset Tabela = new Recordset();
             Tabela.OpenService("SELECT ValorProdutos, ValorDevolucao, ValorDesconto, ValorNota, ValorICMS FROM Movimento WHERE Controle = " + pbControle, "Movimento", "GERAL");
@@ -317,7 +317,7 @@ namespace PedidoLojas.Net.Telas
             {
                 pbTipo = "N",
                 pbControleMov = pbControle,
-                DelegateComando = new FrmPedidoLojasItem.Comando(AtualizarGrid)
+                DelegateComando = () => AtualizarGrid()
             };
 
             novoItem.ShowDialog();
@@ -384,7 +384,8 @@ namespace PedidoLojas.Net.Telas
                 txtNomeListaPreco.Text = TblCadastro.Field<string>("ListaPrecoNome");
             }
 
-            AtualizarGrid();
+            // Loading the order only reads its totals.
+            AtualizarGrid(false);
         }
 
         private void CarregaComboTipoOperacao()
