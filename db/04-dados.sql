@@ -9,6 +9,9 @@ INSERT INTO GERAL.Operador (Codigo, Nome, Senha, Inativo, Permitir, Super, Geren
 INSERT INTO GERAL.OperadorFilial (CodOperador, Filial) VALUES (2, 1);
 -- Authorisation 1 (a remote request FrmSenha can send through FrmSenhaAutorizadores): operator 1 may grant it.
 INSERT INTO GERAL.OperadorAutorizacao (Operador, CodigoAutorizacao, NomeAutorizacao, Valor, Inativo) VALUES (1, 1, 'LIBERAR VENDA', 1, 0);
+-- Authorisation 22 (FrmLiquidacao: a settlement discount above the operator's limit; FrmLoteSerieSaida: an item
+-- without its lot): operator 1 may grant it, on the spot or remotely (README).
+INSERT INTO GERAL.OperadorAutorizacao (Operador, CodigoAutorizacao, NomeAutorizacao, Valor, Inativo) VALUES (1, 22, 'LIBERAR DESCONTO / ITEM SEM LOTE', 1, 0);
 INSERT INTO GERAL.OperadorFilial (CodOperador, Filial) VALUES (1, 1);
 
 -- The company and its branch 1.
