@@ -216,7 +216,7 @@ namespace PedidoLojas.Net.Telas
             // 
             // txtDescricao
             // 
-            this.txtDescricao.Aver = "NOME";
+            this.txtDescricao.Aver = "DESCRIÇÃO";
             this.txtDescricao.BackColor = System.Drawing.Color.MistyRose;
             this.txtDescricao.BackColorFocus = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.txtDescricao.BackColorNormal = System.Drawing.SystemColors.Window;
