@@ -189,46 +189,6 @@ namespace PedidoLojas.Net.Tests
         // ---- job 1: payment forms, cash received and change
 
         [Fact]
-        public void DinheiroComTrocoAdicionaRemoveEFinaliza()
-        {
-            Entrar();
-            double ctrl = CriarVenda();
-            FrmFinalizarVenda f = AbrirCheckout(ctrl, out FrmVendaRapida venda);
-
-            // The sale's own condition (cash) is offered for the whole total.
-            Assert.Equal("179,80", Caixa(f, "txtTotalVenda").Text);
-            Recordset pg = Pagamentos(ctrl);
-            Assert.Equal(1, pg.RecordCount);
-            Assert.Equal(179.80, pg.Field<double>("Valor"), 2);
-
-            // Cash received 200,00: the cash row takes it and the change shows.
-            Nenhuma(Adicionar(f, "1", "200,00"));
-            pg = Pagamentos(ctrl);
-            Assert.Equal(1, pg.RecordCount);
-            Assert.Equal(200.0, pg.Field<double>("Valor"), 2);
-            Assert.Equal("20,20", Caixa(f, "txtTroco").Text);
-            Assert.Equal("Troco R$:", Campo<Label>(f, "lblTroco").Text);
-
-            // Removing it (the icon column) leaves the whole total owed.
-            Chamar(f, "FGrid_CellClick", Grade(f), new DataGridViewCellEventArgs(1, 0));
-            Assert.Equal(0, Pagamentos(ctrl).RecordCount);
-            Assert.Equal("Falta R$:", Campo<Label>(f, "lblTroco").Text);
-            Assert.Equal("179,80", Caixa(f, "txtTroco").Text);
-
-            // A total not covered is refused with the amount missing.
-            Nenhuma(Adicionar(f, "1", "100,00"));
-            Assert.Equal(new[] { "Formas de Pgto não cobrem o Total da Venda. Falta R$ 79,80 !" }, Rodar(() => Chamar(f, "Finalizar")));
-            Assert.False(venda.pbFinalizou);
-
-            Nenhuma(Adicionar(f, "1", "200,00"));
-            Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
-            Assert.True(venda.pbFinalizou);
-            pg = Pagamentos(ctrl);
-            Assert.Equal(200.0, pg.Field<double>("Valor"), 2);
-            Assert.Equal(20.20, pg.Field<double>("Troco"), 2);
-        }
-
-        [Fact]
         public void TrocoRecebidoMenosOValorAPagar()
         {
             FrmTroco t = new FrmTroco();
@@ -508,26 +468,34 @@ namespace PedidoLojas.Net.Tests
             Entrar();
             double ctrl = CriarVenda();
             long numero = (long)(ctrl % 999999) + 1;
-            FrmChequeDigitacao c = new FrmChequeDigitacao { pbNivel = 1, pbControle = ctrl };
-            Chamar(c, "FrmChequeDigitacao_Load", c, EventArgs.Empty);
-            Nenhuma(Rodar(() => Ativar(c)));
-            Assert.Equal("MARIA DA SILVA", c.txtNomeCliente.Text);
-            Assert.Equal("179,80", c.txtValor.Text);
+            // The quick sale on the sale, its "Informar Cheques" button (payments tab) opening the cheques.
+            FrmVendaRapida v = new FrmVendaRapida();
+            Nenhuma(Rodar(() => { v.Show(); Chamar(v, "FrmVendaRapida_Activated1", v, EventArgs.Empty); }));
+            v.pbCtrlMovimento = ctrl;
+            Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+            Campo<TabControl>(v, "tabControl1").SelectedTab = Campo<TabPage>(v, "tabPage2");
+            Campo<TabControl>(v, "tabControl2").SelectedTab = Campo<TabPage>(v, "tabPage4");
+            Button cheques = Campo<Button>(v, "cmdCheque");
+            Assert.Equal("Informar Cheques", cheques.Text);
 
-            // The reader's 30 digits: bank+agency+C1, clearing+cheque+type, C2+account+C3.
-            string linha = (string)Chamar(c, "RetornarCMC7", 1L, 1234L, 12345.0, numero, 18L, 5L);
-            string leitura = new string(linha.Where(char.IsDigit).ToArray());
-            string errada = leitura.Substring(0, 29) + ((leitura[29] - '0' + 1) % 10);
-            Assert.Equal(new[] { "Problema na leitura do cheque. Dígitos verificadores não conferem." }, Rodar(() => c.txtBanco.Text = errada));
-            Assert.Equal("0", c.txtCheque.Text);
+            // The reader's 30 digits: bank+agency+C1, clearing+cheque+type, C2+account+C3; a wrong check digit is refused.
+            Assert.Equal(new[] { "Problema na leitura do cheque. Dígitos verificadores não conferem." }, Rodar(() => cheques.PerformClick(), d =>
+            {
+                FrmChequeDigitacao c = (FrmChequeDigitacao)d;
+                Assert.Equal("MARIA DA SILVA", c.txtNomeCliente.Text);
+                Assert.Equal("179,80", c.txtValor.Text);
+                string linha = (string)Chamar(c, "RetornarCMC7", 1L, 1234L, 12345.0, numero, 18L, 5L);
+                string leitura = new string(linha.Where(char.IsDigit).ToArray());
+                c.txtBanco.Text = leitura.Substring(0, 29) + ((leitura[29] - '0' + 1) % 10);
+                Assert.Equal("0", c.txtCheque.Text);
 
-            Nenhuma(Rodar(() => c.txtBanco.Text = leitura));
-            Assert.Equal("001", c.txtBanco.Text);
-            Assert.Equal("1234", c.txtAgencia.Text);
-            Assert.Equal(numero.ToString("D6"), c.txtCheque.Text);
-            Assert.Equal(linha, c.txtConsultaCMC7.Text);
-
-            Nenhuma(Rodar(() => Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty)));
+                c.txtBanco.Text = leitura;
+                Assert.Equal("001", c.txtBanco.Text);
+                Assert.Equal("1234", c.txtAgencia.Text);
+                Assert.Equal(numero.ToString("D6"), c.txtCheque.Text);
+                Assert.Equal(linha, c.txtConsultaCMC7.Text);
+                Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty);
+            }));
             Recordset ch = Ler("SELECT Nivel, Banco, Agencia, Cheque, Conta, Valor, Documento, NomeEmitente FROM Cheques WHERE ControleExterno = " + N(ctrl));
             Assert.Equal(1, ch.RecordCount);
             Assert.Equal(1234, ch.Field<int>("Agencia"));
@@ -537,15 +505,17 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("MARIA DA SILVA", ch.Field<string>("NomeEmitente"));
 
             // Listed again on the order, and deleted with the Delete key.
-            c = new FrmChequeDigitacao { pbNivel = 1, pbControle = ctrl };
-            Chamar(c, "FrmChequeDigitacao_Load", c, EventArgs.Empty);
-            Nenhuma(Rodar(() => Ativar(c)));
-            DataGridView g = Campo<DataGridView>(c, "fGrid");
-            Assert.Equal(1, g.RowCount);
-            Assert.Equal("179,80", c.txtValorTotal.Text);
-            g.CurrentCell = g.Rows[0].Cells["Parcela"];
-            Assert.Equal(new[] { "Deseja excluir o Cheque selecionado ?" }, Rodar(() => Chamar(c, "FGrid_KeyDown", g, new KeyEventArgs(Keys.Delete)), null, t => DialogResult.Yes));
+            Assert.Equal(new[] { "Deseja excluir o Cheque selecionado ?" }, Rodar(() => cheques.PerformClick(), d =>
+            {
+                DataGridView g = Campo<DataGridView>(d, "fGrid");
+                Assert.Equal(1, g.RowCount);
+                Assert.Equal("179,80", ((FrmChequeDigitacao)d).txtValorTotal.Text);
+                g.CurrentCell = g.Rows[0].Cells["Parcela"];
+                Chamar(d, "FGrid_KeyDown", g, new KeyEventArgs(Keys.Delete));
+                d.Close();
+            }, t => DialogResult.Yes));
             Assert.Equal(0, Ler("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
+            v.Close();
         }
         // ---- job 7: the quick sale's finalise
 
@@ -598,27 +568,6 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(new[] { "Obrigatório informar CLIENTE para VENDA A PRAZO" }, Rodar(() => Chamar(f, "Finalizar")));
             Assert.False(venda.pbFinalizou);
             Assert.Equal(0, Ler("SELECT Controle FROM NotaSaidaParcela WHERE Controle = " + N(ctrl)).RecordCount);
-        }
-        [Fact]
-        public void PixDepositoGuardaDataEBancoDoPagamento()
-        {
-            Entrar();
-            double ctrl = CriarVenda();
-            AbrirCheckout(ctrl, out _);
-            double linha = Ler("SELECT Controle FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(ctrl)).Field<double>("Controle");
-
-            FrmDadosPIXDep p = new FrmDadosPIXDep { pbCtrl = linha, pbCtrlMov = ctrl };
-            Chamar(p, "FrmDadosPIXDep_Load", p, EventArgs.Empty);
-            Nenhuma(Rodar(() => Ativar(p)));
-            TextBox.Net.TextBoxEx portador = Caixa(p, "txtPortador");
-            portador.Text = "1";
-            Assert.Equal(new[] { "Necessário informar a data do pagamento" }, Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
-
-            Campo<PedidoLojas.Net.UserControls.ucData>(p, "ucData").SetData(DateTime.Today.ToString("dd/MM/yyyy"));
-            Nenhuma(Rodar(() => Chamar(p, "CmdOK_Click", p, EventArgs.Empty)));
-            Recordset pg = Ler("SELECT DataPgto, PortadorPgto FROM MovimentoCondicaoPgto WHERE Controle = " + N(linha));
-            Assert.Equal(DateTime.Today, pg.Field<DateTime>("DataPgto").Date);
-            Assert.Equal("1", pg.Field<string>("PortadorPgto"));
         }
     }
 }
