@@ -90,6 +90,8 @@ namespace PedidoLojas.Net.Telas
 		/// it.
 		/// </summary>
 		public long pbControleMov = 0; 
+		/// <summary>Price list handed by the caller (the quick sale's current list); 0 prices from the order's own list.</summary>
+		protected int pbListaDePreco = 0;
 		/// <summary>
 		/// When above 0, this product is loaded into a new item as soon as the form first
 		/// activates; an edited item shows its stored product.
@@ -645,7 +647,7 @@ namespace PedidoLojas.Net.Telas
 						fPrecoTabela = fValorTabela;
 					}
 
-					fTbl.OpenService($"SELECT ListaOrigem, Preco FROM dbo.TabelaListaPreco({fTblMovDados.Field<int>("ListaDePreco")}, '{Funcoes.Format(fTblMovDados.Field<System.DateTime>("DataPedido"), "yyyy/MM/dd")}', {Funcoes.SoNumeros(txtProduto.Text)}, 0) WHERE UN = '{TextoSql(fUnidadeCadastro)}'", "ListaPrecoItem", "GERAL");
+					fTbl.OpenService($"SELECT ListaOrigem, Preco FROM dbo.TabelaListaPreco({fListaDePreco}, '{Funcoes.Format(fTblMovDados.Field<System.DateTime>("DataPedido"), "yyyy/MM/dd")}', {Funcoes.SoNumeros(txtProduto.Text)}, 0) WHERE UN = '{TextoSql(fUnidadeCadastro)}'", "ListaPrecoItem", "GERAL");
 					if (!fTbl.EOF)
 					{
 						if (fTbl.Field<string>("ListaOrigem") == "Promocao")
@@ -1167,7 +1169,7 @@ namespace PedidoLojas.Net.Telas
 							{
 								if (fIgnorarPromocao == 0)
 								{
-									fTbl.OpenService($"SELECT ListaOrigem, Preco FROM dbo.TabelaListaPreco({fTblMovDados.Field<int>("ListaDePreco")}, '{Convert.ToDateTime(fTblMovDados.Field<DateTime>("DataPedido")).ToString("yyyy-MM-dd")}', {Funcoes.SoNumeros(txtProduto.Text)}, 0) WHERE UN = '{TextoSql(fUnidadeCadastro)}'", "ListaPrecoItem", "GERAL");
+									fTbl.OpenService($"SELECT ListaOrigem, Preco FROM dbo.TabelaListaPreco({fListaDePreco}, '{Convert.ToDateTime(fTblMovDados.Field<DateTime>("DataPedido")).ToString("yyyy-MM-dd")}', {Funcoes.SoNumeros(txtProduto.Text)}, 0) WHERE UN = '{TextoSql(fUnidadeCadastro)}'", "ListaPrecoItem", "GERAL");
 									if (!fTbl.EOF)
 									{
 										if (fTbl.Field<string>("ListaOrigem") == "Promocao")
@@ -1552,7 +1554,7 @@ namespace PedidoLojas.Net.Telas
 					return;
 				}
 
-				fListaDePreco = fTblMovDados.Field<int>("ListaDePreco");
+				fListaDePreco = pbListaDePreco > 0 ? pbListaDePreco : fTblMovDados.Field<int>("ListaDePreco");
 				fDataPedido = fTblMovDados.Field<DateTime>("DataPedido");
 				fVendedor = fTblMovDados.Field<int>("Representante");
 				fFilial = fTblMovDados.Field<int>("Filial");

@@ -21,7 +21,8 @@ namespace PedidoLojas.Net.Telas
         public double pbMovItemCtrl { get => pbControle; set => pbControle = (long)value; }
 
         public int pbFilialVenda;
-        public byte pbListaPreco;
+        /// <summary>The quick sale's current price list, which prices the item (the order form's pbListaDePreco).</summary>
+        public byte pbListaPreco { get => (byte)pbListaDePreco; set => pbListaDePreco = value; }
         public string pbUNSelecionada = "";
         public System.Windows.Forms.Form pbVendaRapida;
         /// <summary>Set by FrmSenha when a supervisor authorised the operation.</summary>
