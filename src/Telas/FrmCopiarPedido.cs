@@ -168,20 +168,19 @@ namespace PedidoLojas.Net.Telas
 
                 // When the setting is "0" the default status is looked up. Any other non-empty
                 // value is used directly as the status code. An empty value skips the history
-                // entry. In every case the history is recorded against the source order,
-                // pbCtrlOrigem, not the new one.
+                // entry. The history is recorded against the new order, fCtrlMov.
                 if (Funcoes.glGERALConfig.NotaSaidaNovoStatusComDados == "0")
                 {
                     fStatus = Funcoes.BuscaCodigoStatusTipo(1, 0, 0);
                     if (fStatus > 0)
-                        Funcoes.ExecuteService("EXEC GravaHistoricoPedido " + Funcoes.glOperCodigo +  ", " + Funcoes.glTerminalCodigo + ", " + pbCtrlOrigem +  ", " + fStatus +  ", 1, 'Novo Registro com os mesmos dados'", "GERAL", Guid.NewGuid());
+                        Funcoes.ExecuteService("EXEC GravaHistoricoPedido " + Funcoes.glOperCodigo +  ", " + Funcoes.glTerminalCodigo + ", " + fCtrlMov +  ", " + fStatus +  ", 1, 'Novo Registro com os mesmos dados'", "GERAL", Guid.NewGuid());
                 }
                 else
                 {
                     if (Funcoes.glGERALConfig.NotaSaidaNovoStatusComDados != "")
                     {
                         fStatus = Funcoes.CInt(Funcoes.glGERALConfig.NotaSaidaNovoStatusComDados);
-                        Funcoes.ExecuteService("EXEC GravaHistoricoPedido " + Funcoes.glOperCodigo +  ", " + Funcoes.glTerminalCodigo +  ", " + pbCtrlOrigem + ", " + Funcoes.glGERALConfig.NotaSaidaNovoStatusComDados + ", 1, 'Novo Registro com os mesmos dados'", "GERAL", Guid.NewGuid());
+                        Funcoes.ExecuteService("EXEC GravaHistoricoPedido " + Funcoes.glOperCodigo +  ", " + Funcoes.glTerminalCodigo +  ", " + fCtrlMov + ", " + Funcoes.glGERALConfig.NotaSaidaNovoStatusComDados + ", 1, 'Novo Registro com os mesmos dados'", "GERAL", Guid.NewGuid());
                     }
                 }
 
@@ -221,15 +220,12 @@ namespace PedidoLojas.Net.Telas
                 // message is shown, but the new header remains.
                 if (fTblItens.EOF == false)
                 {
-                    fTblMaster2.Clear();
-                    fTblMaster2 = CarregarRecordSet(fTblItens);
-
                     while (fTblItens.EOF == false)
                     {
                         fTblMaster.Clear();
-                        // The template built once from the first item row is reused for every
-                        // item. Values from the current row are only applied through the Adds
-                        // below, so columns not overridden carry the first item's values.
+                        // Each item is copied from its own row; the Adds below override some
+                        // of its columns.
+                        fTblMaster2 = CarregarRecordSet(fTblItens);
                         fTblMaster = fTblMaster2;
 
                         Funcoes.glSql1 = "";
