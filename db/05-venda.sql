@@ -45,6 +45,39 @@ BEGIN
     END IF;
 END //
 
+-- EXEC StatusPedidoValidacao ctrl, status, '', @Retorno OUTPUT (FrmStatusPedido when a status is picked, FrmImpCupom
+-- before the coupon): whether the order may take the status. '' allows it; otherwise the text says why: the order is
+-- not registered, or the status is not one of the registered statuses offered to orders (Perfil 0). A status of 0
+-- (no status of the type asked for) is not checked. The third argument is taken and not used.
+CREATE OR REPLACE PROCEDURE GERAL.StatusPedidoValidacao(IN byCtrl DOUBLE, IN byStatus INT, IN byTexto VARCHAR(500),
+    OUT byRetorno VARCHAR(500))
+BEGIN
+    SET byRetorno = '';
+    IF NOT EXISTS (SELECT 1 FROM GERAL.Movimento WHERE Controle = byCtrl) THEN
+        SET byRetorno = CONCAT('Pedido (controle ', byCtrl, ') não encontrado.');
+    ELSEIF byStatus > 0 AND NOT EXISTS (SELECT 1 FROM GERAL.StatusPedido WHERE CAST(Codigo AS SIGNED) = byStatus AND Perfil = 0) THEN
+        SET byRetorno = CONCAT('Status ', byStatus, ' não cadastrado.');
+    END IF;
+END //
+
+-- SELECT CodigoStatusPermitido FROM dbo.StatusPedidoValidacaoTable(perfil, ctrl) (FrmStatusPedido, box "Mostrar"):
+-- the status codes of that profile the order may take, the ones StatusPedidoValidacao allows. A table-valued
+-- function: the data service calls this procedure, which fills the temporary table of the same name.
+CREATE OR REPLACE PROCEDURE GERAL.StatusPedidoValidacaoTable(IN byPerfil INT, IN byCtrl DOUBLE)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE GERAL.StatusPedidoValidacaoTable AS
+        SELECT CAST(StatusPedido.Codigo AS SIGNED) AS CodigoStatusPermitido FROM GERAL.StatusPedido
+        WHERE StatusPedido.Perfil = byPerfil AND EXISTS (SELECT 1 FROM GERAL.Movimento WHERE Controle = byCtrl);
+END //
+
+-- EXEC VerificaStatusPedidoAutomatico ctrl, status, 'PedidoLojas', '', operador (FrmVendaRapida after a status change
+-- was recorded): moves the order on to a further status where a rule of the data says so. No table here holds
+-- such a rule, so the order keeps the status just recorded.
+CREATE OR REPLACE PROCEDURE GERAL.VerificaStatusPedidoAutomatico(IN byCtrl DOUBLE, IN byStatus INT, IN bySistema VARCHAR(50),
+    IN byTexto VARCHAR(500), IN byOperador INT)
+BEGIN
+END //
+
 DELIMITER ;
 
 -- A second price list, so the quick sale offers its price-list keys (Ctrl+1..0 need more than one list that is
