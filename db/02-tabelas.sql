@@ -514,7 +514,7 @@ CREATE TABLE GERAL.`LogCompumate` (
 CREATE TABLE GERAL.`Movimento` (
     `Autorizado` INT DEFAULT 0,
     `Banco` VARCHAR(255) DEFAULT '',
-    `ClienteParaFaturamento` BIGINT DEFAULT 0,
+    `ClienteParaFaturamento` INT DEFAULT 0,
     `ComissaoRepres` DECIMAL(18,4) DEFAULT 0,
     `Comprovantes` VARCHAR(255) DEFAULT '',
     `Controle` DOUBLE DEFAULT 0,
@@ -539,7 +539,7 @@ CREATE TABLE GERAL.`Movimento` (
     `Filial` INT DEFAULT 0,
     `FilialInclusao` VARCHAR(255) DEFAULT '',
     `Forcli` INT DEFAULT 0,
-    `FormaPgto` BIGINT DEFAULT 0,
+    `FormaPgto` INT DEFAULT 0,
     `Hora` DATETIME,
     `HoraSaida` DATETIME,
     `ID` VARCHAR(255) DEFAULT '',
@@ -566,7 +566,7 @@ CREATE TABLE GERAL.`Movimento` (
     `PercDesconto` VARCHAR(255) DEFAULT '',
     `PercFrete` VARCHAR(255) DEFAULT '',
     `PlacaTransp` VARCHAR(255) DEFAULT '',
-    `Representante` BIGINT DEFAULT 0,
+    `Representante` INT DEFAULT 0,
     `Romaneio` INT DEFAULT 0,
     `StatusPedido` INT DEFAULT 0,
     `Terminal` INT DEFAULT 0,
@@ -1472,7 +1472,7 @@ CREATE TABLE DIVERSOS.`FidelizacaoConfig` (
 CREATE TABLE DOCE.`PDF` (
     `Arquivo` LONGTEXT,
     `ControleOrigem` DOUBLE DEFAULT 0,
-    `Tipo` INT DEFAULT 0
+    `Tipo` VARCHAR(50) DEFAULT ''
 );
 
 CREATE TABLE LMC0001.`LMCMovimento` (

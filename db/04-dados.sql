@@ -175,7 +175,7 @@ INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaBloquearAlte
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaBloquearEntradaParcelamento', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaDataEntregaDiaSeguinte', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaDiretoNosProdutos', '0');
-INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaImpressaoVendaRapida', '0');
+INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaImpressaoVendaRapida', 'GRAFICO');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaImprimirDataUltimaParcelaNotaPromissoria', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaMostrarPorUnidadesNaLista', '0');
 INSERT INTO GERAL.ConfigRelatorio (Chave, Dado) VALUES ('VendaRapidaNAOUsarListaPreco', '0');

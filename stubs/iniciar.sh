@@ -10,6 +10,8 @@ dotnet build "$RAIZ/PedidoLojas.Net.slnx" > /dev/null
 bash "$RAIZ/stubs/servicos.sh"
 bash "$RAIZ/stubs/impressora.sh"
 cd "$RAIZ/src/bin/Debug/net48"
+# FrmVendaRapida.PDFPedido writes the order PDF to the fixed path C:/Compumate/, which Mono takes as relative to here.
+mkdir -p C:/Compumate
 export LANG=pt_BR.UTF-8 MONO_IOMAP=all
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a -s "-screen 0 1600x1000x24" sh -c 'openbox & exec mono PedidoLojas.Net.exe'; fi
 exec mono PedidoLojas.Net.exe

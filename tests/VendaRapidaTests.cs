@@ -298,5 +298,126 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("Lista Preço 2", Campo<Label>(f, "lblPrecoUsado").Text);
             f.Close();
         }
+
+        // ---- issue 17: the order PDF (button PDF, made by the report server stand-in)
+
+        [Fact]
+        public void BotaoPDFGravaOPdfDoPedido()
+        {
+            FrmVendaRapida f = VendaComItem("2", "2");
+            string pedido = Campo<TextBox.Net.TextBoxEx>(f, "txtPedido").Text;
+            // The fixed path of PDFPedido, relative to the working folder under Mono; stubs/iniciar.sh creates it.
+            System.IO.Directory.CreateDirectory("C:/Compumate");
+            string arquivo = "C:/Compumate/PedidoRepresentanteWEB.pdf";
+            System.IO.File.Delete(arquivo);
+
+            List<string> mensagens = Dialogos.Responder(() =>
+            {
+                Chamar(f, "CmdPDF_Click", f, EventArgs.Empty);
+                DateTime fim = DateTime.Now.AddSeconds(15);
+                while (!System.IO.File.Exists(arquivo) && DateTime.Now < fim) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            });
+
+            Assert.Empty(mensagens);
+            string texto = System.Text.Encoding.GetEncoding(1252).GetString(System.IO.File.ReadAllBytes(arquivo));
+            Assert.StartsWith("%PDF", texto);
+            Assert.Contains("PEDIDO Nº " + pedido, texto);
+            Assert.Contains("259,80", texto);
+            Assert.Equal(1, Ler("SELECT Status FROM DocServer WHERE ControleOrigem = " + f.pbCtrlMovimento).Field<int>("Status"));
+            f.Close();
+        }
+
+        // ---- issue 17: a new item after Ctrl+2 takes list 2's price
+
+        [Fact]
+        public void ItemNovoDepoisDoCtrl2UsaAListaEscolhida()
+        {
+            FrmVendaRapida f = VendaComItem("2", "1");
+            Chamar(f, "FrmVendaRapida_KeyDown", f, new KeyEventArgs(Keys.Control | Keys.D2));
+            Assert.Equal("Lista Preço 2", Campo<Label>(f, "lblPrecoUsado").Text);
+
+            Campo<TextBox.Net.TextBoxEx>(f, "txtFiltro").Text = "1";
+            AoAbrir<frmVendaRapidaItem>(item => PreencherItem(item, "1"));
+            Assert.Equal(new[] { "Confirma dados?" }, Dialogos.Responder(() => Chamar(f, "FGridLista_KeyDown", f, new KeyEventArgs(Keys.Return)), DialogResult.Yes));
+
+            Assert.Equal(44.90m, Ler("SELECT ValorUnitario FROM MovimentoItem WHERE Produto = 1 AND ItemControle = " + f.pbCtrlMovimento).Field<decimal>("ValorUnitario"));
+            f.Close();
+        }
+
+        // ---- issue 17: "Novo Pedido mesmos Dados" copies each item, the seller and payment form; the history goes to the copy
+
+        [Fact]
+        public void NovoPedidoMesmosDadosCopiaCadaItem()
+        {
+            FrmVendaRapida f = VendaComItem("2", "2");
+            double origem = f.pbCtrlMovimento;
+            Campo<TextBox.Net.TextBoxEx>(f, "txtFiltro").Text = "1";
+            AoAbrir<frmVendaRapidaItem>(item => PreencherItem(item, "3"));
+            Assert.Equal(new[] { "Confirma dados?" }, Dialogos.Responder(() => Chamar(f, "FGridLista_KeyDown", f, new KeyEventArgs(Keys.Return)), DialogResult.Yes));
+            Chamar(f, "CmdVendaSalvar_Click", f, EventArgs.Empty);
+            int statusOrigem = Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + origem).Field<int>("StatusPedido");
+
+            AoAbrir<FrmCopiarPedido>(c => Chamar(c, "CmdCriar_Click", c, EventArgs.Empty));
+            List<string> mensagens = Dialogos.Responder(() => Chamar(f, "FMenuNovo_ItemClicked", f, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Novo Pedido mesmos Dados"))));
+            Assert.Single(mensagens);
+            Assert.StartsWith("Novo pedido criado.", mensagens[0]);
+            double copia = f.pbCtrlMovimento;
+            Assert.NotEqual(origem, copia);
+
+            string Itens(double byCtrl)
+            {
+                Recordset rs = Ler("SELECT Item, Produto, Quantidade, ValorUnitario FROM MovimentoItem WHERE ItemControle = " + byCtrl + " ORDER BY Item");
+                List<string> linhas = new List<string>();
+                for (; !rs.EOF; rs.MoveNext())
+                    linhas.Add(rs.Field<int>("Item") + "/" + rs.Field<int>("Produto") + "/" + rs.Field<double>("Quantidade") + "/" + rs.Field<double>("ValorUnitario"));
+                return string.Join(" ", linhas);
+            }
+            Assert.Equal("1/2/2/129,9 2/1/3/49,9", Itens(origem));
+            Assert.Equal(Itens(origem), Itens(copia));
+            string Cabecalho(double byCtrl)
+            {
+                Recordset rs = Ler("SELECT Representante, FormaPgto FROM Movimento WHERE Controle = " + byCtrl);
+                return rs.Field<int>("Representante") + "/" + rs.Field<int>("FormaPgto");
+            }
+            Assert.StartsWith("1/", Cabecalho(origem));
+            Assert.DoesNotMatch("/0$", Cabecalho(origem));
+            Assert.Equal(Cabecalho(origem), Cabecalho(copia));
+            Assert.Equal(statusOrigem, Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + origem).Field<int>("StatusPedido"));
+            Assert.True(Ler("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + origem).EOF);
+            Assert.Equal("Novo Registro com os mesmos dados", Ler("SELECT Obs FROM StatusPedidoHistorico WHERE ItemControle = " + copia).Field<string>("Obs"));
+            f.Close();
+        }
+
+        // ---- issue 17: the status change (FrmStatusPedido) to FATURADO, with the list of the statuses the order may take
+
+        [Fact]
+        public void StatusPedidoMudaParaFaturado()
+        {
+            FrmVendaRapida f = VendaComItem("2", "1");
+            Chamar(f, "CmdVendaSalvar_Click", f, EventArgs.Empty);
+            double ctrl = f.pbCtrlMovimento;
+
+            List<string> possiveis = null;
+            AoAbrir<FrmStatusPedido>(s =>
+            {
+                Chamar(s, "FrmStatusPedido_Activated", s, EventArgs.Empty);
+                CheckBox mostrar = Campo<CheckBox>(s, "chkMostrar");
+                mostrar.Checked = true;
+                Chamar(s, "ChkMostrar_Click", s, EventArgs.Empty);
+                DataGridView grade = Campo<DataGridView>(s, "fGrid");
+                possiveis = grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Codigo"].Value.ToString()).ToList();
+                mostrar.Checked = false;
+                Chamar(s, "ChkMostrar_Click", s, EventArgs.Empty);
+                grade.ClearSelection();
+                grade.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Codigo"].Value.ToString() == "2").Selected = true;
+                Chamar(s, "CmdOK_Click", s, EventArgs.Empty);
+            });
+            Assert.Empty(Dialogos.Responder(() => Chamar(f, "CmdStatusPedido_Click", f, EventArgs.Empty)));
+
+            Assert.Contains("2", possiveis);
+            Assert.Equal(2, Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + ctrl).Field<int>("StatusPedido"));
+            Assert.False(Ler("SELECT ItemControle FROM StatusPedidoHistorico WHERE StatusPedido = 2 AND ItemControle = " + ctrl).EOF);
+            f.Close();
+        }
     }
 }

@@ -160,6 +160,7 @@ namespace Servico
             var host = new ServiceHost(typeof(Servico));
             host.AddServiceEndpoint(typeof(IServico), binding, endereco);
             host.Open();
+            ServidorRelatorio.Iniciar(conexao);
             Console.WriteLine("Serviço em " + endereco);
             Thread.Sleep(Timeout.Infinite);
         }
