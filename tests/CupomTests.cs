@@ -26,19 +26,30 @@ namespace PedidoLojas.Net.Tests
 
         private static void Entrar() => Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
 
-        /// <summary>A finished sale of a shirt and a pair of socks (59,80), paid in full with the payment condition given.</summary>
+        /// <summary>
+        /// A finished sale of a shirt and a pair of socks (59,80), paid in full with the payment condition given: the quick
+        /// sale writes the order (F2, customer and seller 1, the condition and operation, Salvar); its items, payment line
+        /// and totals are written as the checkout leaves them.
+        /// </summary>
         private static double VendaFinalizada(int byCondicaoPgto, int byTipoOperacao = 1)
         {
-            int pedido = Funcoes.RetornarNovoNumeroPedido(1, 7);
+            FrmVendaRapida venda = new FrmVendaRapida();
+            venda.Show();
+            Chamar(venda, "FrmVendaRapida_Activated1", venda, EventArgs.Empty);
+            venda.VendaIncluir();
+            foreach (var (nome, valor) in new[] { ("txtCliente", "1"), ("txtVendedor", "1"), ("txtFormaPgto", byCondicaoPgto.ToString()) })
+            {
+                TextBox.Net.TextBoxEx caixa = Campo<TextBox.Net.TextBoxEx>(venda, nome);
+                caixa.Text = valor;
+                caixa.ProcuraCadastro();
+            }
+            ComboBox operacao = Campo<ComboBox>(venda, "cmbTipoOperacao");
+            operacao.SelectedItem = operacao.Items.Cast<KeyValuePair<string, string>>().First(o => o.Key == byTipoOperacao.ToString());
+            Assert.Empty(Dialogos.Responder(() => Chamar(venda, "CmdVendaSalvar_Click", venda, EventArgs.Empty)));
+            double ctrl = venda.pbCtrlMovimento;
+            venda.Close();
+            Assert.True(Funcoes.ExecuteService("UPDATE Movimento SET PedidoFinalizado = 1, ValorProdutos = 59.80, ValorNota = 59.80 WHERE Controle = " + ctrl, "GERAL"));
             Recordset rs = new Recordset();
-            rs.Add("Nivel", 7); rs.Add("Pedido", pedido); rs.Add("Duplicata", pedido); rs.Add("Filial", 1); rs.Add("FilialInclusao", 1);
-            rs.Add("Forcli", 1); rs.Add("Representante", 1); rs.Add("FormaPgto", byCondicaoPgto); rs.Add("ListadePreco", 1);
-            rs.Add("TipoOperacaoCod", byTipoOperacao); rs.Add("TipoES", 1); rs.Add("Natureza", "5102", false);
-            rs.Add("Data", DateTime.Today); rs.Add("DataPedido", DateTime.Today); rs.Add("Operador", 1); rs.Add("Terminal", 1); rs.Add("ECF", 1);
-            rs.Add("PedidoFinalizado", 1); rs.Add("StatusPedido", 1); rs.Add("ValorProdutos", 59.80); rs.Add("ValorNota", 59.80);
-            Funcoes.glCommander.AtribuirDataOperador(rs);
-            rs.Add("Controle", "@Controle", false);
-            double ctrl = Funcoes.ExecuteServiceID("INSERT INTO Movimento " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
             int item = 0;
             foreach (var (produto, nome, valor) in new[] { (1, "CAMISETA BÁSICA", 49.90), (4, "MEIA ESPORTIVA", 9.90) })
             {

@@ -334,6 +334,7 @@ namespace PedidoLojas.Net.Telas
                 rs.Add("FilialInclusao", Funcoes.glTblEmp.Field<int>("Codigo"));
                 rs.Add("Operador", Funcoes.glOperCodigo);
                 rs.Add("Terminal", Funcoes.glTerminalCodigo);
+                rs.Add("ECF", Funcoes.glTermECF);
                 rs.Add("PedidoFinalizado", 0);
                 rs.Add("StatusPedido", Funcoes.BuscaCodigoStatusTipo(1, 0, 0));
                 rs.Add("Controle", "@Controle", false);
