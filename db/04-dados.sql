@@ -23,7 +23,7 @@ INSERT INTO GERAL.UFRegiao (Estado, Regiao, Nome) VALUES ('RS', 1, 'RIO GRANDE D
 INSERT INTO GERAL.PDVTerminal (Codigo, Nome, Filial, Agrupador, Agrupado, Protocolo, NFCeNota, TEFDedicado, ECF, Inativo, TipoImpressaoNFCe, DigitosProdutoBalanca)
     VALUES (1, 'TERMINAL 1', 1, 0, 0, 0, 0, 0, 1, 0, 0, 0);
 INSERT INTO GERAL.PDVTerminalFilial (Terminal, Filial, NFCeNota, NFCeTipoEmissao, NFCeContingenciaData, NFCeContingenciaDataSaida, NFCeContingenciaJustificativa, Alterado)
-    VALUES (1, 1, 0, 1, '', '', '', 0);
+    VALUES (1, 1, 0, 1, '', '', 'SEM COMUNICACAO COM A SEFAZ', 0);
 INSERT INTO GERAL.PDVTerminalTEF (Terminal, Filial, TEFDedicado, TEFSicredi, TEFDiscado, TEFBanrisul, TEFDedicadoIP, TEFDedicadoPorta, TEFDedicadoCodigoEmpresa, TEFDedicadoIdentificacaoTerminal, TEFCNPJAutomacao, TEFAdmUsuario, TEFAdmSenha)
     VALUES (1, 1, 0, 0, 0, 0, '', 0, '', '', '', '', '');
 

@@ -291,19 +291,20 @@ namespace PedidoLojas.Net.Tests
         public void ContingenciaEmiteOffLineEAutorizaAoSair()
         {
             Entrar();
-            // The status screen's key T opens the contingency screen: the branch enters contingency with a justification.
+            // The status screen's key T opens the contingency screen: Salvar enters contingency with the terminal's justification.
             FrmStatusNFCe status = new FrmStatusNFCe();
             MethodInfo tecla = typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos);
             try
             {
-                Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null, f =>
-                {
-                    ((TextBox.Net.TextBoxEx)typeof(FrmNFCeContingencia).GetField("txtContingenciaJustificativa", Todos).GetValue(f)).Text = "SEM INTERNET NA LOJA";
-                    ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
-                });
+                Assert.Empty(Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
+                    f =>
+                    {
+                        ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
+                        if (f.Visible) f.Close();
+                    }));
                 Recordset terminal = Ler("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
                 Assert.Equal(9, terminal.Field<int>("NFCeTipoEmissao"));
-                Assert.Equal("SEM INTERNET NA LOJA", terminal.Field<string>("NFCeContingenciaJustificativa"));
+                Assert.Equal("SEM COMUNICACAO COM A SEFAZ", terminal.Field<string>("NFCeContingenciaJustificativa"));
 
                 // Issued offline: printed at once, and waits for the fiscal service while in contingency.
                 double ctrl = VendaFinalizada(1);
@@ -326,7 +327,7 @@ namespace PedidoLojas.Net.Tests
             }
             finally
             {
-                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1, NFCeContingenciaData = '', NFCeContingenciaDataSaida = '' WHERE Terminal = 1 AND Filial = 1", "GERAL");
+                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1, NFCeContingenciaData = '', NFCeContingenciaDataSaida = '', NFCeContingenciaJustificativa = 'SEM COMUNICACAO COM A SEFAZ' WHERE Terminal = 1 AND Filial = 1", "GERAL");
                 status.Dispose();
             }
         }
