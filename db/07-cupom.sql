@@ -249,6 +249,11 @@ BEGIN
     WHERE StatusCancelar = 1 AND Status IN (3, 4);
 END //
 
+-- A payment line carries its condition's IndiceFormaPgto (1 cash), on which the coupon list finds the cash line whose
+-- change it writes (FrmImpCupom.ImprimirValeTroco); the checkout writes the line without it.
+CREATE TRIGGER GERAL.MovimentoCondicaoPgtoIndice BEFORE INSERT ON GERAL.MovimentoCondicaoPgto FOR EACH ROW
+    SET NEW.IndiceFormaPgto = IFNULL((SELECT IndiceFormaPgto FROM GERAL.CondicoesPgto WHERE Codigo = NEW.CondicaoPgto), 0) //
+
 DELIMITER ;
 
 CREATE EVENT GERAL.ServicoNFCe ON SCHEDULE EVERY 1 SECOND DO CALL GERAL.AutorizarNFCe();

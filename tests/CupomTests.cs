@@ -198,6 +198,37 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void OrcamentoNaListaPedeOValorRecebidoEGravaOTroco()
+        {
+            Entrar();
+            double ctrl = VendaFinalizada(1, 2);
+            FrmImpCupom lista = new FrmImpCupom { pbVendaRapida = new FrmVendaRapida() };
+            lista.Show();
+            Usuario(() => typeof(Form).GetMethod("OnActivated", Todos).Invoke(lista, new object[] { EventArgs.Empty }));
+            Campo<TextBox.Net.TextBoxEx>(lista, "txtPedido").Text = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + ctrl).Field<string>("Pedido");
+            Chamar(lista, "FrmImpCupom_KeyDown", lista, new KeyEventArgs(Keys.F9));
+            DataGridView grade = Campo<UserControls.UcGrid>(lista, "ucGrid1").GetDataGridView();
+            Assert.Equal(1, grade.RowCount);
+
+            // With the cash received asked for, a double click on the quote (no coupon) opens the change step: 100,00
+            // received for 59,80 leaves 40,20 of change on its cash line.
+            Funcoes.glPedidoLojasConfig.SolicitarValorRecebidoCupom = "1";
+            try
+            {
+                Assert.Empty(Dialogos.Responder<FrmTroco>(() => Chamar(lista, "FGrid_CellDoubleClick", grade, new DataGridViewCellEventArgs(1, 0)), t =>
+                {
+                    Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "100,00";
+                    Campo<Button>(t, "cmdConfirma").PerformClick();
+                }));
+            }
+            finally { Funcoes.glPedidoLojasConfig.SolicitarValorRecebidoCupom = "0"; }
+            Recordset dinheiro = Ler("SELECT Valor, Troco FROM MovimentoCondicaoPgto WHERE ItemControle = " + ctrl);
+            Assert.Equal(40.20, dinheiro.Field<double>("Troco"), 2);
+            Assert.Equal(100.00, dinheiro.Field<double>("Valor"), 2);
+            lista.Close();
+        }
+
+        [Fact]
         public void VendaNoCartaoCobraNoTEFAutorizaEImprimeANFCe()
         {
             Entrar();

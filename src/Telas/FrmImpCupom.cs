@@ -958,13 +958,13 @@ namespace PedidoLojas.Net.Telas
             {
                 AtualizarStatusECF(lblStatus, "Solicitando Valor Recebido...");
                 Funcoes.glSql1 = "";
-                Funcoes.glSql1 += " SELECT IndiceFormaPgto, Observacao1, PlacaTransp, Nota, Convenio, ValorNota, Impresso, Movimento.Parcelas, Controle, DataPedido, Origem,";
+                Funcoes.glSql1 += " SELECT CondicoesPgto.IndiceFormaPgto, Observacao1, PlacaTransp, Nota, Convenio, ValorNota, Impresso, Movimento.Parcelas, Movimento.Controle, DataPedido, Origem,";
                 Funcoes.glSql1 += " ISNULL((SELECT Valor FROM MovimentoCondicaoPgto WHERE CondicaoPgto = " + Funcoes.glGERALConfig.CondPgtoValeCredito + " AND ItemControle = Movimento.Controle), 0) AS ValorValeCredito,";
                 Funcoes.glSql1 += " ISNULL(MovCond.Controle, 0) AS MovCondCtrl, ISNULL(MovCond.Valor, 0) AS MovCondValor, ISNULL(MovCond.Troco, 0) AS MovCondTroco";
                 Funcoes.glSql1 += " FROM Movimento";
                 Funcoes.glSql1 += " LEFT JOIN CondicoesPgto ON Movimento.FormaPgto = CondicoesPgto.Codigo";
                 Funcoes.glSql1 += " LEFT JOIN MovimentoCondicaoPgto AS MovCond ON MovCond.ItemControle = Movimento.Controle AND MovCond.IndiceFormaPgto = 1";
-                Funcoes.glSql1 += " WHERE Controle  = " + ctrlMov.ToString();
+                Funcoes.glSql1 += " WHERE Movimento.Controle  = " + ctrlMov.ToString();
                 fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
                 if (!fTbl.EOF)
                 {
@@ -978,7 +978,7 @@ namespace PedidoLojas.Net.Telas
                         if (fTbl.Field<double>("MovCondValor") > 0)
                         {
                             tbl2.Clear();
-                            tbl2.Add("Trooco", Funcoes.glTroco);
+                            tbl2.Add("Troco", Funcoes.glTroco);
                             // Cash line value = old value + new change − previously stored change.
                             // For example, 50 + 10 − 5 = 55.
                             tbl2.Add("Valor", fTbl.Field<double>("MovCondValor") + Funcoes.glTroco - fTbl.Field<double>("MovCondTroco"));

@@ -373,7 +373,7 @@ namespace PedidoLojas.Net.Telas
                             if (fTbl.Field<double>("MovCondValor") > 0)
                             {
                                 vtbl.Clear();
-                                vtbl.Add("Trooco", Funcoes.glTroco);
+                                vtbl.Add("Troco", Funcoes.glTroco);
                                 // The stored payment value is grown by the newly entered change
                                 // and reduced by the change already recorded. For example, 100 +
                                 // 20 - 5 = 115.
