@@ -116,7 +116,7 @@ namespace PedidoLojas.Net.Telas
             // NotaSaidaParcela.Parcela for the sale, e.g. "3X - " followed by the names. If that
             // subquery finds no rows, the concatenation yields NULL. The isnull keeps a missing
             // card from blanking the name.
-            Funcoes.glSql1 += " SELECT MovimentoCondicaoPgto.CondicaoPgto, case when IndiceFormaPgto = 8 then convert(nvarchar (3), (Select Max(Parcela) from NotaSaidaParcela where Controle = MovimentoCondicaoPgto.ItemCOntrole)) + 'X - ' + CondicoesPgto.nome + ' ' + isnull(Cartao.Nome, '') else CondicoesPgto.nome + ' ' + isnull(Cartao.Nome, '') end as NomeCond, MovimentoCondicaoPgto.Valor, CondicoesPgto.Parcelas";
+            Funcoes.glSql1 += " SELECT MovimentoCondicaoPgto.CondicaoPgto, case when CondicoesPgto.IndiceFormaPgto = 8 then convert(nvarchar (3), (Select Max(Parcela) from NotaSaidaParcela where Controle = MovimentoCondicaoPgto.ItemCOntrole)) + 'X - ' + CondicoesPgto.nome + ' ' + isnull(Cartao.Nome, '') else CondicoesPgto.nome + ' ' + isnull(Cartao.Nome, '') end as NomeCond, MovimentoCondicaoPgto.Valor, CondicoesPgto.Parcelas";
             Funcoes.glSql1 += " FROM MovimentoCondicaoPgto";
             Funcoes.glSql1 += " INNER JOIN CondicoesPgto ON MovimentoCondicaoPgto.CondicaoPgto = CondicoesPgto.Codigo";
             // LEFT JOIN keeps payments that have no card.
