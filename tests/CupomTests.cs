@@ -73,7 +73,7 @@ namespace PedidoLojas.Net.Tests
         /// Runs byAcao while a timer answers the screens it opens as the user would: the message boxes (byResposta,
         /// texts returned), the coupon data (the document printed on the NFC-e, then Imprimir), the print mode (F4 -
         /// Imprimir), the NFC-e status once it may close (Esc), the payment list
-        /// (closed, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
+        /// (closed with Esc, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
         /// not activated, so the timer raises Activated once, as the activation would.
         /// </summary>
         private static List<string> Usuario(Action byAcao, DialogResult byResposta = DialogResult.Yes, List<string> byPagamentos = null, Action<Form> byOutraTela = null)
@@ -111,12 +111,13 @@ namespace PedidoLojas.Net.Tests
                         f.BeginInvoke(byOutraTela, f);
                     else if (f is FrmFormaPgto pgto)
                     {
-                        // Closed once its rows are shown (or after 3 s).
+                        // Closed with Esc on its grid once its rows are shown (or after 3 s).
                         DataGridView grade = ((UserControls.UcGrid)pgto.GetType().GetField("ucGrid", Todos).GetValue(pgto)).GetDataGridView();
                         if (grade.DataSource is System.Data.DataView linhas && linhas.Count > 0)
                             byPagamentos?.AddRange(linhas.Cast<System.Data.DataRowView>().Select(r => r["NomeCond"].ToString().Trim() + "|" + Convert.ToDecimal(r["Valor"]).ToString("0.00")));
                         else if (++esperas < 30) continue;
-                        pgto.Close();
+                        Tecla(grade, Keys.Escape);
+                        if (pgto.Visible) { textos.Add("Esc não fechou " + pgto.Text); pgto.Close(); }
                     }
                 }
             };

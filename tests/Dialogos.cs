@@ -78,6 +78,13 @@ namespace PedidoLojas.Net.Tests
             throw new MissingMethodException(byMetodo);
         }
 
+        /// <summary>A key pressed on the control (its key-down message, as the form's message loop hands it over).</summary>
+        public static void Tecla(Control byControle, Keys byTecla)
+        {
+            Message m = Message.Create(byControle.Handle, 0x100, (IntPtr)byTecla, IntPtr.Zero);
+            Chamar(byControle, "ProcessKeyMessage", m);
+        }
+
         /// <summary>The rows of a query, through the program's own data service client.</summary>
         public static Recordset Ler(string bySql, string byBase = "GERAL")
         {

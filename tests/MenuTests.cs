@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using PedidoLojas.Net;
 using PedidoLojas.Net.Telas;
 using Xunit;
+using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
@@ -38,15 +39,21 @@ namespace PedidoLojas.Net.Tests
             menu.Close();
         }
 
+        /// <summary>The customer code box (list FORCLI) with its name box, after the login.</summary>
+        private static TextBox.Net.TextBoxEx CaixaCliente(System.Windows.Forms.TextBox byNome)
+        {
+            Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
+            return new TextBox.Net.TextBoxEx
+            {
+                ListaPesquisa = "FORCLI", Base = "GERAL", Sql = "SELECT Codigo, Nome FROM Forcli WHERE Codigo = ?", txtNome = byNome, Service = Funcoes.glServico
+            };
+        }
+
         [Fact]
         public void F4NaCaixaAbreAListaEDevolveOCodigoComONome()
         {
-            Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
             System.Windows.Forms.TextBox nome = new System.Windows.Forms.TextBox();
-            TextBox.Net.TextBoxEx caixa = new TextBox.Net.TextBoxEx
-            {
-                ListaPesquisa = "FORCLI", Base = "GERAL", Sql = "SELECT Codigo, Nome FROM Forcli WHERE Codigo = ?", txtNome = nome, Service = Funcoes.glServico
-            };
+            TextBox.Net.TextBoxEx caixa = CaixaCliente(nome);
 
             Dialogos.Responder<FrmPesquisa>(() => Funcoes.ProcuraCadastroGeral(caixa), lista =>
             {
@@ -57,6 +64,28 @@ namespace PedidoLojas.Net.Tests
 
             Assert.Equal("1", caixa.Text);
             Assert.Equal("MARIA DA SILVA", nome.Text);
+        }
+
+        [Fact]
+        public void TeclasDaListaNaGradeEscolhemAColunaEFecham()
+        {
+            TextBox.Net.TextBoxEx caixa = CaixaCliente(new System.Windows.Forms.TextBox());
+            int coluna = -1;
+            bool aberta = true;
+            // F1 on the grid searches by the list's first column (the list opens on the second); Esc closes the list with nothing chosen.
+            Dialogos.Responder<FrmPesquisa>(() => Funcoes.ProcuraCadastroGeral(caixa), lista =>
+            {
+                DataGridView grade = lista.Controls.Find("dgvLista", true).OfType<DataGridView>().First();
+                grade.Focus();
+                Tecla(grade, Keys.F1);
+                coluna = lista.Combo1.SelectedIndex;
+                Tecla(grade, Keys.Escape);
+                aberta = lista.Visible;
+                if (aberta) lista.Close();
+            });
+            Assert.Equal(0, coluna);
+            Assert.False(aberta);
+            Assert.Equal("", caixa.Text);
         }
     }
 }

@@ -157,6 +157,7 @@ namespace PedidoLojas.Net.Telas
             Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             Icon = (Icon)resources.GetObject("$this.Icon");
+            KeyPreview = true;
             Name = "FrmFormaPgto";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Formas de Pagamento";
