@@ -41,7 +41,10 @@ namespace PedidoLojas.Net
             TblPesquisa.OpenService("SELECT Item, Produto, Descricao, Quantidade, UN, ValorUnitario, TotalItem FROM MovimentoItem WHERE ItemControle = " + byControle.ToString() + " AND ISNULL(NaoSomaNF, 0) = 0 ORDER BY Item", "MovimentoItem", "GERAL");
             CentralDranolixCS.net.Recordset TblPgto = new CentralDranolixCS.net.Recordset();
             TblPgto.OpenService("SELECT CondicoesPgto.Nome, MovimentoCondicaoPgto.Valor, MovimentoCondicaoPgto.Troco FROM MovimentoCondicaoPgto LEFT JOIN CondicoesPgto ON CondicoesPgto.Codigo = MovimentoCondicaoPgto.CondicaoPgto WHERE MovimentoCondicaoPgto.ItemControle = " + byControle.ToString() + " ORDER BY MovimentoCondicaoPgto.Controle", "MovimentoCondicaoPgto", "GERAL");
-            new CentralNFe.Net.rptNFCe2(new CentralDranolix.Net.Commander(), new CentralDranolix.Net.Connection(), "GERAL").ProcessarNFCe(fDocumento, Tbl.DataTable, TblPesquisa.DataTable, TblPgto.DataTable);
+            // The coupon's texts (FrmImpCupomDados: "Texto a ser impresso no Cupom") are printed with it.
+            CentralDranolixCS.net.Recordset TblTexto = new CentralDranolixCS.net.Recordset();
+            TblTexto.OpenService("SELECT Texto FROM MovimentoTexto WHERE ItemControle = " + byControle.ToString() + " AND (Ordem = 100 OR OrigemDoTexto = 'Cupom Fiscal') ORDER BY Ordem, Controle", "MovimentoTexto", "GERAL");
+            new CentralNFe.Net.rptNFCe2(new CentralDranolix.Net.Commander(), new CentralDranolix.Net.Connection(), "GERAL").ProcessarNFCe(fDocumento, Tbl.DataTable, TblPesquisa.DataTable, TblPgto.DataTable, TblTexto.DataTable);
             try
             {
                 // Setting an unknown printer name can throw here, and the user is sent back to

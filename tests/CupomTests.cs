@@ -71,7 +71,7 @@ namespace PedidoLojas.Net.Tests
 
         /// <summary>
         /// Runs byAcao while a timer answers the screens it opens as the user would: the message boxes (byResposta,
-        /// texts returned), the coupon data (the document printed on the NFC-e, then Imprimir), the print mode (F4 -
+        /// texts returned), the coupon data (the document and a text printed on the NFC-e, then Imprimir), the print mode (F4 -
         /// Imprimir), the NFC-e status once it may close (Esc), the payment list
         /// (closed with Esc, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
         /// not activated, so the timer raises Activated once, as the activation would.
@@ -99,6 +99,7 @@ namespace PedidoLojas.Net.Tests
                     if (f is FrmImpCupomDados dados && primeira)
                     {
                         ((CheckBox)dados.GetType().GetField("chkImprimirCPFNota", Todos).GetValue(dados)).Checked = true;
+                        Campo<TextBox.Net.TextBoxEx>(dados, "txtMensagem").Text = "TROCAS EM ATE 30 DIAS COM ESTE CUPOM";
                         ((Button)dados.GetType().GetField("cmdImprimir", Todos).GetValue(dados)).PerformClick();
                     }
                     else if (f is FrmNFCeImpressaoModo modo && primeira)
@@ -252,6 +253,7 @@ namespace PedidoLojas.Net.Tests
             string danfe = Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000"));
             Assert.NotNull(danfe);
             Assert.Contains("CONSUMIDOR CPF/CNPJ: 529.982.247-25", danfe);
+            Assert.Contains("TROCAS EM ATE 30 DIAS COM ESTE CUPOM", danfe);
             Assert.Contains("CARTÃO DE CRÉDITO", danfe);
 
             // The same order is not issued twice.

@@ -1,6 +1,6 @@
 // Stand-in for the outside NFC-e print/PDF library CentralNFe.Net: rptNFCe2, the report that lays out
 // the terminal's documents for the non-fiscal printer: the NFC-e itself (DANFE NFC-e: the branch, the
-// movement's items, totals and payments, the consumer, the number, series, access key and the
+// movement's items, totals and payments, the coupon's texts, the consumer, the number, series, access key and the
 // authorisation protocol, from the rows it is given) and the terminal's texts (receipts,
 // supply/withdrawal slips, with a header (title, branch) and a footer (operator, terminal, date and
 // time), a signature line for a supply/withdrawal and the bar code's digits). A text goes to a PDF file
@@ -61,17 +61,19 @@ namespace CentralNFe.Net
         /// <summary>
         /// The DANFE NFC-e onto documento: nota is the movement's row (Movimento with its MovimentoNFE, the
         /// branch's Filial columns RazaoSocial, CNPJ, Endereco, Bairro, Cidade, UF and the consumer's NomeCliente),
-        /// itens its MovimentoItem rows and pagamentos its payments (Nome, Valor, Troco).
+        /// itens its MovimentoItem rows, pagamentos its payments (Nome, Valor, Troco) and textos the texts printed on it (Texto).
         /// </summary>
-        public void ProcessarNFCe(System.Drawing.Printing.PrintDocument documento, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos)
+        public void ProcessarNFCe(System.Drawing.Printing.PrintDocument documento, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos,
+            System.Data.DataTable textos)
         {
-            Paginar(documento, LinhasNFCe(nota, itens, pagamentos), 0, 0);
+            Paginar(documento, LinhasNFCe(nota, itens, pagamentos, textos), 0, 0);
         }
 
         /// <summary>The DANFE NFC-e as a PDF file.</summary>
-        public bool GerarPDFNFCe(string caminhoNomeArquivo, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos)
+        public bool GerarPDFNFCe(string caminhoNomeArquivo, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos,
+            System.Data.DataTable textos)
         {
-            try { GravarPDF(caminhoNomeArquivo, LinhasNFCe(nota, itens, pagamentos)); return true; }
+            try { GravarPDF(caminhoNomeArquivo, LinhasNFCe(nota, itens, pagamentos, textos)); return true; }
             catch (Exception) { return false; }
         }
 
@@ -113,7 +115,7 @@ namespace CentralNFe.Net
         private static string Colunas2(string esquerda, string direita) =>
             esquerda.Length + direita.Length >= Colunas ? esquerda + " " + direita : esquerda + new string(' ', Colunas - esquerda.Length - direita.Length) + direita;
 
-        private static List<string> LinhasNFCe(System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos)
+        private static List<string> LinhasNFCe(System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos, System.Data.DataTable textos)
         {
             List<string> l = new List<string>();
             System.Data.DataRow n = nota.Rows[0];
@@ -153,6 +155,9 @@ namespace CentralNFe.Net
             }
             if (troco != 0) l.Add(Colunas2("Troco R$", troco.ToString("#,##0.00", ptBR)));
             l.Add(new string('-', Colunas));
+            foreach (string linha in textos.Rows.Cast<System.Data.DataRow>().SelectMany(t => Texto(t, "Texto").Replace("\r", "").Split('\n')))
+                for (int k = 0; k == 0 || k < linha.Length; k += Colunas) l.Add(linha.Substring(k, Math.Min(Colunas, linha.Length - k)));
+            if (textos.Rows.Count > 0) l.Add(new string('-', Colunas));
             l.Add(Centralizar("Consulte pela Chave de Acesso"));
             string chave = Texto(n, "Chave");
             for (int k = 0; k < chave.Length; k += 24)
