@@ -26,19 +26,30 @@ namespace PedidoLojas.Net.Tests
 
         private static void Entrar() => Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
 
-        /// <summary>A finished sale of a shirt and a pair of socks (59,80), paid in full with the payment condition given.</summary>
+        /// <summary>
+        /// A finished sale of a shirt and a pair of socks (59,80), paid in full with the payment condition given: the quick
+        /// sale writes the order (F2, customer and seller 1, the condition and operation, Salvar); its items, payment line
+        /// and totals are written as the checkout leaves them.
+        /// </summary>
         private static double VendaFinalizada(int byCondicaoPgto, int byTipoOperacao = 1)
         {
-            int pedido = Funcoes.RetornarNovoNumeroPedido(1, 7);
+            FrmVendaRapida venda = new FrmVendaRapida();
+            venda.Show();
+            Chamar(venda, "FrmVendaRapida_Activated1", venda, EventArgs.Empty);
+            venda.VendaIncluir();
+            foreach (var (nome, valor) in new[] { ("txtCliente", "1"), ("txtVendedor", "1"), ("txtFormaPgto", byCondicaoPgto.ToString()) })
+            {
+                TextBox.Net.TextBoxEx caixa = Campo<TextBox.Net.TextBoxEx>(venda, nome);
+                caixa.Text = valor;
+                caixa.ProcuraCadastro();
+            }
+            ComboBox operacao = Campo<ComboBox>(venda, "cmbTipoOperacao");
+            operacao.SelectedItem = operacao.Items.Cast<KeyValuePair<string, string>>().First(o => o.Key == byTipoOperacao.ToString());
+            Assert.Empty(Dialogos.Responder(() => Chamar(venda, "CmdVendaSalvar_Click", venda, EventArgs.Empty)));
+            double ctrl = venda.pbCtrlMovimento;
+            venda.Close();
+            Assert.True(Funcoes.ExecuteService("UPDATE Movimento SET PedidoFinalizado = 1, ValorProdutos = 59.80, ValorNota = 59.80 WHERE Controle = " + ctrl, "GERAL"));
             Recordset rs = new Recordset();
-            rs.Add("Nivel", 7); rs.Add("Pedido", pedido); rs.Add("Duplicata", pedido); rs.Add("Filial", 1); rs.Add("FilialInclusao", 1);
-            rs.Add("Forcli", 1); rs.Add("Representante", 1); rs.Add("FormaPgto", byCondicaoPgto); rs.Add("ListadePreco", 1);
-            rs.Add("TipoOperacaoCod", byTipoOperacao); rs.Add("TipoES", 1); rs.Add("Natureza", "5102", false);
-            rs.Add("Data", DateTime.Today); rs.Add("DataPedido", DateTime.Today); rs.Add("Operador", 1); rs.Add("Terminal", 1); rs.Add("ECF", 1);
-            rs.Add("PedidoFinalizado", 1); rs.Add("StatusPedido", 1); rs.Add("ValorProdutos", 59.80); rs.Add("ValorNota", 59.80);
-            Funcoes.glCommander.AtribuirDataOperador(rs);
-            rs.Add("Controle", "@Controle", false);
-            double ctrl = Funcoes.ExecuteServiceID("INSERT INTO Movimento " + rs.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL");
             int item = 0;
             foreach (var (produto, nome, valor) in new[] { (1, "CAMISETA BÁSICA", 49.90), (4, "MEIA ESPORTIVA", 9.90) })
             {
@@ -60,9 +71,9 @@ namespace PedidoLojas.Net.Tests
 
         /// <summary>
         /// Runs byAcao while a timer answers the screens it opens as the user would: the message boxes (byResposta,
-        /// texts returned), the coupon data (the document printed on the NFC-e, then Imprimir), the print mode (F4 -
+        /// texts returned), the coupon data (the document and a text printed on the NFC-e, then Imprimir), the print mode (F4 -
         /// Imprimir), the NFC-e status once it may close (Esc), the payment list
-        /// (closed, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
+        /// (closed with Esc, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
         /// not activated, so the timer raises Activated once, as the activation would.
         /// </summary>
         private static List<string> Usuario(Action byAcao, DialogResult byResposta = DialogResult.Yes, List<string> byPagamentos = null, Action<Form> byOutraTela = null)
@@ -88,6 +99,7 @@ namespace PedidoLojas.Net.Tests
                     if (f is FrmImpCupomDados dados && primeira)
                     {
                         ((CheckBox)dados.GetType().GetField("chkImprimirCPFNota", Todos).GetValue(dados)).Checked = true;
+                        Campo<TextBox.Net.TextBoxEx>(dados, "txtMensagem").Text = "TROCAS EM ATE 30 DIAS COM ESTE CUPOM";
                         ((Button)dados.GetType().GetField("cmdImprimir", Todos).GetValue(dados)).PerformClick();
                     }
                     else if (f is FrmNFCeImpressaoModo modo && primeira)
@@ -100,12 +112,13 @@ namespace PedidoLojas.Net.Tests
                         f.BeginInvoke(byOutraTela, f);
                     else if (f is FrmFormaPgto pgto)
                     {
-                        // Closed once its rows are shown (or after 3 s).
+                        // Closed with Esc on its grid once its rows are shown (or after 3 s).
                         DataGridView grade = ((UserControls.UcGrid)pgto.GetType().GetField("ucGrid", Todos).GetValue(pgto)).GetDataGridView();
                         if (grade.DataSource is System.Data.DataView linhas && linhas.Count > 0)
                             byPagamentos?.AddRange(linhas.Cast<System.Data.DataRowView>().Select(r => r["NomeCond"].ToString().Trim() + "|" + Convert.ToDecimal(r["Valor"]).ToString("0.00")));
                         else if (++esperas < 30) continue;
-                        pgto.Close();
+                        Tecla(grade, Keys.Escape);
+                        if (pgto.Visible) { textos.Add("Esc não fechou " + pgto.Text); pgto.Close(); }
                     }
                 }
             };
@@ -187,6 +200,37 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void OrcamentoNaListaPedeOValorRecebidoEGravaOTroco()
+        {
+            Entrar();
+            double ctrl = VendaFinalizada(1, 2);
+            FrmImpCupom lista = new FrmImpCupom { pbVendaRapida = new FrmVendaRapida() };
+            lista.Show();
+            Usuario(() => typeof(Form).GetMethod("OnActivated", Todos).Invoke(lista, new object[] { EventArgs.Empty }));
+            Campo<TextBox.Net.TextBoxEx>(lista, "txtPedido").Text = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + ctrl).Field<string>("Pedido");
+            Chamar(lista, "FrmImpCupom_KeyDown", lista, new KeyEventArgs(Keys.F9));
+            DataGridView grade = Campo<UserControls.UcGrid>(lista, "ucGrid1").GetDataGridView();
+            Assert.Equal(1, grade.RowCount);
+
+            // With the cash received asked for, a double click on the quote (no coupon) opens the change step: 100,00
+            // received for 59,80 leaves 40,20 of change on its cash line.
+            Funcoes.glPedidoLojasConfig.SolicitarValorRecebidoCupom = "1";
+            try
+            {
+                Assert.Empty(Dialogos.Responder<FrmTroco>(() => Chamar(lista, "FGrid_CellDoubleClick", grade, new DataGridViewCellEventArgs(1, 0)), t =>
+                {
+                    Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "100,00";
+                    Campo<Button>(t, "cmdConfirma").PerformClick();
+                }));
+            }
+            finally { Funcoes.glPedidoLojasConfig.SolicitarValorRecebidoCupom = "0"; }
+            Recordset dinheiro = Ler("SELECT Valor, Troco FROM MovimentoCondicaoPgto WHERE ItemControle = " + ctrl);
+            Assert.Equal(40.20, dinheiro.Field<double>("Troco"), 2);
+            Assert.Equal(100.00, dinheiro.Field<double>("Valor"), 2);
+            lista.Close();
+        }
+
+        [Fact]
         public void VendaNoCartaoCobraNoTEFAutorizaEImprimeANFCe()
         {
             Entrar();
@@ -209,6 +253,7 @@ namespace PedidoLojas.Net.Tests
             string danfe = Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000"));
             Assert.NotNull(danfe);
             Assert.Contains("CONSUMIDOR CPF/CNPJ: 529.982.247-25", danfe);
+            Assert.Contains("TROCAS EM ATE 30 DIAS COM ESTE CUPOM", danfe);
             Assert.Contains("CARTÃO DE CRÉDITO", danfe);
 
             // The same order is not issued twice.
@@ -280,19 +325,20 @@ namespace PedidoLojas.Net.Tests
         public void ContingenciaEmiteOffLineEAutorizaAoSair()
         {
             Entrar();
-            // The status screen's key T opens the contingency screen: the branch enters contingency with a justification.
+            // The status screen's key T opens the contingency screen: Salvar enters contingency with the terminal's justification.
             FrmStatusNFCe status = new FrmStatusNFCe();
             MethodInfo tecla = typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos);
             try
             {
-                Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null, f =>
-                {
-                    ((TextBox.Net.TextBoxEx)typeof(FrmNFCeContingencia).GetField("txtContingenciaJustificativa", Todos).GetValue(f)).Text = "SEM INTERNET NA LOJA";
-                    ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
-                });
+                Assert.Empty(Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
+                    f =>
+                    {
+                        ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
+                        if (f.Visible) f.Close();
+                    }));
                 Recordset terminal = Ler("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
                 Assert.Equal(9, terminal.Field<int>("NFCeTipoEmissao"));
-                Assert.Equal("SEM INTERNET NA LOJA", terminal.Field<string>("NFCeContingenciaJustificativa"));
+                Assert.Equal("SEM COMUNICACAO COM A SEFAZ", terminal.Field<string>("NFCeContingenciaJustificativa"));
 
                 // Issued offline: printed at once, and waits for the fiscal service while in contingency.
                 double ctrl = VendaFinalizada(1);
@@ -315,7 +361,7 @@ namespace PedidoLojas.Net.Tests
             }
             finally
             {
-                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1, NFCeContingenciaData = '', NFCeContingenciaDataSaida = '' WHERE Terminal = 1 AND Filial = 1", "GERAL");
+                Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1, NFCeContingenciaData = '', NFCeContingenciaDataSaida = '', NFCeContingenciaJustificativa = 'SEM COMUNICACAO COM A SEFAZ' WHERE Terminal = 1 AND Filial = 1", "GERAL");
                 status.Dispose();
             }
         }
