@@ -43,10 +43,11 @@ INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Docume
     Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
     VALUES (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '123.456.789-09', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
--- The sale (order 9009, customer 1, on credit) that title 9009 comes from: the statement's "Ir Venda" opens it.
+-- The sale (order 9009, customer 1, on credit; an exit of operation 1, CFOP 5102, as the quick sale writes it) that
+-- title 9009 comes from: the statement's "Ir Venda" opens it.
 INSERT INTO GERAL.Movimento (Controle, Filial, Nivel, Pedido, Nota, Forcli, TipoES, TipoOperacaoCod, Data, DataPedido, Natureza, StatusPedido,
     Representante, FormaPgto, ListadePreco, ValorNota)
-    VALUES (900900, 1, 7, 9009, 0, 1, 0, 0, '2025-01-10', '2025-01-10', '', 0, 1, 5, 1, 100);
+    VALUES (900900, 1, 7, 9009, 0, 1, 1, 1, '2025-01-10', '2025-01-10', '5102', 0, 1, 5, 1, 100);
 
 -- A card payment type for the multi-payment settlement: linked to the credit-card condition 3, so that the payment
 -- line asks for the card operator (FrmCartaoOperadora).
