@@ -24,24 +24,21 @@ INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaD
 
 -- Settling with credit vouchers: the write-off type the statement writes (TipoBaixaValeCredito); customer 90 with
 -- a voucher of 150,00 still open (FilialRetorno 0) and title 5008 (below), kept apart from customer 1 so that the
--- sale screens see no voucher there.
+-- sale screens see no voucher there; customer 91 with a voucher of 80,00 and title 5010 (below): a voucher line of
+-- the multi-payment settlement.
 INSERT INTO CRP0001.TipoContas (Codigo, Nome, Grupo, TipoAcao, Inativo, ImprimirNaNota, TituloParcelas)
     SELECT 57, 'BAIXA POR VALE CREDITO', 2, -1, 0, '', '' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM CRP0001.TipoContas WHERE Codigo = 57);
 INSERT INTO GERAL.TipoContasGeral (Codigo, Nome, Grupo, TipoAcao, Inativo, SomaDuplicata, FormaPgtoVinculada)
     SELECT 57, 'BAIXA POR VALE CREDITO', 2, -1, 0, 0, 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GERAL.TipoContasGeral WHERE Codigo = 57);
 UPDATE GERAL.ConfigRelatorio SET Dado = '57' WHERE Chave = 'TipoBaixaValeCredito';
-INSERT INTO GERAL.ValeTroco (NumVale, Data, Filial, Forcli, Valor, GeradoPor, FilialRetorno, ValorUtilizado, ControleNotaEmissao, OperadorEmissao, OperadorAlt, DataAlt)
-    VALUES (1000901, '2025-01-05', 1, '90', 150, '0', '0', '0', 0, 1, 1, '2025-01-05');
+INSERT INTO GERAL.ValeTroco (NumVale, Data, Filial, Forcli, Valor, GeradoPor, FilialRetorno, ValorUtilizado, ControleNotaEmissao, OperadorEmissao, OperadorAlt, DataAlt) VALUES
+    (1000901, '2025-01-05', 1, '90', 150, '0', '0', '0', 0, 1, 1, '2025-01-05'),
+    (1000902, '2025-01-05', 1, '91', 80, '0', '0', '0', 0, 1, 1, '2025-01-05');
 INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Documento, Endereco, NumeroEndereco, Bairro, Cidade, CodigoCidade, UF, CodPais,
-    Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
-    VALUES (90, 'JOAO DO EXTRATO', 'JOAO DO EXTRATO', 0, 2, '111.444.777-35', 'RUA DA PRAIA', '50', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
-    '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
--- Customer 91 with a voucher of 80,00 and title 5010 (below): a voucher line of the multi-payment settlement.
-INSERT INTO GERAL.ValeTroco (NumVale, Data, Filial, Forcli, Valor, GeradoPor, FilialRetorno, ValorUtilizado, ControleNotaEmissao, OperadorEmissao, OperadorAlt, DataAlt)
-    VALUES (1000902, '2025-01-05', 1, '91', 80, '0', '0', '0', 0, 1, 1, '2025-01-05');
-INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Documento, Endereco, NumeroEndereco, Bairro, Cidade, CodigoCidade, UF, CodPais,
-    Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda)
-    VALUES (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '123.456.789-09', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
+    Natureza, CondicaoPgto, Vendedor, Filial, SituacaoCC, LimiteCredito, DataCadastro, Inativo, BloquearVenda) VALUES
+    (90, 'JOAO DO EXTRATO', 'JOAO DO EXTRATO', 0, 2, '111.444.777-35', 'RUA DA PRAIA', '50', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
+    '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0),
+    (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '123.456.789-09', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
 -- The sale (order 9009, customer 1, on credit; an exit of operation 1, CFOP 5102, as the quick sale writes it) that
 -- title 9009 comes from: the statement's "Ir Venda" opens it.
