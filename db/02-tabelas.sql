@@ -512,12 +512,12 @@ CREATE TABLE GERAL.`LogCompumate` (
     `Produto` VARCHAR(255) DEFAULT ''
 );
 CREATE TABLE GERAL.`Movimento` (
+    `Controle` DOUBLE DEFAULT 0,
     `Autorizado` INT DEFAULT 0,
     `Banco` VARCHAR(255) DEFAULT '',
     `ClienteParaFaturamento` INT DEFAULT 0,
     `ComissaoRepres` DECIMAL(18,4) DEFAULT 0,
     `Comprovantes` VARCHAR(255) DEFAULT '',
-    `Controle` DOUBLE DEFAULT 0,
     `ControleOrigem` DOUBLE DEFAULT 0,
     `Convenio` INT DEFAULT 0,
     `Data` DATETIME,
@@ -629,11 +629,11 @@ CREATE TABLE GERAL.`MovimentoCondicaoPgto` (
     `OperadorAlt` INT DEFAULT 0
 );
 CREATE TABLE GERAL.`MovimentoItem` (
+    `Controle` DOUBLE DEFAULT 0,
     `AliqISSQN` DECIMAL(18,4) DEFAULT 0,
     `BarraItem` VARCHAR(255) DEFAULT '',
     `CodAliq` INT DEFAULT 0,
     `ComissaoItem` DECIMAL(18,4) DEFAULT 0,
-    `Controle` DOUBLE DEFAULT 0,
     `ControleOrigemItem` DOUBLE DEFAULT 0,
     `Credito` VARCHAR(255) DEFAULT '',
     `DataAlt` DATETIME,
@@ -789,8 +789,8 @@ CREATE TABLE GERAL.`MovimentoOS` (
     `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`MovimentoTexto` (
-    `CodTexto` VARCHAR(255) DEFAULT '',
     `Controle` DOUBLE DEFAULT 0,
+    `CodTexto` VARCHAR(255) DEFAULT '',
     `ID` VARCHAR(255) DEFAULT '',
     `Informado` VARCHAR(255) DEFAULT '',
     `ItemControle` DOUBLE DEFAULT 0,
@@ -803,9 +803,9 @@ CREATE TABLE GERAL.`MovimentoTexto` (
     `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`MovimentoVendedor` (
+    `Controle` DOUBLE DEFAULT 0,
     `BaseProporcional` VARCHAR(255) DEFAULT '',
     `Comissao` DECIMAL(18,4) DEFAULT 0,
-    `Controle` DOUBLE DEFAULT 0,
     `DataAlt` DATETIME,
     `ID` VARCHAR(255) DEFAULT '',
     `ItemControle` DOUBLE DEFAULT 0,
@@ -853,8 +853,8 @@ CREATE TABLE GERAL.`MovtoBancoTitulos` (
     `Titulo` VARCHAR(255) DEFAULT ''
 );
 CREATE TABLE GERAL.`NotaSaidaParcela` (
-    `CodigoCartao` INT DEFAULT 0,
     `Controle` DOUBLE DEFAULT 0,
+    `CodigoCartao` INT DEFAULT 0,
     `ControleOrigemMC` DOUBLE DEFAULT 0,
     `Data` DATETIME,
     `DataAlt` DATETIME,

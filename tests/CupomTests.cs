@@ -358,6 +358,25 @@ namespace PedidoLojas.Net.Tests
                 Assert.Equal(1, Ler("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
                 for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("Status") != 3; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));
+
+                // Entered again: leaving blanked the justification, the box takes a typed one of at least 15 characters.
+                bool vazia = false;
+                Assert.Equal(new[] { "JUSTIFICATIVA deve possuir no mínimo 15 caracteres !" }, Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
+                    f =>
+                    {
+                        TextBox.Net.TextBoxEx caixa = Campo<TextBox.Net.TextBoxEx>(f, "txtContingenciaJustificativa");
+                        vazia = caixa.Enabled && caixa.Text == "";
+                        Button salvar = (Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f);
+                        caixa.Text = "SEM REDE";
+                        salvar.PerformClick();
+                        caixa.Text = "QUEDA DO LINK DE INTERNET";
+                        salvar.PerformClick();
+                        if (f.Visible) f.Close();
+                    }));
+                Assert.True(vazia);
+                terminal = Ler("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
+                Assert.Equal(9, terminal.Field<int>("NFCeTipoEmissao"));
+                Assert.Equal("QUEDA DO LINK DE INTERNET", terminal.Field<string>("NFCeContingenciaJustificativa"));
             }
             finally
             {

@@ -356,6 +356,18 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(new[] { "Confirma dados?" }, Dialogos.Responder(() => Chamar(f, "FGridLista_KeyDown", f, new KeyEventArgs(Keys.Return)), DialogResult.Yes));
             Chamar(f, "CmdVendaSalvar_Click", f, EventArgs.Empty);
             int statusOrigem = Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + origem).Field<int>("StatusPedido");
+            // The shirt carries two serials; the order two instalments, two texts, a second seller, Autorizado and AliqISSQN.
+            double camisa = Ler("SELECT Controle FROM MovimentoItem WHERE Produto = 1 AND ItemControle = " + origem).Field<double>("Controle");
+            foreach (string sql in new[] {
+                "INSERT INTO MovimentoItemAux (Controle, ControleDoItem, Tipo, LoteNumero, Quantidade) VALUES (@Controle, " + camisa + ", '10', 'SN-0002', '1')",
+                "INSERT INTO MovimentoItemAux (Controle, ControleDoItem, Tipo, LoteNumero, Quantidade) VALUES (@Controle, " + camisa + ", '10', 'SN-0003', '1')",
+                "INSERT INTO NotaSaidaParcela (CodigoCartao, Controle, Parcela, Valor) VALUES (3, " + origem + ", 1, 200), (3, " + origem + ", 2, 209.5)",
+                "INSERT INTO MovimentoTexto (CodTexto, Controle, ItemControle, Texto) VALUES ('1', @Controle, " + origem + ", 'ENTREGAR DE MANHA')",
+                "INSERT INTO MovimentoTexto (CodTexto, Controle, ItemControle, Texto) VALUES ('2', @Controle, " + origem + ", 'FRAGIL')",
+                "INSERT INTO MovimentoVendedor (BaseProporcional, Controle, ItemControle, Vendedor) VALUES ('S', @Controle, " + origem + ", 2)",
+                "UPDATE Movimento SET Autorizado = 1 WHERE Controle = " + origem,
+                "UPDATE MovimentoItem SET AliqISSQN = 2.5 WHERE ItemControle = " + origem })
+                Funcoes.ExecuteServiceID(sql, "GERAL");
 
             AoAbrir<FrmCopiarPedido>(c => Chamar(c, "CmdCriar_Click", c, EventArgs.Empty));
             List<string> mensagens = Dialogos.Responder(() => Chamar(f, "FMenuNovo_ItemClicked", f, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Novo Pedido mesmos Dados"))));
@@ -382,6 +394,15 @@ namespace PedidoLojas.Net.Tests
             Assert.StartsWith("1/", Cabecalho(origem));
             Assert.DoesNotMatch("/0$", Cabecalho(origem));
             Assert.Equal(Cabecalho(origem), Cabecalho(copia));
+            string Detalhes(double byCtrl) => string.Join(" ", new[] {
+                "SELECT Autorizado FROM Movimento WHERE Controle = {0}",
+                "SELECT Item, AliqISSQN, MovimentoItemAux.Tipo, LoteNumero, MovimentoItemAux.Quantidade FROM MovimentoItem LEFT JOIN MovimentoItemAux ON ControleDoItem = MovimentoItem.Controle WHERE ItemControle = {0} ORDER BY Item, LoteNumero",
+                "SELECT CodigoCartao, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = {0} ORDER BY Parcela",
+                "SELECT CodTexto, Texto FROM MovimentoTexto WHERE ItemControle = {0} ORDER BY CodTexto",
+                "SELECT BaseProporcional, Vendedor FROM MovimentoVendedor WHERE ItemControle = {0} ORDER BY Vendedor" }
+                .SelectMany(c => Ler(string.Format(c, byCtrl)).DataTable.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
+            Assert.Equal("1 1/2,5000/// 2/2,5000/10/SN-0002/1 2/2,5000/10/SN-0003/1 3/1/200,0000 3/2/209,5000 1/ENTREGAR DE MANHA 2/FRAGIL /1 S/2", Detalhes(origem));
+            Assert.Equal(Detalhes(origem), Detalhes(copia));
             Assert.Equal(statusOrigem, Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + origem).Field<int>("StatusPedido"));
             Assert.True(Ler("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + origem).EOF);
             Assert.Equal("Novo Registro com os mesmos dados", Ler("SELECT Obs FROM StatusPedidoHistorico WHERE ItemControle = " + copia).Field<string>("Obs"));
@@ -398,6 +419,7 @@ namespace PedidoLojas.Net.Tests
             double ctrl = f.pbCtrlMovimento;
 
             List<string> possiveis = null;
+            bool recusado = false;
             AoAbrir<FrmStatusPedido>(s =>
             {
                 Chamar(s, "FrmStatusPedido_Activated", s, EventArgs.Empty);
@@ -410,9 +432,15 @@ namespace PedidoLojas.Net.Tests
                 Chamar(s, "ChkMostrar_Click", s, EventArgs.Empty);
                 grade.ClearSelection();
                 grade.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Codigo"].Value.ToString() == "2").Selected = true;
+                // Status 2 moved to another profile: the procedure refuses it, the form stays open and hands back nothing.
+                Funcoes.ExecuteService("UPDATE StatusPedido SET Perfil = 1 WHERE Codigo = '2'", "GERAL");
+                Chamar(s, "CmdOK_Click", s, EventArgs.Empty);
+                Funcoes.ExecuteService("UPDATE StatusPedido SET Perfil = 0 WHERE Codigo = '2'", "GERAL");
+                recusado = s.Visible && f.pbStatusPedido == 1;
                 Chamar(s, "CmdOK_Click", s, EventArgs.Empty);
             });
-            Assert.Empty(Dialogos.Responder(() => Chamar(f, "CmdStatusPedido_Click", f, EventArgs.Empty)));
+            Assert.Equal(new[] { "Status 2 não cadastrado." }, Dialogos.Responder(() => Chamar(f, "CmdStatusPedido_Click", f, EventArgs.Empty)));
+            Assert.True(recusado);
 
             Assert.Contains("2", possiveis);
             Assert.Equal(2, Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + ctrl).Field<int>("StatusPedido"));

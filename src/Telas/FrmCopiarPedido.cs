@@ -315,12 +315,10 @@ namespace PedidoLojas.Net.Telas
                         ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoItemAux WHERE ControleDoItem = " + fTblItens.Field<string>("Controle") + " ORDER BY Tipo", "MovimentoItemAux", "GERAL");
                         if (fTbl.EOF == false)
                         {
-                            fTblDetail.Clear();
-                            fTblDetail = CarregarRecordSet(fTbl);
-
                             while (fTbl.EOF == false)
                             {
                                 fTblMaster.Clear();
+                                fTblDetail = CarregarRecordSet(fTbl);
                                 fTblMaster = fTblDetail;
 
                                 fTblMaster.Add("ControleDoItem", fCtrlMovItem);
@@ -374,12 +372,10 @@ namespace PedidoLojas.Net.Telas
                         ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoItemTexto WHERE ControleDoItem = " + fTblItens.Field<string>("Controle"), "MovimentoItemTexto", "GERAL");
                         if (fTbl.EOF == false)
                         {
-                            fTblDetail.Clear();
-                            fTblDetail = CarregarRecordSet(fTbl);
-
                             while (fTbl.EOF == false)
                             {
                                 fTblMaster.Clear();
+                                fTblDetail = CarregarRecordSet(fTbl);
                                 fTblMaster = fTblDetail;
 
                                 fTblMaster.Add("ControleDoItem", fCtrlMovItem);
@@ -406,12 +402,10 @@ namespace PedidoLojas.Net.Telas
                         ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoItemCCusto WHERE ControleDoItem = " + fTblItens.Field<string>("Controle"), "MovimentoItemCCusto", "GERAL");
                         if (fTbl.EOF == false)
                         {
-                            fTblDetail.Clear();
-                            fTblDetail = CarregarRecordSet(fTbl);
-
                             while (fTbl.EOF == false)
                             {
                                 fTblMaster.Clear();
+                                fTblDetail = CarregarRecordSet(fTbl);
                                 fTblMaster = fTblDetail;
 
                                 fTblMaster.Add("ControleDoItem", fCtrlMovItem); 
@@ -444,12 +438,10 @@ namespace PedidoLojas.Net.Telas
                     ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM NotaSaidaParcela WHERE Controle = " + fTblOrigem.Field<string>("Controle"), "NotaSaidaParcela", "GERAL");
                     if (fTbl.EOF == false)
                     {
-                        fTblDetail.Clear();
-                        fTblDetail = CarregarRecordSet(fTbl);
-
                         while (fTbl.EOF == false)
                         {
                             fTblMaster.Clear();
+                            fTblDetail = CarregarRecordSet(fTbl);
                             fTblMaster = fTblDetail;
 
                             // Installments are linked by Controle equal to the header key and are
@@ -479,9 +471,6 @@ namespace PedidoLojas.Net.Telas
                     ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoTexto WHERE ItemControle = " + fTblOrigem.Field<string>("Controle"), "MovimentoTexto", "GERAL");
                     if (fTbl.EOF == false)
                     {
-                        fTblDetail.Clear();
-                        fTblDetail = CarregarRecordSet(fTbl);
-
                         while (fTbl.EOF == false)
                         {
                             fOK = true;
@@ -494,6 +483,7 @@ namespace PedidoLojas.Net.Telas
                             if (fOK)
                             {
                                 fTblMaster.Clear();
+                                fTblDetail = CarregarRecordSet(fTbl);
                                 fTblMaster = fTblDetail;
 
                                 fTblMaster.Add("ItemControle", fCtrlMov);  
@@ -523,12 +513,10 @@ namespace PedidoLojas.Net.Telas
                     ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoVendedor WHERE ItemControle = " + fTblOrigem.Field<string>("Controle"), "MovimentoVendedor", "GERAL");
                     if (fTbl.EOF == false)
                     {
-                        fTblDetail.Clear();
-                        fTblDetail = CarregarRecordSet(fTbl);
-
                         while (fTbl.EOF == false)
                         {
                             fTblMaster.Clear();
+                            fTblDetail = CarregarRecordSet(fTbl);
                             fTblMaster = fTblDetail;
 
                             fTblMaster.Add("ItemControle", fCtrlMov);  
@@ -558,12 +546,10 @@ namespace PedidoLojas.Net.Telas
                     ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoNFRef WHERE ItemControle = " + fTblOrigem.Field<string>("Controle"), "MovimentoNFRef", "GERAL");
                     if (fTbl.EOF == false)
                     {
-                        fTblDetail.Clear();
-                        fTblDetail = CarregarRecordSet(fTbl);
-
                         while (fTbl.EOF == false)
                         {
                             fTblMaster.Clear();
+                            fTblDetail = CarregarRecordSet(fTbl);
                             fTblMaster = fTblDetail;
 
                             fTblMaster.Add("ItemControle", fCtrlMov);  
@@ -593,12 +579,10 @@ namespace PedidoLojas.Net.Telas
                     ExtensionMethods.MyExtensions.OpenService(fTbl, "SELECT * FROM MovimentoOS WHERE MovimentoControle = " + fTblOrigem.Field<string>("Controle"), "MovimentoOS", "GERAL");
                     if (fTbl.EOF == false)
                     {
-                        fTblDetail.Clear();
-                        fTblDetail = CarregarRecordSet(fTbl);
-
                         while (fTbl.EOF == false)
                         {
                             fTblMaster.Clear();
+                            fTblDetail = CarregarRecordSet(fTbl);
                             fTblMaster = fTblDetail;
 
                             // Service orders are linked through MovimentoControle rather than

@@ -110,11 +110,13 @@ namespace PedidoLojas.Net.Telas
                 }
                 txtContingenciaJustificativa.Text = rsPDVTerminalFilial.Field<string>("NFCeContingenciaJustificativa");
                 // A type of 9 is what Gravar writes on entry and the exit button resets it to 1.
-                // Leaving contingency is offered only while the stored type is 9.
+                // Leaving contingency is offered only while the stored type is 9; the
+                // justification is typed only while it is not.
                 if (rsPDVTerminalFilial.Field<int>("NFCeTipoEmissao") == 9)
                     cmdSairContingencia.Enabled = true;
                 else
                     cmdSairContingencia.Enabled = false;
+                txtContingenciaJustificativa.Enabled = rsPDVTerminalFilial.Field<int>("NFCeTipoEmissao") != 9;
             }
         }
 

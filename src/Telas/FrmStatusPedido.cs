@@ -81,7 +81,7 @@ namespace PedidoLojas.Net.Telas
 
             Funcoes.glSql1 = "";
             Funcoes.glSql1 += " DECLARE @Retorno VARCHAR(500)";
-            Funcoes.glSql1 += " EXEC StatusPedidoValidacao " + pbCtrlMov + ", " + xCodigo + ", '', @Retorno";
+            Funcoes.glSql1 += " EXEC StatusPedidoValidacao " + pbCtrlMov + ", " + xCodigo + ", '', @Retorno OUTPUT";
             Funcoes.glSql1 += " SELECT @Retorno AS Retorno";
 
             rgSelect.OpenService(Funcoes.glSql1, "#temp", "GERAL");
