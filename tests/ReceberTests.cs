@@ -47,6 +47,15 @@ namespace PedidoLojas.Net.Tests
         /// <summary>Open balance of an instalment, as the program sums it.</summary>
         static decimal Aberto(double byCtrlTitulo, int byParcela) => Funcoes.ValorTituloEmAberto((decimal)byCtrlTitulo, byParcela);
 
+        /// <summary>The rows written on an instalment after its own (type 10), as "type:value" by type.</summary>
+        static List<string> Baixas(double byCtrlTitulo, int byParcela)
+        {
+            var linhas = new List<string>();
+            for (var rs = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE Tipo <> 10 AND ControleTitulo = " + byCtrlTitulo + " AND Parcela = " + byParcela + " ORDER BY Tipo", "CRP0001"); !rs.EOF; rs.MoveNext())
+                linhas.Add(rs.Field<int>("Tipo") + ":" + rs.Field<decimal>("Valor").ToString("0.00"));
+            return linhas;
+        }
+
         /// <summary>
         /// Runs byAcao answering what it opens: message boxes get byResposta (OK for the barcode warnings, whose
         /// loop ends only on OK; their texts are returned), an input box takes the next of byEntradas, and a form
@@ -296,10 +305,11 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(10m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 65", "CRP0001").Field<decimal>("Valor"));
             Assert.Null(Linha(f, "5004", "1"));
 
-            // Renegotiation of 5004 2/3 and 3/3 (200,00 and 50,00 of interest) into 2 instalments from 15/01/2027.
+            // Renegotiation of 5004 2/3 and 3/3 (200,00 and 50,00 of interest) into 2 instalments from 15/01/2027, 50,00 down.
             Marcar(f, "5004", "2");
             Marcar(f, "5004", "3");
             Assert.Empty(Responder(() => Chamar(f, "CmdRatearJuro_Click", f, EventArgs.Empty), DialogResult.OK, "50"));
+            string saldo = Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text;
             List<string> msgs = null;
             DateTime antes = DateTime.Now;
             Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
@@ -319,6 +329,7 @@ namespace PedidoLojas.Net.Tests
                     Conduzir<FrmSenha>(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), senha => senha.Close()));
                 Assert.Equal(0, Ler("SELECT COUNT(*) AS N FROM Titulo WHERE Forcli = 1 AND Serie IN ('REN', 'REP') AND ValorTitulo = '200.00'", "CRP0001").Field<int>("N"));
                 Campo<TextBoxEx>(liq, "txtParcelas").Text = "2";
+                Campo<TextBoxEx>(liq, "txtValorEntrada").Text = "50,00";
                 msgs = Responder(() => Campo<Button>(liq, "cmdRenegociar").PerformClick(), DialogResult.Yes);
             }));
             Assert.Equal("Deseja imprimir o Termo de Reconhecimento de Divida ?", msgs[0]);
@@ -335,14 +346,16 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("2", nova.Field<string>("Parcelas"));
             var parcelas = Ler("SELECT Parcela, Tipo, Valor, Situacao, Portador, DataVcto FROM TituloParcelas WHERE Tipo = 14 AND ControleTitulo = " + nova.Field<double>("Controle").ToString(System.Globalization.CultureInfo.InvariantCulture) + " ORDER BY Parcela", "CRP0001");
             Assert.Equal(2, parcelas.RecordCount);
-            // The new title owes the renegotiated debt once: 200,00 in instalments and the 50,00 of interest.
+            // The new title owes the renegotiated debt once: 200,00 (50,00 down, 2 x 75,00) and the 50,00 of interest.
             Assert.Equal(250m, Aberto(nova.Field<double>("Controle"), 1) + Aberto(nova.Field<double>("Controle"), 2));
             Assert.Equal(14, parcelas.Field<int>("Tipo"));
-            Assert.Equal(100m, parcelas.Field<decimal>("Valor"));
+            Assert.Equal(75m, parcelas.Field<decimal>("Valor"));
             Assert.Equal(1, parcelas.Field<int>("Situacao"));
             Assert.Equal(new DateTime(2027, 1, 15), parcelas.Field<DateTime>("DataVcto"));
-            // The statement was queried again: the new title's instalments are listed instead of the old ones.
+            // The statement was queried again: the new title's instalments are listed, once each, instead of the old
+            // ones, and the balance is the same.
             Assert.Null(Linha(f, "5004", "2"));
+            Assert.Equal(saldo, Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
             Assert.Equal(2, Grade(f).Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Serie"].Value.ToString() == nova.Field<string>("Serie") && Convert.ToDateTime(r.Cells["DataVcto"].Value).Year == 2027));
             f.Close();
         }
@@ -456,22 +469,43 @@ namespace PedidoLojas.Net.Tests
         public void LiquidarBoletoSemArquivoDeRetorno()
         {
             var f = Extrato(1, "1234", "1");
+            // Slip 7001 (title 5006/1, 100,00) with a rebate of 10,00, paid late (the monthly rate of JurosMulta).
+            Funcoes.ExecuteService("UPDATE MovtoBanco SET ValorAbatimento = 10 WHERE Codigo = 7001; INSERT INTO JurosMulta (Controle, PercJuros) VALUES (1, 3)", "GERAL");
             var modo = Campo<ComboBox>(f, "cmbTituloBloqueto");
             Assert.True(modo.Visible);
             modo.SelectedIndex = 1;
-            Assert.Empty(Responder(() => Chamar(f, "Consultar")));
-            DataGridViewRow boleto = Grade(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Controle"].Value.ToString() == "7001");
-            Assert.Equal("BOLETO", boleto.Cells["NomeProduto"].Value);
-            Assert.Equal(100m, Convert.ToDecimal(boleto.Cells["SaldoParcela"].Value));
-            Assert.Equal(new[] { "Confirma Liquidação ?" }, Responder(() => Chamar(f, "CmdAteValor_Click", f, EventArgs.Empty), DialogResult.Yes, "1", "100"));
+            decimal pago;
+            List<string> msgs;
+            try
+            {
+                Assert.Empty(Responder(() => Chamar(f, "Consultar")));
+                DataGridViewRow boleto = Grade(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Controle"].Value.ToString() == "7001");
+                Assert.Equal("BOLETO", boleto.Cells["NomeProduto"].Value);
+                pago = Convert.ToDecimal(boleto.Cells["SaldoParcela"].Value);
+                Assert.Equal(90m + Convert.ToDecimal(boleto.Cells["JuroAtraso"].Value), pago);
+                msgs = Responder(() => Chamar(f, "CmdAteValor_Click", f, EventArgs.Empty), DialogResult.Yes, "1", pago.ToString("0.00"));
+            }
+            finally { Funcoes.ExecuteService("DELETE FROM JurosMulta WHERE Controle = 1", "GERAL"); }
+            Assert.Equal("Confirma Liquidação ?", msgs.Last());
             var mb = Ler("SELECT Situacao, ValorPago, Mensagem FROM MovtoBanco WHERE Codigo = 7001", "GERAL");
             Assert.Equal(3, mb.Field<int>("Situacao"));
-            Assert.Equal(100m, mb.Field<decimal>("ValorPago"));
+            Assert.Equal(pago, mb.Field<decimal>("ValorPago"));
             Assert.StartsWith("TITULO LIQUIDADO SEM ARQUIVO DE RETORNO", mb.Field<string>("Mensagem"));
-            // The slip's title 5006/1 is paid (type 55) and its balance is down to nothing.
-            Assert.Equal(100m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900600 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<decimal>("Valor"));
+            // The slip's title 5006/1 is paid what the slip was (type 55), the interest above its 90,00 (65) and the rebate
+            // as a discount (60), and its balance is down to nothing; the first-run bank has no fee.
+            Assert.Equal(new[] { "55:" + pago.ToString("0.00"), "60:" + 10m.ToString("0.00"), "65:" + (pago - 90m).ToString("0.00") }, Baixas(900600, 1));
             Assert.Equal(0m, Aberto(900600, 1));
             Assert.Equal(0, Grade(f).Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Controle"].Value.ToString() == "7001"));
+
+            // Slip 7002 of title 5006/2 at bank 2, whose fee is 2,50 per title of type 70: the title gets its fee row.
+            Funcoes.ExecuteService("INSERT INTO CRP0001..TipoContas (Codigo, Nome, Grupo, TipoAcao) VALUES (70, 'TARIFA BANCARIA', 5, 0);"
+                + " INSERT INTO Portador (Codigo, Nome, TipoContasPgto, TipoContasTarifa, ValorPorTitulo) VALUES (2, 'BANCO', 50, 70, 2.5);"
+                + " INSERT INTO MovtoBanco (Codigo, ForCli, Filial, Titulo, Parcela, DataVcto, Valor, Banco) VALUES (7002, 1, 1, 5006, 2, '2025-03-10', 100, 2);"
+                + " INSERT INTO MovtoBancoTitulos (Codigo, ControleParcela, Parcela, Titulo) VALUES (7002, 900602, 2, '5006')", "GERAL");
+            Assert.Empty(Responder(() => Chamar(f, "Consultar")));
+            Assert.Equal(new[] { "Confirma Liquidação ?" }, Responder(() => Chamar(f, "CmdAteValor_Click", f, EventArgs.Empty), DialogResult.Yes, "1", "100"));
+            Assert.Equal(new[] { "55:" + 100m.ToString("0.00"), "70:" + 2.5m.ToString("0.00") }, Baixas(900600, 2));
+            Assert.Equal(0m, Aberto(900600, 2));
             f.Close();
         }
     }

@@ -213,18 +213,19 @@ namespace PedidoLojas.Net.Telas
 			if (!xTbl.EOF)
 			{
 				// Each title of the slip is written off as the statement settles an instalment (payment, its late
-				// interest apart), in the share of the slip's principal its open value is.
+				// interest apart), in the share of the slip's titles (xTitulos) its open value is; its rebate is a discount.
 				decimal xPrincipal = fTbl.Field<decimal>("Valor") - fTbl.Field<decimal>("Acrescimo") - fTbl.Field<decimal>("ValorAbatimento");
+				decimal xTitulos = fTbl.Field<decimal>("Valor") - fTbl.Field<decimal>("Acrescimo");
 				while (!xTbl.EOF)
 				{
 					xSql.OpenService("SELECT ControleTitulo, Parcela, DataVcto, Portador, Situacao FROM TituloParcelas WHERE Controle = " + xTbl.Field<string>("ControleParcela"), "TituloParcelas", "CRP0001");
 					decimal xAberto = Funcoes.ValorTituloEmAberto(xSql.Field<decimal>("ControleTitulo"), xSql.Field<int>("Parcela"));
-					decimal xPago = xAberto, xJuro = 0, xDescontoParcela = 0;
+					decimal xPago = Math.Round(xAberto * xPrincipal / xTitulos, 2), xJuro = 0, xDescontoParcela = 0;
 					if (xValorPago < xPrincipal)
 						xPago = Math.Round(xAberto * xValorPago / xPrincipal, 2);
 					else if (xAcrecimosPago > 0)
-						xJuro = Math.Round(xAberto * xPercJuros, 2);
-					if (Funcoes.glGERALConfig.NaoConsiderarComoDescontoLiquidacaoBoletoParcial == "1")
+						xJuro = Math.Round(xAberto * xAcrecimosPago / xTitulos, 2);
+					if (Funcoes.glGERALConfig.NaoConsiderarComoDescontoLiquidacaoBoletoParcial == "1" && xValorPago < xTitulos)
 					{
 						// A partial payment is no discount (the rest stays open); only the discount announced above is.
 						if (xValorPago >= xPrincipal && xValorPago < fTbl.Field<decimal>("Valor") - fTbl.Field<decimal>("Acrescimo"))
@@ -260,6 +261,7 @@ namespace PedidoLojas.Net.Telas
 					GravarParcela(byTipo > 0 ? byTipo : 55, xPago + xJuro);
 					if (xJuro > 0) GravarParcela(byTipoJuros > 0 ? byTipoJuros : 65, xJuro);
 					if (xDescontoParcela > 0) GravarParcela(byTipoDesconto > 0 ? byTipoDesconto : 60, xDescontoParcela);
+					if (xTipoContaTarifa > 0 && byValorTarifa > 0) GravarParcela(xTipoContaTarifa, byValorTarifa);
 
 					xTbl.MoveNext();
 				}

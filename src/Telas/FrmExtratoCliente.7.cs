@@ -209,19 +209,20 @@ namespace PedidoLojas.Net.Telas
                 Funcoes.glSql1 += " INNER JOIN TituloParcelas ON TituloParcelas.ControleTitulo = Titulo.Controle";
                 Funcoes.glSql1 += " INNER JOIN TipoContas ON TituloParcelas.Tipo = TipoContas.Codigo";
                 // Per installment: open = the rows summed by TipoAcao (as ValorTituloEmAberto), paid =
-                // group 2, interest and discounts = the other rows that add or take away.
+                // group 2, interest and discounts = the other rows that add or take away; listed once, by its
+                // last group-1 row (a renegotiation's down payment is a group-1 row of installment 1 too).
                 Funcoes.glSql1 += " INNER JOIN (SELECT P.ControleTitulo, P.Parcela, SUM(P.Valor * T.TipoAcao) AS Aberto,";
                 Funcoes.glSql1 += " SUM(CASE WHEN T.Grupo = 2 THEN P.Valor ELSE 0 END) AS ValorPago,";
                 Funcoes.glSql1 += " SUM(CASE WHEN T.Grupo NOT IN (1, 2) AND T.TipoAcao > 0 THEN P.Valor ELSE 0 END) AS Juro,";
                 Funcoes.glSql1 += " SUM(CASE WHEN T.Grupo <> 2 AND T.TipoAcao < 0 THEN P.Valor ELSE 0 END) AS Desconto,";
-                Funcoes.glSql1 += " MAX(CASE WHEN T.Grupo = 2 THEN P.Data END) AS DataPgto, MAX(CASE WHEN T.Grupo = 2 THEN P.Tipo ELSE 0 END) AS TipoPgto";
+                Funcoes.glSql1 += " MAX(CASE WHEN T.Grupo = 2 THEN P.Data END) AS DataPgto, MAX(CASE WHEN T.Grupo = 2 THEN P.Tipo ELSE 0 END) AS TipoPgto, MAX(CASE WHEN T.Grupo = 1 THEN P.Controle END) AS ControleParcela";
                 Funcoes.glSql1 += " FROM TituloParcelas AS P INNER JOIN TipoContas AS T ON P.Tipo = T.Codigo GROUP BY P.ControleTitulo, P.Parcela) AS S";
                 Funcoes.glSql1 += " ON S.ControleTitulo = Titulo.Controle AND S.Parcela = TituloParcelas.Parcela";
                 Funcoes.glSql1 += " LEFT JOIN GERAL..Forcli AS Forcli ON Forcli.Codigo = Titulo.Forcli";
                 Funcoes.glSql1 += " LEFT JOIN GERAL..Portador AS Portador ON Portador.Codigo = TituloParcelas.Portador";
                 Funcoes.glSql1 += " LEFT JOIN GERAL..Situacao AS Situacao ON Situacao.Codigo = TituloParcelas.Situacao";
                 Funcoes.glSql1 += " LEFT JOIN GERAL..Vendedor AS Vendedor ON Vendedor.Codigo = Titulo.Vendedor";
-                Funcoes.glSql1 += " WHERE TipoContas.Grupo = 1 AND Titulo.RecPag = " + cmbRecPag.SelectedIndex + string.Format(xFiltro, "Titulo", "TituloParcelas");
+                Funcoes.glSql1 += " WHERE TipoContas.Grupo = 1 AND TituloParcelas.Controle = S.ControleParcela AND Titulo.RecPag = " + cmbRecPag.SelectedIndex + string.Format(xFiltro, "Titulo", "TituloParcelas");
                 if (pbConsultaBarra != "") Funcoes.glSql1 += " AND TituloParcelas.Controle IN (" + pbConsultaBarra + ")";
                 if (chkSomenteAberto.Checked) Funcoes.glSql1 += " AND S.Aberto <> 0";
                 xTbl.OpenService(Funcoes.glSql1 + " ORDER BY Titulo.Forcli, TituloParcelas.DataVcto, Titulo.Titulo, TituloParcelas.Parcela", "Titulo", "CRP0001");
