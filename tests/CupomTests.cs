@@ -366,7 +366,7 @@ namespace PedidoLojas.Net.Tests
                     {
                         TextBox.Net.TextBoxEx caixa = Campo<TextBox.Net.TextBoxEx>(f, "txtContingenciaJustificativa");
                         vazia = caixa.Enabled && caixa.Text == "";
-                        Button salvar = (Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f);
+                        Button salvar = Campo<Button>(f, "cmdSalvar");
                         caixa.Text = "SEM REDE";
                         salvar.PerformClick();
                         caixa.Text = "QUEDA DO LINK DE INTERNET";

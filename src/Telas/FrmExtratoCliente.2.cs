@@ -228,7 +228,7 @@ namespace PedidoLojas.Net.Telas
 					if (Funcoes.glGERALConfig.NaoConsiderarComoDescontoLiquidacaoBoletoParcial == "1" && xValorPago < xTitulos)
 					{
 						// A partial payment is no discount (the rest stays open); only the discount announced above is.
-						if (xValorPago >= xPrincipal && xValorPago < fTbl.Field<decimal>("Valor") - fTbl.Field<decimal>("Acrescimo"))
+						if (xValorPago >= xPrincipal)
 						{
 							xDescontoParcela = Math.Max(Math.Round(xAberto * xPercJuros, 2), 0);
 							xPago = xAberto - xDescontoParcela;
