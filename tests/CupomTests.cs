@@ -72,7 +72,7 @@ namespace PedidoLojas.Net.Tests
         /// <summary>
         /// Runs byAcao while a timer answers the screens it opens as the user would: the message boxes (byResposta,
         /// texts returned), the coupon data (the document and a text printed on the NFC-e, then Imprimir), the print mode (F4 -
-        /// Imprimir), the NFC-e status once it may close (Esc), the payment list
+        /// Imprimir), the NFC-e status once it stops polling (Esc), the payment list
         /// (closed with Esc, its rows kept in byPagamentos) and the contingency screen (byOutraTela). Without a window manager a form is
         /// not activated, so the timer raises Activated once, as the activation would.
         /// </summary>
@@ -80,7 +80,7 @@ namespace PedidoLojas.Net.Tests
         {
             HashSet<Form> ativadas = new HashSet<Form>();
             List<string> textos = new List<string>();
-            int esperas = 0;
+            int esperas = 0, escs = 0;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -104,10 +104,13 @@ namespace PedidoLojas.Net.Tests
                     }
                     else if (f is FrmNFCeImpressaoModo modo && primeira)
                         ((Button)modo.GetType().GetField("cmdImprimir", Todos).GetValue(modo)).PerformClick();
-                    else if (f is FrmStatusNFCe status && (bool)typeof(FrmStatusNFCe).GetField("fFechar", Todos).GetValue(status)
-                        && !((Timer)typeof(FrmStatusNFCe).GetField("timer1", Todos).GetValue(status)).Enabled
+                    else if (f is FrmStatusNFCe status && !((Timer)typeof(FrmStatusNFCe).GetField("timer1", Todos).GetValue(status)).Enabled
                         && Application.OpenForms.Cast<Form>().Last() == status && ++esperas > 5)
-                        typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos).Invoke(status, new object[] { Keys.Escape });
+                    {
+                        // Still open after ten Esc, it is noted and let go.
+                        if (++escs > 10) { textos.Add("Esc não fechou " + status.Text); typeof(FrmStatusNFCe).GetField("fFechar", Todos).SetValue(status, true); status.Close(); }
+                        else typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos).Invoke(status, new object[] { Keys.Escape });
+                    }
                     else if (f is FrmNFCeContingencia && primeira && byOutraTela != null)
                         f.BeginInvoke(byOutraTela, f);
                     else if (f is FrmFormaPgto pgto)
@@ -350,6 +353,10 @@ namespace PedidoLojas.Net.Tests
                 Assert.Contains("EMITIDA EM CONTINGENCIA", Impresso(antes, "NFC-e n " + nfce.Field<int>("NotaNFE").ToString("000000000")));
                 System.Threading.Thread.Sleep(2500);
                 Assert.Equal(0, Nfce(ctrl).Field<int>("Status"));
+                // Cupom > Status NFC-e on the order: the contingency coupon's window closes with Esc.
+                venda.pbCtrlMovimento = ctrl;
+                Chamar(venda, "AtualizarDadosPedido");
+                Assert.Empty(Usuario(() => Chamar(venda, "FMenuCupom_ItemClicked", venda, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Status NFC-e")))));
                 venda.Dispose();
 
                 // Leaving contingency: the fiscal service then authorises it.
@@ -359,7 +366,7 @@ namespace PedidoLojas.Net.Tests
                 for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("Status") != 3; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));
 
-                // Entered again: leaving blanked the justification, the box takes a typed one of at least 15 characters.
+                // Entered again: leaving blanked the justification, the box takes a typed one of at least 15 characters, spaces around aside.
                 bool vazia = false;
                 Assert.Equal(new[] { "JUSTIFICATIVA deve possuir no mínimo 15 caracteres !" }, Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
                     f =>
@@ -367,16 +374,16 @@ namespace PedidoLojas.Net.Tests
                         TextBox.Net.TextBoxEx caixa = Campo<TextBox.Net.TextBoxEx>(f, "txtContingenciaJustificativa");
                         vazia = caixa.Enabled && caixa.Text == "";
                         Button salvar = Campo<Button>(f, "cmdSalvar");
-                        caixa.Text = "SEM REDE";
+                        caixa.Text = "SEM INTERNET   ";
                         salvar.PerformClick();
-                        caixa.Text = "QUEDA DO LINK DE INTERNET";
+                        caixa.Text = "LINK FORA DO AR";
                         salvar.PerformClick();
                         if (f.Visible) f.Close();
                     }));
                 Assert.True(vazia);
                 terminal = Ler("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
                 Assert.Equal(9, terminal.Field<int>("NFCeTipoEmissao"));
-                Assert.Equal("QUEDA DO LINK DE INTERNET", terminal.Field<string>("NFCeContingenciaJustificativa"));
+                Assert.Equal("LINK FORA DO AR", terminal.Field<string>("NFCeContingenciaJustificativa"));
             }
             finally
             {

@@ -231,8 +231,7 @@ namespace PedidoLojas.Net.Telas
                 if (!txtContingenciaJustificativa.Verifica())
                     return;
 
-                // The length counts the text as typed, while the value stored below is trimmed.
-                if (txtContingenciaJustificativa.Text.Length < 15)
+                if (txtContingenciaJustificativa.Text.Trim().Length < 15)
                 {
                     MessageBox.Show("JUSTIFICATIVA deve possuir no mínimo 15 caracteres !", "Vendora", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txtContingenciaJustificativa.Focus();

@@ -240,8 +240,8 @@ namespace PedidoLojas.Net.Telas
                 }
 
                 // Applies only when a key exists and the issue type is 9. It stops polling and, in
-                // auto-close mode, may build the PDF, writes Status 0 with date/operator back to
-                // the row and then releases closing. No DialogResult is set here.
+                // auto-close mode, may build the PDF and writes Status 0 with date/operator back to
+                // the row; in either mode it then releases closing. No DialogResult is set here.
                 if (vTblNFCe.Field<string>("Chave") != "" && vTblNFCe.Field<int>("TpEmis") == 9)
                 {
                     timer1.Enabled = false;
@@ -264,8 +264,8 @@ namespace PedidoLojas.Net.Telas
                         // The WHERE clause is built from pbControle by concatenation, as in the
                         // SELECT above.
                         Funcoes.ExecuteService("UPDATE MovimentoNFE " + vTblCancelar.Update(false) + " WHERE Controle = " + pbControle, "GERAL", Guid.NewGuid());
-                        fFechar = true;
                     }
+                    fFechar = true;
                 }
             }
             
