@@ -104,12 +104,12 @@ namespace PedidoLojas.Net.Tests
                     }
                     else if (f is FrmNFCeImpressaoModo modo && primeira)
                         ((Button)modo.GetType().GetField("cmdImprimir", Todos).GetValue(modo)).PerformClick();
-                    else if (f is FrmStatusNFCe status && !((Timer)typeof(FrmStatusNFCe).GetField("timer1", Todos).GetValue(status)).Enabled
+                    else if (f is FrmStatusNFCe status && !Campo<Timer>(status, "timer1").Enabled
                         && Application.OpenForms.Cast<Form>().Last() == status && ++esperas > 5)
                     {
                         // Still open after ten Esc, it is noted and let go.
                         if (++escs > 10) { textos.Add("Esc não fechou " + status.Text); typeof(FrmStatusNFCe).GetField("fFechar", Todos).SetValue(status, true); status.Close(); }
-                        else typeof(FrmStatusNFCe).GetMethod("ProcessaEvento", Todos).Invoke(status, new object[] { Keys.Escape });
+                        else Chamar(status, "ProcessaEvento", Keys.Escape);
                     }
                     else if (f is FrmNFCeContingencia && primeira && byOutraTela != null)
                         f.BeginInvoke(byOutraTela, f);
@@ -336,7 +336,7 @@ namespace PedidoLojas.Net.Tests
                 Assert.Empty(Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
                     f =>
                     {
-                        ((Button)typeof(FrmNFCeContingencia).GetField("cmdSalvar", Todos).GetValue(f)).PerformClick();
+                        Campo<Button>(f, "cmdSalvar").PerformClick();
                         if (f.Visible) f.Close();
                     }));
                 Recordset terminal = Ler("SELECT NFCeTipoEmissao, NFCeContingenciaJustificativa FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1");
@@ -361,7 +361,7 @@ namespace PedidoLojas.Net.Tests
 
                 // Leaving contingency: the fiscal service then authorises it.
                 Assert.Empty(Usuario(() => tecla.Invoke(status, new object[] { Keys.T }), DialogResult.Yes, null,
-                    f => ((Button)typeof(FrmNFCeContingencia).GetField("cmdSairContingencia", Todos).GetValue(f)).PerformClick()));
+                    f => Campo<Button>(f, "cmdSairContingencia").PerformClick()));
                 Assert.Equal(1, Ler("SELECT NFCeTipoEmissao FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeTipoEmissao"));
                 for (int i = 0; i < 50 && Nfce(ctrl).Field<int>("Status") != 3; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal(3, Nfce(ctrl).Field<int>("Status"));

@@ -69,14 +69,6 @@ namespace CentralNFe.Net
             Paginar(documento, LinhasNFCe(nota, itens, pagamentos, textos), 0, 0);
         }
 
-        /// <summary>The DANFE NFC-e as a PDF file.</summary>
-        public bool GerarPDFNFCe(string caminhoNomeArquivo, System.Data.DataTable nota, System.Data.DataTable itens, System.Data.DataTable pagamentos,
-            System.Data.DataTable textos)
-        {
-            try { GravarPDF(caminhoNomeArquivo, LinhasNFCe(nota, itens, pagamentos, textos)); return true; }
-            catch (Exception) { return false; }
-        }
-
         // Courier New, shrunk so the longest line fits the width (the page's printable width when 0); a page
         // takes the lines that fit the height (the page's when 0).
         private static void Paginar(PrintDocument documento, List<string> linhas, int larguraPapel, int alturaPapel)
