@@ -240,6 +240,7 @@ namespace PedidoLojas.Net
           objCombo.Items.Add(vet[i]);
         }
       }
+      objCombo.Text = Text;
       byPanel.Controls.Add(objCombo);
 
       //Incrementar Y ou X
