@@ -96,6 +96,9 @@ namespace PedidoLojas.Net
 
             AtualizarGrid();
             groupBox1.Visible = false;
+            cmdIncluir.Enabled = true;
+            cmdAlterar.Enabled = true;
+            cmdExcluir.Enabled = true;
 
             if (cmdIncluir.Enabled) cmdIncluir.Focus();
         }
@@ -229,14 +232,12 @@ namespace PedidoLojas.Net
 
             var fControle = fGrid.Rows[fGrid.CurrentCell.RowIndex].Cells[0].Value.ToString();
 
-            // TabelaOrigem is fixed to "Forcli" here, not pbTabelaOrigem. The grid's own query,
-            // however, filters on pbTabelaOrigem.
             var fFrmClienteTelefoneCadastro = new FrmClienteFoneCadastro
             {
                 pbControle = Convert.ToDouble(fControle),
                 pbCodigo = pbCodigo,
                 pbCNPJCad = pbCNPJ,
-                pbTabelaOrigem = "Forcli",
+                pbTabelaOrigem = pbTabelaOrigem,
                 pbCampoOrigem = pbCampoOrigem,
                 DelegateComando = AtualizarGrid
             };
@@ -255,7 +256,7 @@ namespace PedidoLojas.Net
                 pbControle = 0,
                 pbCodigo = pbCodigo,
                 pbCNPJCad = pbCNPJ,
-                pbTabelaOrigem = "Forcli",
+                pbTabelaOrigem = pbTabelaOrigem,
                 pbCampoOrigem = pbCampoOrigem,
                 DelegateComando = AtualizarGrid
             };

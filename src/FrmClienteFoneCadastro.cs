@@ -142,7 +142,7 @@ public partial class FrmClienteFoneCadastro
             if (pbControle == 0d)
             {
                 mSQL.Add("Controle", "@Controle", false);
-                mSQL.Add("TabelaOrigem", "Forcli", false);
+                mSQL.Add("TabelaOrigem", pbTabelaOrigem, false);
                 mSQL.Add("Codigo", pbCodigo);
                 _ = Funcoes.ExecuteServiceID("INSERT INTO Telefone " + mSQL.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
             }
