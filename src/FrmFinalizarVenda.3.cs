@@ -548,8 +548,8 @@ namespace PedidoLojas.Net
                 else
                 {
                     // When payments fall short, the amount owed is the gap between payments and
-                    // the sale total. For example, 80.00 against 100.00 shows 20.00.
-                    txtTroco.Text = Math.Abs((Convert.ToDouble(txtTotalForma.Text) - Convert.ToDouble(txtTotalVenda.Text))).ToString("#,##0.00");
+                    // the sale total plus interest. For example, 80.00 against 100.00 shows 20.00.
+                    txtTroco.Text = Math.Abs((Convert.ToDouble(txtTotalForma.Text) - Convert.ToDouble(txtTotalVenda.Text) - Convert.ToDouble(txtJurosFinanceiro.Text))).ToString("#,##0.00");
                     lblTroco.Text = "Falta R$:";
                 }
             }
