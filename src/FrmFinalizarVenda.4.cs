@@ -71,7 +71,7 @@ namespace PedidoLojas.Net
                 sql += " DECLARE @MovCTB FLOAT";
                 sql += " DECLARE @TituloCTB FLOAT";
                 sql += " DECLARE @EntAutoCtrl FLOAT";
-                sql += " DECLARE @EntAutoValor INT";
+                sql += " DECLARE @EntAutoValor FLOAT";
                 sql += " DECLARE @EntAjusteCtrl FLOAT";
                 sql += " DECLARE @CrtlMovPgto FLOAT";
                 sql += " DECLARE @ValorDescontoItem FLOAT";
@@ -329,7 +329,7 @@ namespace PedidoLojas.Net
                     // installment.
                     if (fTblActive.Field<double>("EntAjusteCtrl") > 0)
                     {
-                        Funcoes.ExecuteService("UPDATE MovimentoCondicaoPgto SET Valor = Valor + " + fTblActive.Field<string>("EntAutoValor").ToString(CultureInfo.InvariantCulture) + ", ObsLivre = '', DataAlt = GETDATE(), DataTransmissao = GETDATE() WHERE Controle = " + fTblActive.Field<string>("EntAjusteCtrl"), "GERAL", Guid.NewGuid());
+                        Funcoes.ExecuteService("UPDATE MovimentoCondicaoPgto SET Valor = Valor + " + fTblActive.Field<double>("EntAutoValor").ToString(CultureInfo.InvariantCulture) + ", ObsLivre = '', DataAlt = GETDATE(), DataTransmissao = GETDATE() WHERE Controle = " + fTblActive.Field<string>("EntAjusteCtrl"), "GERAL", Guid.NewGuid());
                         Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'MovimentoCondicaoPgto', 'WHERE Controle = " + fTblActive.Field<string>("EntAutoCtrl") + "', 1", "GERAL", Guid.NewGuid());
                     }
                     // The loaded values are saved in Tag so later handlers can compare against
