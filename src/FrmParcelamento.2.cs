@@ -280,7 +280,7 @@ namespace PedidoLojas.Net
             {
                 // The form allows at most 99 installments; a larger count is reset to the default
                 // and focus goes back to the field.
-                if (Convert.ToInt64(txtNParcelas.Text) > 99)
+                if (txtNParcelas.Text != "" && Convert.ToInt64(txtNParcelas.Text) > 99)
                 {
                     MessageBox.Show("No máximo 99 parcelas !", "Dranolix",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -322,7 +322,7 @@ namespace PedidoLojas.Net
                 if (txtNParcelas.Text == "0")
                     fNParcelas = 0;
 
-                if (Convert.ToDecimal(txtNParcelas.Text) > 0)
+                if (txtNParcelas.Text != "" && Convert.ToDecimal(txtNParcelas.Text) > 0)
                 {
                     // The fixed grid is rebuilt only when the count differs from the last one
                     // loaded, or when txtFormaPgto is "0", so an unchanged count keeps the rows

@@ -450,9 +450,9 @@ namespace PedidoLojas.Net
 
 		private void CalcularJuro()
 		{
-			// With zero installments no amount is recalculated and the field keeps its current
+			// With an empty or zero count no amount is recalculated and the field keeps its current
 			// value.
-			if (Convert.ToDecimal(txtNParcelas.Text) == 0)
+			if (txtNParcelas.Text == "" || Convert.ToDecimal(txtNParcelas.Text) == 0)
 				return;
 
 			decimal vJuro = Convert.ToDecimal(txtJuro.Text);
