@@ -151,12 +151,12 @@ namespace PedidoLojas.Net
 				if (fGrid1.RowCount == 0)
 					return false;
 
-				if (fGrid1.Rows[1].Cells["Prazo"].Value.ToString() == "Entrada") {
+				if (fGrid1.Rows[0].Cells["Prazo"].Value.ToString() == "Entrada") {
 					//Verifica Valor Total
-					vValorEntrada = Convert.ToDecimal(fGrid1.Rows[1].Cells["Valor"].Value);
-					if (Funcoes.IsNumeric(fGrid1.Rows[1].Cells["Valor"].Value.ToString())) {
+					vValorEntrada = Convert.ToDecimal(fGrid1.Rows[0].Cells["Valor"].Value);
+					if (Funcoes.IsNumeric(fGrid1.Rows[0].Cells["Valor"].Value.ToString())) {
 						if (Convert.ToDecimal(txtEntrada.Text) > 0) {
-							if (Convert.ToDecimal(fGrid1.Rows[1].Cells["Valor"].Value) != Convert.ToDecimal(txtEntrada.Text)) {
+							if (Convert.ToDecimal(fGrid1.Rows[0].Cells["Valor"].Value) != Convert.ToDecimal(txtEntrada.Text)) {
 								MessageBox.Show("Valor da entrada incorreto", "Sistema Exemplo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 								return false;
 							}
@@ -462,9 +462,10 @@ namespace PedidoLojas.Net
 			decimal vValorAParcelar = Convert.ToDecimal(txtValorAParcelar.Text);
 			int vMeses = Convert.ToInt32(txtMeses.Text);
 
-			// CalcularValorAParcelar runs before the interest step; the value read into
-			// vValorAParcelar above is used only when no interest applies.
+			// CalcularValorAParcelar runs before the interest step; the value it writes is read
+			// into vValorAParcelar and used only when no interest applies.
 			CalcularValorAParcelar();
+			vValorAParcelar = Convert.ToDecimal(txtValorAParcelar.Text);
 
 			decimal vPorParcela = 0;
 
