@@ -431,11 +431,13 @@ namespace PedidoLojas.Net
                                 lAno++;
                             }
 
+                            if (lDia > Funcoes.DiasDoMes(lMes, lAno)) lDia = Funcoes.DiasDoMes(lMes, lAno);
                             lData = Convert.ToDateTime(Funcoes.Format(lDia, "00") + "/" + Funcoes.Format(lMes, "00") + "/" + Funcoes.Format(lAno, "0000"));
 
                         }
                         else
                         {
+                            if (lDia > Funcoes.DiasDoMes(lMes, lAno)) lDia = Funcoes.DiasDoMes(lMes, lAno);
                             lData = Convert.ToDateTime(Funcoes.Format(lDia, "00") + "/" + Funcoes.Format(lMes, "00") + "/" + Funcoes.Format(lAno, "0000"));
                         }
 
@@ -464,9 +466,10 @@ namespace PedidoLojas.Net
                         // zero.
                         do
                         {
-                            lData = Convert.ToDateTime(Funcoes.Format(lDia, "00") + "/" + Funcoes.Format(lMes, "00") + "/" + Funcoes.Format(lAno, "0000"));
-                            if (Funcoes.IsDate(lData.ToString()))
+                            string lDataTexto = Funcoes.Format(lDia, "00") + "/" + Funcoes.Format(lMes, "00") + "/" + Funcoes.Format(lAno, "0000");
+                            if (Funcoes.IsDate(lDataTexto))
                             {
+                                lData = Convert.ToDateTime(lDataTexto);
                                 ucData1Vencimento.SetData(lData.ToString("dd/MM/yyyy"));
                                 break;
                             }
