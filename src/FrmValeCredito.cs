@@ -481,6 +481,14 @@ namespace PedidoLojas.Net
                 do
                 {
                     vVal += fTbl.Field<decimal>("Valor");
+                    // A voucher that the ones before it already cover is not used: it stays open
+                    // and leaves the leftover.
+                    if (vVal - fTbl.Field<decimal>("Valor") >= Funcoes.CDec(txtValorUtilizado.Text))
+                    {
+                        txtValorSobra.Text = (Funcoes.CDec(txtValorSobra.Text) - fTbl.Field<decimal>("Valor")).ToString("#,##0.00");
+                        fTbl.MoveNext();
+                        continue;
+                    }
 
                     // somente para o extrato (e a liquidação, pela tabela do item)
                     if (pbCtrlMov == 0)
@@ -788,6 +796,8 @@ namespace PedidoLojas.Net
                 Funcoes.glSql1 += " LEFT JOIN Movimento ON ValeTroco.ControleNotaEmissao = Movimento.Controle";
             Funcoes.glSql1 += " WHERE FilialRetorno = 0 AND ValeTroco.forcli = " + pbForcli;
             if (Convert.ToInt32(Funcoes.glGERALConfig.ValeCreditoBloquearValeOutraFilial) == 1 && Funcoes.glOperCodigo != 0)
+                Funcoes.glSql1 += " AND ValeTroco.Filial = " + Funcoes.glTblEmp.Field<string>("Codigo");
+            if (Convert.ToInt32(Funcoes.glGERALConfig.DevolucaoPedidotxtStatusConferir) > 0)
                 Funcoes.glSql1 += " AND ISNULL(Movimento.StatusPedido, 0) != " + Funcoes.glGERALConfig.DevolucaoPedidotxtStatusConferir;
             Funcoes.glSql1 += " ORDER BY ValeTroco.Data";
             fTbl.OpenService(Funcoes.glSql1, "ValeTroco", "GERAL");
