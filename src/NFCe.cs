@@ -126,6 +126,9 @@ namespace PedidoLojas.Net
                     // fDocumento is the field set just above, which the settings button's handler
                     // prints through.
                     mImpConfig.Click += MConfigurar_Click; ;
+                    foreach (Control mControle in mVisualizacao.Controls)
+                        if (mControle is ToolStrip)
+                            ((ToolStrip)mControle).Items.Add(mImpConfig);
                     mVisualizacao.Document = fDocumento;
                     mVisualizacao.PrintPreviewControl.Zoom = 1.0;
                     mVisualizacao.Name = "ComprovanteNFCe";
