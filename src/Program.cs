@@ -66,9 +66,9 @@ namespace PedidoLojas.Net
             if (byFormatado)
             {
                 string sValue = "";
-                // The digit count comes from the value rounded to Int32, so the fractional part
+                // The digit count comes from the value rounded to a whole number, so the fractional part
                 // does not affect the pattern's width.
-                int iInt32 = Convert.ToInt32(byValue).ToString().Length;
+                int iInt32 = Math.Round(byValue).ToString("F0").Length;
                 int i;
                 if (iInt32 > 3)
                 {
@@ -108,7 +108,7 @@ namespace PedidoLojas.Net
             if (byFormatado)
             {
                 string sValue = "";
-                int iInt32 = Convert.ToInt32(byValue).ToString().Length;
+                int iInt32 = Math.Round(byValue).ToString("F0").Length;
                 int i;
                 if (iInt32 > 3)
                 {
@@ -143,7 +143,7 @@ namespace PedidoLojas.Net
             if (byFormatado)
             {
                 string sValue = "";
-                int iInt32 = Convert.ToInt32(byValue).ToString().Length;
+                int iInt32 = Math.Round((double)byValue).ToString("F0").Length;
                 int i;
                 if (iInt32 > 3)
                 {
