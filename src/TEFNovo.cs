@@ -318,7 +318,7 @@ namespace PedidoLojas.Net
                         // An empty procedure output means no coupon was generated for this
                         // transaction.
                         if (tRs.Field<string>("Retorno") == "") return "";
-                        if (tRs.Field<string>("Retorno").IndexOf("Erro:") > 0)
+                        if (tRs.Field<string>("Retorno").IndexOf("Erro:", StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             if (tRs.Field<string>("Retorno") != "ERRO: TEF NORMAL")
                             {
@@ -503,6 +503,7 @@ namespace PedidoLojas.Net
             tSQL1 += " INNER JOIN Movimento ON MovimentoCondicaoPgto.ItemControle = Movimento.Controle";
             tSQL1 += " INNER JOIN CondicoesPgto AS CondicoesPgto ON MovimentoCondicaoPgto.CondicaoPgto = CondicoesPgto.Codigo";
             tSQL1 += " WHERE Movimento.Controle = '" + SqlTexto(byControle) + "'";
+            tSQL1 += " AND ISNULL(TEFTransacao.NSUCancelamento,0) = 0 AND ISNULL(TEFTransacao.NSUAutorizadorCancelamento,'') = '' AND ISNULL(TEFTransacao.NumeroControleCancelamento,'') = ''";
             // Only payment lines with form index 8 are cancelled here, though charging also covers
             // index 10.
             tSQL1 += " AND CondicoesPgto.IndiceFormaPgto = 8";
