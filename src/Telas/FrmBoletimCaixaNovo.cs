@@ -204,11 +204,10 @@ namespace PedidoLojas.Net.Telas
                 mComprovante += "Valor referente a: " + Funcoes.CFixo(txtDescricao.Text.Substring(0, Math.Min(mTamDescricao, 29)), 29, 0) + Environment.NewLine;
             }
 
-            // Continuation lines start at index mColunas + 1, so the character at index mColunas
-            // is skipped. They take up to mColunas characters, with no clamp to the text's
-            // remaining length.
-            if (mTamDescricao > mColunas) mComprovante += Funcoes.CFixo(txtDescricao.Text.Substring(mColunas + 1, Math.Min(mTamDescricao, mColunas)), mColunas, 1) + Environment.NewLine;
-            if (mTamDescricao > mColunas * 2) mComprovante += Funcoes.CFixo(txtDescricao.Text.Substring(mColunas * 2 + 1, Math.Min(mTamDescricao, mColunas)), mColunas, 1) + Environment.NewLine;
+            // Continuation lines start at index mColunas. They take up to mColunas characters,
+            // clamped to the text's remaining length.
+            if (mTamDescricao > mColunas) mComprovante += Funcoes.CFixo(txtDescricao.Text.Substring(mColunas, Math.Min(mTamDescricao - mColunas, mColunas)), mColunas, 1) + Environment.NewLine;
+            if (mTamDescricao > mColunas * 2) mComprovante += Funcoes.CFixo(txtDescricao.Text.Substring(mColunas * 2, Math.Min(mTamDescricao - mColunas * 2, mColunas)), mColunas, 1) + Environment.NewLine;
 
             mComprovante += new string(' ', mColunas) + Environment.NewLine;
             mComprovante += "V A L O R -->> R$ " + txtValor.Text + Environment.NewLine;
