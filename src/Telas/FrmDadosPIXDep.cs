@@ -105,8 +105,11 @@ namespace PedidoLojas.Net.Telas
             if (ucData.GetData() == "__/__/____")
             {
                 TblDataVenda.OpenService("SELECT Data FROM NotaSaidaParcela WHERE ControleOrigemMC = " + pbCtrl, "NotaSaidaParcela", "GERAL");
-                TblUp.Add("Data", Funcoes.CDate(TblDataVenda.Field<DateTime>("Data").ToString("dd/MM/yyyy")));
-                TblUp.Add("DataContabil", Funcoes.CDate(TblDataVenda.Field<DateTime>("Data").ToString("dd/MM/yyyy")));
+                if (!TblDataVenda.EOF)
+                {
+                    TblUp.Add("Data", Funcoes.CDate(TblDataVenda.Field<DateTime>("Data").ToString("dd/MM/yyyy")));
+                    TblUp.Add("DataContabil", Funcoes.CDate(TblDataVenda.Field<DateTime>("Data").ToString("dd/MM/yyyy")));
+                }
             }
             else
             {
