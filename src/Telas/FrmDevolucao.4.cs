@@ -131,8 +131,8 @@ namespace PedidoLojas.Net.Telas
                     fSQL.Add("AliqICMRed", fTbl.Field<decimal>("AliqICMRed"));
                     fSQL.Add("ValorICMSSubst", fTbl.Field<decimal>("ValorICMSSubst"));
                     fSQL.Add("BaseICMSSubst", fTbl.Field<decimal>("BaseICMSSubst"));
-                    fSQL.Add("ValorICM", fTbl.Field<decimal>("ValorICM"));
-                    fSQL.Add("BaseICM", fTbl.Field<decimal>("BaseICM"));
+                    fSQL.Add("ValorICMS", fTbl.Field<decimal>("ValorICM"));
+                    fSQL.Add("BaseICMS", fTbl.Field<decimal>("BaseICM"));
                     fSQL.Add("ValorIPI", fTbl.Field<decimal>("ValorIPI"));
                     fSQL.Add("BaseIPI", fTbl.Field<decimal>("BaseIPI"));
 
@@ -236,7 +236,7 @@ namespace PedidoLojas.Net.Telas
                             ultimaDataNF = tbl.Field<string>("DataVen");
                     }
                     fSQL.Add("QtdeDevolvida", QtdeDev);
-                    fSQL.Add("QtdeVenda", QtdeVen);
+                    fSQL.Add("QtdVenda", QtdeVen);
                     fSQL.Add("DataVenDev", Funcoes.CDate(ultimaDataNF));
                     // Open quantity = sold quantity minus returned minus bought, e.g. 10 - 3 - 2 =
                     // 5. It can come out zero or negative, and those rows are hidden unless
