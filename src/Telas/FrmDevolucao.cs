@@ -276,12 +276,12 @@ public partial class FrmDevolucao : Form
             // valida se o produto é igual ao inserido a lista no sistema
             if (Funcoes.glDevolucaoConfig.NaoInserirProdutosRepetidos == "1")
             {
-                // When the no-repeat setting is on, the current item is compared against the first
-                // row read from the temp table, matching on Pedido, Codigo and Valor.
-                fTbl.OpenService("SELECT * FROM " + fTemp, fTemp, "TEMPORARIO");
+                // When the no-repeat setting is on, the current item is checked for other rows in
+                // the temp table with the same Pedido, Codigo and Valor.
+                fTbl.OpenService("SELECT COUNT(0) AS Reg FROM " + fTemp + " WHERE Pedido = " + fTblItem.Field<int>("Pedido") + " AND Codigo = " + fTblItem.Field<int>("Codigo") +
+                                 " AND Valor = " + fTblItem.Field<decimal>("Valor").ToString().Replace(",", "."), fTemp, "TEMPORARIO");
                 if (!fTbl.EOF)
-                    if (fTblItem.Field<int>("Pedido") == fTbl.Field<int>("Pedido") && fTblItem.Field<int>("Codigo") == fTbl.Field<int>("Codigo") &&
-                        fTblItem.Field<int>("Valor") == fTbl.Field<int>("Valor"))
+                    if (fTbl.Field<int>("Reg") > 1)
                     {
                         MessageBox.Show("Produto já foi adicionado para devolver !", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         // The list is searched again before returning, so the grid reflects the
@@ -305,7 +305,7 @@ public partial class FrmDevolucao : Form
             Funcoes.glSql1 += " FROM MovimentoItem";
             // Sums the charges already apportioned to items linked to this sold item through
             // MovimentoItemVinculo. These sums are the amounts the caps below subtract.
-            Funcoes.glSql1 += " WHERE Controle IN (SELECT ControleDoItem FROM MovimentoItemVinculo WHERE ControleDoItemOrigem = " + fTblItem.Field<string>("Controle") + ")";
+            Funcoes.glSql1 += " WHERE Controle IN (SELECT ControleDoItem FROM MovimentoItemVinculo WHERE ControleDoItemOrigem = " + (Funcoes.IsNumeric(fTblItem.Field<string>("Controle")) ? fTblItem.Field<string>("Controle") : "0") + ")";
             fTbl.OpenService(Funcoes.glSql1, "MovimentoItem", "GERAL");
             // If no row comes back, every charge for this item stays at zero.
             if (!fTbl.EOF)
@@ -462,7 +462,7 @@ public partial class FrmDevolucao : Form
         fSQL.Add("Natureza", fCFOPMovimento, false);
 
         // The second CFOP digit also sets TipoES. Below 5 gives 0, and 5 or more gives 1.
-        if (Funcoes.CInt(fCFOPMovimento.Substring(1, 1)) < 5) fSQL.Add("TipoES", 0);
+        if (fCFOPMovimento.Length > 1 && Funcoes.CInt(fCFOPMovimento.Substring(1, 1)) < 5) fSQL.Add("TipoES", 0);
         else fSQL.Add("TipoES", 1);
 
         // The header takes customer, seller and payment type from the first marked line, and the
@@ -690,7 +690,7 @@ public partial class FrmDevolucao : Form
                 Funcoes.ExecuteService("UPDATE " + fTemp + " SET QtdeDev = " + fQtde.ToString().Replace(",", ".") + " WHERE Controle = '" +
                                        fGridFiltro.Rows[e.RowIndex].Cells["Controle"].Value.ToString().Replace("'", "''") + "'", "TEMPORARIO", Guid.NewGuid());
             else
-                Funcoes.ExecuteService("UPDATE " + fTemp + " SET QtdeDev = " + fQtde.ToString().Replace(",", ".") + " WHERE Controle = '" +
+                Funcoes.ExecuteService("UPDATE " + fTemp + " SET QtdeDev = " + fQtde.ToString().Replace(",", ".") + " WHERE CtrlGuid = '" +
                                        fGridFiltro.Rows[e.RowIndex].Cells["CtrlGuid"].Value.ToString().Replace("'", "''") + "'", "TEMPORARIO", Guid.NewGuid());
 
             // Totals are recomputed because the temp table and the grid both changed.
