@@ -114,7 +114,7 @@ namespace PedidoLojas.Net.Telas
             int intFilialDev = 0;
             if (Funcoes.glGERALConfig.ExtratoClienteSolicitarFilialOrigem == "1")
             {
-                intFilialDev = Funcoes.CInt(cmbFilialOrigem.SelectedItem.ToString());
+                intFilialDev = Funcoes.CInt(cmbFilialOrigem.SelectedValue.ToString());
             }
             else
             {
@@ -125,7 +125,7 @@ namespace PedidoLojas.Net.Telas
             // dot so SQL gets a numeric literal. For example, 1234,50 becomes 1234.50. The
             // SelectedIndex of cmbTrocoJuro goes in as 0 for "R$ Troco" and 1 for "R$ Juros",
             // matching the item order set in the designer.
-            Funcoes.ExecuteService("EXEC Liquidar " + Funcoes.glTerminalCodigo.ToString() + ", " + fFilialPadrao.ToString() + ", " +
+            Funcoes.ExecuteService("EXEC Liquidar " + Funcoes.glTerminalCodigo.ToString() + ", " + intFilialDev.ToString() + ", " +
                                          fRandom.ToString() + ", " + Funcoes.CDec(lblTotalPago.Text).ToString().Replace(",", ".") + ", " +
                                          Funcoes.CDec(lblTotalLiquidar.Text).ToString().Replace(",", ".") + ", " + cmbTrocoJuro.SelectedIndex.ToString() + ", " + Funcoes.CDec(lblValorTroco.Text).ToString().Replace(",", ".") + ", '', ''", "CRP0001", Guid.NewGuid());
 
