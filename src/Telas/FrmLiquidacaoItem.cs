@@ -192,7 +192,7 @@ namespace PedidoLojas.Net.Telas
                     if (!fTbl.EOF)
                     {
                         if (MessageBox.Show("Tipo já informado !" + Environment.NewLine + "Deseja substituir o pagamento informado anteriormente ?", "Atenção",
-                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) fAutoNumero = fTbl.Field<Int64>("AutoNumero");
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) fAutoNumero = fTbl.Field<Int64>("AutoNumero");
                         else
                         {
                             txtTipo.Focus();
@@ -327,7 +327,7 @@ namespace PedidoLojas.Net.Telas
                     if (Funcoes.CDec(txtValor.Text) + ValorResto > Funcoes.CDec(fFrmLiquidacao.lblTotalLiquidar.Text))
                         Resto = Math.Truncate(Funcoes.CDec(txtValor.Text) + ValorResto - Funcoes.CDec(fFrmLiquidacao.lblTotalLiquidar.Text));
                     if (Funcoes.CDec(txtValor.Text) + ValorResto < Funcoes.CDec(fFrmLiquidacao.lblTotalLiquidar.Text))
-                        Resto = Math.Truncate(Funcoes.CDec(fFrmLiquidacao.lblTotalLiquidar.Text) - Funcoes.CDec(txtValor.Text) + ValorResto) * -1;
+                        Resto = Math.Truncate(Funcoes.CDec(fFrmLiquidacao.lblTotalLiquidar.Text) - (Funcoes.CDec(txtValor.Text) + ValorResto)) * -1;
                     // The discount is stored as its own LiquidacaoTemp row of type 60. This is why
                     // code 60 is accepted by the type checks.
                     tbl.Clear();
@@ -849,7 +849,7 @@ namespace PedidoLojas.Net.Telas
 
         /// <summary>
         /// Hides bearer and situation rows when their tables are empty. Each hidden row moves the
-        /// controls below up by 360 and shrinks the form by the same amount. The accounting box is
+        /// controls below up by one row spacing and shrinks the form by the same amount. The accounting box is
         /// set up only when fContabil is set.
         /// </summary>
         private void OcultarCampos()
@@ -863,27 +863,28 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 = Funcoes.glSql1 + " SELECT TOP 1 @Situacao = Codigo FROM Situacao";
             Funcoes.glSql1 = Funcoes.glSql1 + " SELECT @Portador AS Portador, @Situacao AS Situacao";
             fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
+            int Deslocamento = txtComentario.Top - txtSituacao.Top;
             if (fTbl.Field<int>("Portador") == 0)
             {
                 lblPortador.Visible = false;
                 txtPortador.Visible = false;
                 cmdListaPortador.Visible = false;
                 txtNomePortador.Visible = false;
-                lblSituacao.Top -= 360;
-                txtSituacao.Top -= 360;
-                cmdListaSituacao.Top -= 360;
-                txtNomeSituacao.Top -= 360;
-                lblComentario.Top -= 360;
-                txtComentario.Top -= 360;
-                lblValor.Top -= 360;
-                txtValor.Top -= 360;
-                gbContabilidade.Top -= 360;
-                cmdSalvar.Top -= 360;
-                cmdFechar.Top -= 360;
-                this.Height -= 360;
-                cmbJuroDesconto.Top -= 360;
-                txtJuroDesconto.Top -= 360;
-                lblPerc.Top -= 360;
+                lblSituacao.Top -= Deslocamento;
+                txtSituacao.Top -= Deslocamento;
+                cmdListaSituacao.Top -= Deslocamento;
+                txtNomeSituacao.Top -= Deslocamento;
+                lblComentario.Top -= Deslocamento;
+                txtComentario.Top -= Deslocamento;
+                lblValor.Top -= Deslocamento;
+                txtValor.Top -= Deslocamento;
+                gbContabilidade.Top -= Deslocamento;
+                cmdSalvar.Top -= Deslocamento;
+                cmdFechar.Top -= Deslocamento;
+                this.Height -= Deslocamento;
+                cmbJuroDesconto.Top -= Deslocamento;
+                txtJuroDesconto.Top -= Deslocamento;
+                lblPerc.Top -= Deslocamento;
             }
             if (fTbl.Field<int>("Situacao") == 0)
             {
@@ -891,17 +892,17 @@ namespace PedidoLojas.Net.Telas
                 txtSituacao.Visible = false;
                 cmdListaSituacao.Visible = false;
                 txtNomeSituacao.Visible = false;
-                lblComentario.Top -= 360;
-                txtComentario.Top -= 360;
-                lblValor.Top -= 360;
-                txtValor.Top -= 360;
-                gbContabilidade.Top -= 360;
-                cmdSalvar.Top -= 360;
-                cmdFechar.Top -= 360;
-                this.Height -= 360;
-                cmbJuroDesconto.Top -= 360;
-                txtJuroDesconto.Top -= 360;
-                lblPerc.Top -= 360;
+                lblComentario.Top -= Deslocamento;
+                txtComentario.Top -= Deslocamento;
+                lblValor.Top -= Deslocamento;
+                txtValor.Top -= Deslocamento;
+                gbContabilidade.Top -= Deslocamento;
+                cmdSalvar.Top -= Deslocamento;
+                cmdFechar.Top -= Deslocamento;
+                this.Height -= Deslocamento;
+                cmbJuroDesconto.Top -= Deslocamento;
+                txtJuroDesconto.Top -= Deslocamento;
+                lblPerc.Top -= Deslocamento;
             }
             if (!fContabil)
             {
