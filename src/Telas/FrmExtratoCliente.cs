@@ -230,10 +230,9 @@ namespace PedidoLojas.Net.Telas
                         // value leaves 0. Likewise only operator code 1 is kept.
                         if(fTbl.Field<int>("CentroIntegracao") == 1)
                             TipoCentroIntegracao = fTbl.Field<int>("CentroIntegracao") + 1;
-                        // DataCompetencia is used when IsNull reports it as set. Otherwise the
-                        // installment's own date is used. DataPerido stays "" when the batch
-                        // returns no row.
-                        if(Funcoes.IsNull((object)fTbl.Field<DateTime>("DataCompetencia")))
+                        // DataCompetencia is used when it is set. Otherwise the installment's own
+                        // date is used. DataPerido stays "" when the batch returns no row.
+                        if(!Funcoes.IsNull(fTbl["DataCompetencia"]))
                             DataPerido = fTbl.Field<DateTime>("DataCompetencia").ToString("dd/MM/yyyy");
                         else
                             DataPerido = fTbl.Field<DateTime>("DataParc").ToString("dd/MM/yyyy");

@@ -118,7 +118,7 @@ namespace PedidoLojas.Net.Telas
             fTbl.OpenService("SELECT Data, DataCompetencia FROM TituloParcelas INNER JOIN TipoContas ON TituloParcelas.Tipo = TipoContas.Codigo WHERE ControleTitulo = " + byControleTitulo.ToString() + " AND Parcela = " + byParcela.ToString() + " AND TipoContas.Grupo = 1", "#temp", "CRP0001");
             if (!fTbl.EOF)
             {
-                if (Funcoes.IsNull(fTbl.Field<DateTime>("DataCompetencia")))
+                if (!Funcoes.IsNull(fTbl["DataCompetencia"]))
                     byDataCompetencia = fTbl.Field<string>("DataCompetencia");
                 else
                     byDataCompetencia = fTbl.Field<string>("Data");
