@@ -24,6 +24,7 @@ namespace PedidoLojas.Net.Telas
         string fTabela = "";
 
         int fCont = 0;
+        int fIndiceFiltro = 0;
         int fPosicaoProximoFiltro = 25;
         readonly int fFiltroEspacoCampo = 29;
         DataGridView fGrid;
@@ -108,20 +109,24 @@ namespace PedidoLojas.Net.Telas
         }
         private void CmdAlterar_Click(object sender, EventArgs e)
         {
+            bool lIncluirHabilitado = cmdIncluir.Enabled;
+            bool lAlterarHabilitado = cmdAlterar.Enabled;
             cmdIncluir.Enabled = false;
             cmdAlterar.Enabled = false;
             ControleTotal("ALTERAR");
-            cmdIncluir.Enabled = true;
-            cmdAlterar.Enabled = true;
+            cmdIncluir.Enabled = lIncluirHabilitado;
+            cmdAlterar.Enabled = lAlterarHabilitado;
 
         }
         private void CmdIncluir_Click(object sender, EventArgs e)
         {
+            bool lIncluirHabilitado = cmdIncluir.Enabled;
+            bool lAlterarHabilitado = cmdAlterar.Enabled;
             cmdIncluir.Enabled = false;
             cmdAlterar.Enabled = false;
             ControleTotal("NOVO");
-            cmdIncluir.Enabled = true;
-            cmdAlterar.Enabled = true;
+            cmdIncluir.Enabled = lIncluirHabilitado;
+            cmdAlterar.Enabled = lAlterarHabilitado;
         }
         private void FGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -219,7 +224,7 @@ namespace PedidoLojas.Net.Telas
             comboBox = new ComboBox
             {
                 Location = new Point(30, (cmdStyle.Location.Y + cmdStyle.Height + fPosicaoProximoFiltro)),
-                Width = 166, Name = "cmbFiltro" + fCont.ToString(),
+                Width = 166, Name = "cmbFiltro" + fIndiceFiltro.ToString(),
                 DropDownStyle = ComboBoxStyle.DropDownList,
                 Font = new Font("Segoe UI", 9.0F),
                 TabIndex = 0
@@ -241,7 +246,7 @@ namespace PedidoLojas.Net.Telas
                 Location = new Point(200, (cmdStyle.Location.Y + cmdStyle.Height + fPosicaoProximoFiltro)),
                 TextAlign = HorizontalAlignment.Left,
                 Size = new Size(257, 20),
-                Name = "txtFiltro" + fCont.ToString(),
+                Name = "txtFiltro" + fIndiceFiltro.ToString(),
                 Font = new Font("Segoe UI", 9.0F),
                 TabIndex = 0
             };
@@ -256,7 +261,7 @@ namespace PedidoLojas.Net.Telas
                     BorderDrawEvent = Namtuk.MyCommandButtonNET.ecEvents.cbNone,
                     Image = Properties.Resources.cancel_16_w,
                     Location = new Point(cmdFiltroAdicionar.Left, (cmdFiltroAdicionar.Top + (fCont * fFiltroEspacoCampo))),
-                    Name = "cmdFiltroExcluir" + fCont.ToString(),
+                    Name = "cmdFiltroExcluir" + fIndiceFiltro.ToString(),
                     Size = new Size(20, 20),
                     TabStop = false
                 };
@@ -265,9 +270,10 @@ namespace PedidoLojas.Net.Telas
                 cmdPesquisar.Top += fFiltroEspacoCampo;
                 ucGridLista.Top += fFiltroEspacoCampo;
                 ucGridLista.Height -= fFiltroEspacoCampo;
-                this.Controls["cmbFiltro" + fCont.ToString()].Focus();
+                this.Controls["cmbFiltro" + fIndiceFiltro.ToString()].Focus();
             }
             fCont += 1;
+            fIndiceFiltro += 1;
             fPosicaoProximoFiltro += fFiltroEspacoCampo;
         }
         private void ObjText_TextChanged(object sender, EventArgs e)
@@ -398,9 +404,9 @@ namespace PedidoLojas.Net.Telas
                     }
                     fFiltroNome += lTblListaPesquisa.Field<string>("Descricao").Trim();
                     fFiltroCampo += lTblListaPesquisa.Field<string>("Campo").Trim();
-
-                    if (lTblListaPesquisa.AbsolutePosition == lTblListaPesquisa.RecordCount - 1)
-                    {
+                }
+                if (lTblListaPesquisa.AbsolutePosition == lTblListaPesquisa.RecordCount - 1)
+                {
                         fBase = lTblListaPesquisa.Field<string>("Base");
                         fTabela = lTblListaPesquisa.Field<string>("Tabela");
                         fFiltroCampoPadrao = lTblListaPesquisa.Field<string>("PesquisarPor");
@@ -414,7 +420,6 @@ namespace PedidoLojas.Net.Telas
                             fGroup += " GROUP BY " + lTblListaPesquisa.Field<string>("GROUP");
                         if (lTblListaPesquisa.Field<string>("ORDER").Equals("") == false)
                             fOrder += " ORDER BY " + lTblListaPesquisa.Field<string>("ORDER");
-                    }
                 }
                 lTblListaPesquisa.MoveNext();
             }
