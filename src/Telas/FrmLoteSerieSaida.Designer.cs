@@ -208,7 +208,7 @@ namespace PedidoLojas.Net.Telas
 
         private void FrmLoteSerieSaida_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            fTecla = (Keys)e.KeyChar;
+            fTecla = e.KeyChar == (char)Keys.Enter ? Keys.Enter : Keys.None;
 
             if (fTecla == Keys.F3)
             {
@@ -289,11 +289,11 @@ namespace PedidoLojas.Net.Telas
             if (fTblDados.Field<Int32>("VendaRapidachkAjusteTerceirosNumeroSerie") == 1)
             {
                 fTbl.OpenService("SELECT Controle FROM MovimentoItemAux WHERE Tipo = 10 AND ControleDoitem = " + fTblDados.Field<string>("ControleItem"), "MovimentoItemAux", "GERAL");
-                do
+                while (!fTbl.EOF)
                 {
                     Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'MovimentoItem', ' WHERE ControleOrigemItem > 0 and ControleOrigemItem = " + fTbl.Field<string>("Controle") + "', 1", "GERAL", Guid.NewGuid());
                     fTbl.MoveNext();
-                } while (!fTbl.EOF);
+                }
             }
 
             //Exclui numeros de serie e zera marcas do item caso existam
@@ -556,6 +556,8 @@ namespace PedidoLojas.Net.Telas
                             }
                             fTbl.MoveNext();
                         } while (!fTbl.EOF);
+                        AtualizaGrid2();
+                        Funcoes.ExecuteService("DELETE FROM " + fTemp, "GERAL", Guid.NewGuid());
                     }
                     else
                         return;
@@ -768,12 +770,12 @@ namespace PedidoLojas.Net.Telas
                         Funcoes.glSql1 = Funcoes.glSql1 + " AND Observacao = '" + TrataAspas(fObsLote) + "' AND LoteNumero <> '" + TrataAspas(txtSerie.Text) + "'";
                         Funcoes.glSql1 = Funcoes.glSql1 + " AND MovimentoItem.Tipo = 10"; //ENTRADA
                         fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
-                        do
+                        while (!fTbl.EOF)
                         {
                             fSQL.Add("Serie", fTbl.Field<string>("LoteNumero"), false);
                             Funcoes.ExecuteService("INSERT INTO " + fTemp + fSQL.Insert(false), "GERAL", Guid.NewGuid());
                             fTbl.MoveNext();
-                        } while (!fTbl.EOF);
+                        }
                     }
                 }
             }
@@ -898,7 +900,7 @@ namespace PedidoLojas.Net.Telas
             tbl1.OpenService(Funcoes.glSql1, "#temp", "GERAL");
             if (tbl1.EOF)
             {
-                if (txtSerie.Text.Length >= Funcoes.CInt(txtInicio1.Text) && Funcoes.CInt(txtInicio1.Text) > 0)
+                if (txtSerie.Text.Length >= Funcoes.CInt(txtInicio1.Text) + Funcoes.CInt(txtTamanho1.Text) && txtSerie.Text.Length >= Funcoes.CInt(txtInicio2.Text) + Funcoes.CInt(txtTamanho2.Text) && Funcoes.CInt(txtInicio1.Text) > 0)
                 {
                     fParteSerie = txtSerie.Text.Substring(Funcoes.CInt(txtInicio1.Text), Funcoes.CInt(txtTamanho1.Text));
                     txtSerie.Text = txtSerie.Text.Substring(Funcoes.CInt(txtInicio1.Text), Funcoes.CInt(txtTamanho1.Text)) + txtSerie.Text.Substring(Funcoes.CInt(txtInicio2.Text), Funcoes.CInt(txtTamanho2.Text));
@@ -1283,8 +1285,8 @@ namespace PedidoLojas.Net.Telas
                 Funcoes.glSql1 = Funcoes.glSql1 + " FROM TEMPORARIO.." + fTempGrid2 + " AS Temp";
 
                 Funcoes.ExecuteService(Funcoes.glSql1, "GERAL", Guid.NewGuid());
-                ucGrid1.SetUsarAguarde();
-                ucGrid1.SetAtualizarGrid("SELECT * FROM TEMPORARIO.." + fTempGrid2, fTempGrid2, "TEMPORARIO", 999999999, " ORDER BY OrdemLote, Validade, LoteNumero");
+                ucGrid2.SetUsarAguarde();
+                ucGrid2.SetAtualizarGrid("SELECT * FROM TEMPORARIO.." + fTempGrid2, fTempGrid2, "TEMPORARIO", 999999999, " ORDER BY OrdemLote, Validade, LoteNumero");
             }
 
             //Saida
