@@ -139,6 +139,17 @@ namespace PedidoLojas.Net.Telas
                 }
             }
             
+            for (int scanHeader = 0; scanHeader < fGrid.RowCount; scanHeader++)
+            {
+                DataGridViewCell currentCellValue = fGrid.Rows[scanHeader].Cells["DataEntrega"];
+
+                if (!Funcoes.IsDate(currentCellValue.Value.ToString()) && currentCellValue.Value.ToString() != "  /  /    " && Funcoes.SoNumeros(currentCellValue.Value.ToString(), "", false) != "")
+                {
+                    MessageBox.Show("Data Inválida !", "Dranolix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+            }
+
             SalvarObservacao();
 
             Recordset tblMov = new Recordset();
@@ -166,17 +177,6 @@ namespace PedidoLojas.Net.Telas
             if (fGrid.RowCount > 0)
             {
                 bool GravaInformacao;
-
-                for (int scanHeader = 0; scanHeader < fGrid.RowCount; scanHeader++)
-                {
-                    DataGridViewCell currentCellValue = fGrid.Rows[scanHeader].Cells["DataEntrega"];
-
-                    if (!Funcoes.IsDate(currentCellValue.Value.ToString()) && currentCellValue.Value.ToString() != "  /  /    " && Funcoes.SoNumeros(currentCellValue.Value.ToString(), "", false) != "")
-                    {
-                        MessageBox.Show("Data Inválida !", "Dranolix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        return;
-                    }
-                }
 
                 for (int scanHeader = 0; scanHeader < fGrid.RowCount; scanHeader++)
                 {
@@ -362,6 +362,11 @@ namespace PedidoLojas.Net.Telas
             {
                 fOperadorGravacao = Funcoes.glOperadorQueLiberou;
                 Comandos();
+                if (fOperadorTemPermissao)
+                {
+                    for (int scanHeader = 0; scanHeader < fGrid.RowCount; scanHeader++)
+                        fGrid.Rows[scanHeader].Cells[2].ReadOnly = false;
+                }
             }
         }
 
@@ -702,7 +707,7 @@ namespace PedidoLojas.Net.Telas
             {
                 txtTransportadora.Text = fTblMov.Field<int>("Transportadora").ToString();
                 txtTransportadora.ProcuraCadastro();
-                txtPlaca.Text = fTblMov.Field<string>("Transportadora");
+                txtPlaca.Text = fTblMov.Field<string>("PlacaTransp");
             }
             fCtrlTextoAnt = 0;
             fTbl.OpenService("SELECT Texto, Controle FROM MovimentoTexto WHERE TipoObs = 4 AND ItemControle = " + pbCtrlMov.ToString(), "MovimentoTexto", "GERAL");
