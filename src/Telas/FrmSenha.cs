@@ -122,6 +122,7 @@ namespace PedidoLojas.Net.Telas
                     Funcoes.glSql1 += " WHERE ChaveAutorizacao LIKE '" + fChave + "' AND OperadorSolicitante = " + Funcoes.glOperCodigo.ToString() + " AND Resposta = -1";
                 else
                     Funcoes.glSql1 += " WHERE CodigoAutorizacao = " + fCodigoAutorizacao + " AND ChaveAutorizacao LIKE '" + fChave + "' AND OperadorSolicitante = " + Funcoes.glOperCodigo.ToString() + " AND Resposta = -1";
+                fTbl.OpenService(Funcoes.glSql1, "OperadorAutorizacaoMov", "GERAL");
                 if (!fTbl.EOF)
                 {
                     Funcoes.glAutorizado = "NEGADO";
@@ -135,6 +136,7 @@ namespace PedidoLojas.Net.Telas
         private void FGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             string fValor = "";
+            if (e.RowIndex < 0) return;
             DataGridViewCell xCol = fGrid.Rows[e.RowIndex].Cells["Obs"];
 
             if(xCol.Value.ToString() != "")
@@ -326,7 +328,7 @@ namespace PedidoLojas.Net.Telas
 
                     var tblIns = new Recordset();
                     tblIns.Clear();
-                    tblIns.Add("DataSolicitacao", Funcoes.CDate(DateTime.Now.ToString("dd/MM/yyyy hh:mm")));
+                    tblIns.Add("DataSolicitacao", Funcoes.CDate(DateTime.Now.ToString("dd/MM/yyyy HH:mm")));
                     tblIns.Add("OperadorSolicitante", Funcoes.glOperCodigo);
                     tblIns.Add("OperadorSolicitado", txtOperador.Text);
                     tblIns.Add("ChaveAutorizacao", fChave);
@@ -420,7 +422,7 @@ namespace PedidoLojas.Net.Telas
                     Funcoes.glSql1 = "";
                     Funcoes.glSql1 += " SELECT 1 AS Valor, 'Autorizações' AS NomeAutorizacao";
                     Funcoes.glSql1 += " FROM Operador";
-                    Funcoes.glSql1 += " WHERE Codigo = " + xCodigoOperador.ToString() + " AND SUBSTRING(Operador.Permitir, 3, 1) = '1' AND (DescontoMaximo = 0 OR DescontoMaximo >= " + fCodigoAutorizacao.Substring(20, Math.Min(fCodigoAutorizacao.Length, 10)) + ")";
+                    Funcoes.glSql1 += " WHERE Codigo = " + xCodigoOperador.ToString() + " AND SUBSTRING(Operador.Permitir, 3, 1) = '1' AND (DescontoMaximo = 0 OR DescontoMaximo >= " + fCodigoAutorizacao.Substring(20, Math.Min(fCodigoAutorizacao.Length - 20, 10)) + ")";
                     fTbl.OpenService(Funcoes.glSql1, "Operador", "GERAL");
                 }
                 else
@@ -636,7 +638,7 @@ namespace PedidoLojas.Net.Telas
 
             if (fOperacao == "GAVETA")
             {
-                if (xPermitir.Substring(7, 1) != "1" && txtOperador.Text != "0")
+                if (xPermitir.Substring(7, 1) == "1" || txtOperador.Text == "0")
                 {
                     GravaLog(fOperacao);
                 }

@@ -80,7 +80,7 @@ namespace PedidoLojas.Net.Telas
                                              "FROM Operador " + "WHERE Inativo = 0 AND " +
                                              "SUBSTRING(Operador.Permitir, 3, 1) = '1' AND " +
                                              "(DescontoMaximo = 0 OR DescontoMaximo >= " +
-                                             pbAutorizacaoCodigo.Substring(20, 10) + ") AND " + "Codigo = " +
+                                             pbAutorizacaoCodigo.Substring(20, Math.Min(pbAutorizacaoCodigo.Length - 20, 10)) + ") AND " + "Codigo = " +
                                              vSelecao;
                         else
                             Funcoes.glSql1 = "SELECT Operador, CodigoAutorizacao " + "FROM OperadorAutorizacao "
@@ -176,12 +176,12 @@ namespace PedidoLojas.Net.Telas
                         pbAutorizacaoCodigo + " )";
             else
             {
-                // Math.Min keeps Substring from throwing on texts shorter than 18 characters; the
-                // later Substring(20, 10) still requires at least 30.
+                // Math.Min keeps Substring from throwing on texts shorter than 18 characters, and
+                // the value after them on texts shorter than 30.
                 if (pbAutorizacaoCodigo.Substring(0, Math.Min(pbAutorizacaoCodigo.Length, 18)) == "Desconto Maior Que")
                     vSql1 =
                         " SUBSTRING(Operador.Permitir, 3, 1) = '1' AND (DescontoMaximo = 0 OR DescontoMaximo >= " +
-                        pbAutorizacaoCodigo.Substring(20, 10) + ")";
+                        pbAutorizacaoCodigo.Substring(20, Math.Min(pbAutorizacaoCodigo.Length - 20, 10)) + ")";
                 else
                     vSql1 =
                         " Operador.Codigo IN (SELECT Operador FROM OperadorAutorizacao WHERE Valor <> 0 AND " +
