@@ -122,14 +122,14 @@ namespace PedidoLojas.Net.Telas
                                 rsIns.Clear();
                                 // Formatted to the minute before conversion, so the seconds are
                                 // dropped.
-                                rsIns.Add("DataSolicitacao", Funcoes.CDate(DateTime.Now.ToString("dd/MM/yyyy hh:mm")));
+                                rsIns.Add("DataSolicitacao", Funcoes.CDate(DateTime.Now.ToString("dd/MM/yyyy HH:mm")));
                                 rsIns.Add("OperadorSolicitante", Funcoes.glOperCodigo);
                                 rsIns.Add("OperadorSolicitado", vSelecao);
                                 rsIns.Add("ChaveAutorizacao", pbChave, false);
                                 rsIns.Add("infoAdicional", "", false);
                                 rsIns.Add("Resposta", 0);
                                 rsIns.Add("Obs", txtObs.Text, false);
-                                rsIns.Add("CodigoAutorizacao", pbAutorizacaoCodigo, false);
+                                rsIns.Add("CodigoAutorizacao", vAutorizacao);
                                 // Placeholder text; after Insert builds the statement, the quotes
                                 // around '@Controle' are stripped so it stays a parameter name
                                 // instead of a literal.
