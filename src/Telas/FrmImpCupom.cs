@@ -1328,9 +1328,10 @@ namespace PedidoLojas.Net.Telas
         private void FGrid_RowPrePaint(object? sender, DataGridViewRowPrePaintEventArgs e)
         {
             if (fGrid.Rows[e.RowIndex].IsNewRow) return;
-            // Each row's background comes from its status colour. A row with no colour value
-            // throws here.
-            string clr = fGrid.Rows[e.RowIndex].Cells["Cor"].Value.ToString()!;
+            // Each row's background comes from its status colour. A row with no colour value, as
+            // from a status missing in the join, keeps the default background.
+            string clr = Convert.ToString(fGrid.Rows[e.RowIndex].Cells["Cor"].Value);
+            if (string.IsNullOrEmpty(clr)) return;
             fGrid.Rows[e.RowIndex].DefaultCellStyle.BackColor = Funcoes.ConverterCorDecimal(clr);
         }
 

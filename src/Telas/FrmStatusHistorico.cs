@@ -73,8 +73,9 @@ namespace PedidoLojas.Net.Telas
         private void FGrid_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             if (fGrid.Rows[e.RowIndex].IsNewRow) return;
-            // A null Cor, as from a status missing in the join, throws here.
-            var vCor = fGrid.Rows[e.RowIndex].Cells["Cor"].Value.ToString();
+            // A null Cor, as from a status missing in the join, keeps the default background.
+            var vCor = Convert.ToString(fGrid.Rows[e.RowIndex].Cells["Cor"].Value);
+            if (string.IsNullOrEmpty(vCor)) return;
             fGrid.Rows[e.RowIndex].DefaultCellStyle.BackColor = Funcoes.ConverterCorDecimal(vCor);
         }
 
