@@ -150,7 +150,17 @@ namespace PedidoLojas.Net.Telas
         {
             // The clicked column index is looked up in the combo items, so the grid columns must
             // be in the same order as those items.
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
+
             int pos = Array.IndexOf(fArrayFiltroDescricao, cmbPesquisarPor.Items[e.ColumnIndex].ToString());
+            if (pos < 0)
+            {
+                return;
+            }
+
             fColunaFiltro = fArrayFiltro[pos];
             fOrder = fColunaFiltro + " ";
             cmbPesquisarPor.Text = fArrayFiltroDescricao[pos];
