@@ -350,12 +350,12 @@ namespace PedidoLojas.Net.Telas
                 Funcoes.glSql1 = "";
                 Funcoes.glSql1 += " SELECT Observacao1, PlacaTransp, Nota, Convenio, ValorNota, Impresso, Forcli, condicoespgto.Parcelas, IndiceFormapgto, Controle, DataPedido, Origem, TipoFretePgto, ValorTotalSeguro,";
                 Funcoes.glSql1 += " ISNULL((SELECT Valor FROM MovimentoCondicaoPgto WHERE CondicaoPgto = " + Funcoes.glGERALConfig.CondPgtoValeCredito + " AND ItemControle = Movimento.Controle), 0) AS ValorValeCredito,";
-                Funcoes.glSql1 += " (ValorNota + ValorConvenio - ValorDevolucao) AS ValorNota";
+                Funcoes.glSql1 += " (ValorNota + ValorConvenio - ValorDevolucao) AS ValorNotaLiquido";
                 Funcoes.glSql1 += " FROM Movimento";
                 Funcoes.glSql1 += " LEFT JOIN CondicoesPgto ON Movimento.FormaPgto = CondicoesPgto.Codigo";
                 Funcoes.glSql1 += " WHERE Controle = " + byCtrl;
                 fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
-                // The query opens only Movimento columns and computes ValorNota, but later lines
+                // The query opens only Movimento columns and computes ValorNotaLiquido, but later lines
                 // read MovCondValor, MovCondTroco and MovCondCtrl from the same recordset.
                 if (!fTbl.EOF)
                 {
@@ -368,7 +368,7 @@ namespace PedidoLojas.Net.Telas
                             // Amount due shown in the change dialog is the net order value minus
                             // any store-credit voucher. For example, a ValorNota of 150.00 with a
                             // 50.00 voucher shows 100.00.
-                            frmTroco.txtApagar.Text = (fTbl.Field<decimal>("ValorNota") - fTbl.Field<decimal>("ValorValeCredito")).ToString("0.00");
+                            frmTroco.txtApagar.Text = (fTbl.Field<decimal>("ValorNotaLiquido") - fTbl.Field<decimal>("ValorValeCredito")).ToString("0.00");
                             frmTroco.ShowDialog();
                             if (fTbl.Field<double>("MovCondValor") > 0)
                             {
