@@ -66,6 +66,7 @@ namespace PedidoLojas.Net.Telas
             if (fSegundos > 1)
             {
                 TimerFiltroDesativar();
+                ucGridLista.SetPagina(1);
                 AtualizarGrid();
             }
             else fSegundos++;
@@ -206,6 +207,7 @@ namespace PedidoLojas.Net.Telas
         }
         private void CmdPesquisar_Click(object sender, EventArgs e)
         {
+            ucGridLista.SetPagina(1);
             AtualizarGrid();
         }
         private void CmdFiltroAdicionar_Click(object sender, EventArgs e)

@@ -254,6 +254,7 @@ namespace PedidoLojas.Net.Telas
 
         private void CmdPesquisar_Click(object sender, EventArgs e)
         {
+            ucGridLista.SetPagina(1);
             AtualizarGrid();
         }
 
