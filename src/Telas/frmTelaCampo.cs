@@ -178,6 +178,12 @@ namespace PedidoLojas.Net.Telas
             fTelaCampo.fTelaGuid = pbTelaGuid;
             fTelaCampo.fNome = txtNome.Text;
             // Requires a component to be selected, since its value is parsed as an int.
+            if (cmbComponente.SelectedValue == null)
+            {
+                MessageBox.Show("Selecione um componente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                cmbComponente.Focus();
+                return;
+            }
             fTelaCampo.fComponenteCodigo = int.Parse(cmbComponente.SelectedValue.ToString());
             if (cmbAoLadoDoAnterior.SelectedIndex == 1)
                 fTelaCampo.fAoLadoDoAnterior = true;
