@@ -475,15 +475,17 @@ namespace PedidoLojas.Net.UserControls
 
         private void MostrarTodos()
         {
-            // Page 0 and a page count of 1 are set before the reload, and the page label is reset
-            // to its default text.
+            // Page 0 is set before the reload. A page count of 1, a page box of 1 and the page
+            // label's default text are set after it, so the reload does not overwrite them.
             TxtPagina.Text = "0";
             fPagina = Funcoes.CInt(TxtPagina.Text);
-            fQtdePaginas = 1;
-
-            txtMaxPagina.Text = txtMaxPagina.ValorPadrao;
 
             SetAtualizarGrid(fSql, fTabela, fBase, fItensPorPagina);
+
+            fQtdePaginas = 1;
+            TxtPagina.Text = "1";
+
+            txtMaxPagina.Text = txtMaxPagina.ValorPadrao;
 
             SelecionaTextoPagina();
         }
