@@ -84,7 +84,7 @@ namespace PedidoLojas.Net.ado
                 {
                     // The new field is placed at the end of its screen: MAX(Ordem)+1, or 1 when
                     // the screen has no fields yet. The position is calculated in the database, so
-                    // fOrdem is left unchanged here.
+                    // fOrdem is read back after the insert.
                     myCampo.Add("Ordem", "ISNULL((SELECT MAX(Ordem) FROM TelaCampo WHERE TelaGuid = '" + fTelaGuid.ToString().Replace("'", "''") + "'),0) +1", true);
                     Guid myGuid = Guid.NewGuid();
                     myCampo.Add("Guid", myGuid.ToString(), false);
@@ -94,6 +94,8 @@ namespace PedidoLojas.Net.ado
                     // fGuid is set only after the insert succeeds, so a failed insert leaves the
                     // record unsaved.
                     fGuid = myGuid.ToString();
+                    myRdo.OpenService("SELECT Ordem FROM TelaCampo WHERE Guid = '" + fGuid.Replace("'", "''") + "'", "TelaCampo", "GERAL");
+                    if (!myRdo.EOF) fOrdem = myRdo.Field<int>("Ordem");
                 }
                 else
                 {
@@ -178,9 +180,11 @@ namespace PedidoLojas.Net.ado
             }
             if (!myComando.Equals(""))
             {
-                // fOrdem is not updated in memory, so it still holds the position from before the
-                // swap.
+                // fOrdem is read back after the swap, so it holds the current position.
                 Funcoes.ExecuteService(myComando, "GERAL", Guid.NewGuid());
+                Recordset myRdo = new Recordset();
+                myRdo.OpenService("SELECT Ordem FROM TelaCampo WHERE Guid = '" + myGuidAtual + "'", "TelaCampo", "GERAL");
+                if (!myRdo.EOF) fOrdem = myRdo.Field<int>("Ordem");
             }
         }
 
