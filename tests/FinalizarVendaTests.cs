@@ -459,6 +459,32 @@ namespace PedidoLojas.Net.Tests
 
             Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
             Assert.True(venda.pbFinalizou);
+
+            // Three vouchers of 100,00 picked for another sale of 179,80: the third is not needed, so it stays open and
+            // the leftover voucher is only what the first two exceed.
+            ctrl = CriarVenda();
+            int[] vales = { CriarVale(100m), CriarVale(100m), CriarVale(100m) };
+            f = new FrmFinalizarVenda { pbCtrlMov = ctrl, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = ctrl } };
+            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+            msgs = Rodar(() => Ativar(f), d =>
+            {
+                while (Campo<DataGridView>(d, "fGrid").RowCount > 0) Chamar(d, "ExcluirItem", 0);
+                foreach (int v in vales)
+                {
+                    Caixa(d, "txtNumVale").Text = v.ToString();
+                    Caixa(d, "txtValor").Text = "100,00";
+                    Chamar(d, "Incluir");
+                }
+                Chamar(d, "Confirmar");
+            }, t => DialogResult.Yes);
+            Assert.Equal(new[] { OfertaVale, "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
+            usado = Ler("SELECT ValorUtilizado, FilialRetorno FROM ValeTroco WHERE NumVale IN (" + string.Join(", ", vales) + ") ORDER BY ValorUtilizado DESC");
+            Assert.Equal(100.0, usado.Field<double>("ValorUtilizado"), 2);
+            usado.MoveNext();
+            Assert.Equal(79.80, usado.Field<double>("ValorUtilizado"), 2);
+            usado.MoveNext();
+            Assert.Equal("0", usado.Field<string>("FilialRetorno"));
+            Assert.Equal(20.20, Ler("SELECT Valor FROM ValeTroco WHERE ControleNotaEmissao = " + N(ctrl)).Field<double>("Valor"), 2);
         }
         // ---- job 6: cheques of the quick sale
 

@@ -199,14 +199,20 @@ namespace PedidoLojas.Net.Tests
             Marcar(f, "5003", "1");
             Assert.Equal("100,00", Campo<Label>(f, "lblTotalLiquidar").Text);
 
-            // One payment line of 60,00 in cash (type 50), then 40,00 by card (type 58, operator 1).
+            // One payment line of 60,00 (type 55), then 40,00 by card (type 58, operator 1).
             Action<FrmLiquidacaoItem> linhas = item =>
             {
                 Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
                 Assert.Equal("100,00", Campo<TextBoxEx>(item, "txtValor").Text);
-                Campo<TextBoxEx>(item, "txtTipo").Text = "50";
-                Campo<TextBoxEx>(item, "txtValor").Text = "60,00";
+                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
+                Campo<TextBoxEx>(item, "txtValor").Text = "30,00";
                 Assert.Empty(Responder(() => Chamar(item, "Salvar")));
+                // Type 55 again (cash 50 is tied to a payment condition, so never asked): Yes replaces the 30,00 line.
+                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
+                Campo<TextBoxEx>(item, "txtValor").Text = "60,00";
+                Assert.Equal(new[] { "Tipo já informado !" + Environment.NewLine + "Deseja substituir o pagamento informado anteriormente ?" }, Responder(() => Chamar(item, "Salvar")));
+                var linha55 = Ler("SELECT Valor FROM LiquidacaoTemp WHERE Tipo = 55 AND IDTerminal = " + item.pbRandom, "CRP0001");
+                Assert.Equal(new[] { 1m, 60m }, new[] { linha55.RecordCount, linha55.Field<decimal>("Valor") });
                 Assert.Equal("40,00", Campo<TextBoxEx>(item, "txtValor").Text);
                 Campo<TextBoxEx>(item, "txtTipo").Text = "58";
                 Assert.Empty(Conduzir<FrmCartaoOperadora>(() => Chamar(item, "Salvar"), cartao =>
@@ -228,7 +234,7 @@ namespace PedidoLojas.Net.Tests
 
             var pago = Ler("SELECT Tipo, Valor, CodigoOperadoraCartao FROM TituloParcelas WHERE ControleTitulo = 900300 AND Parcela = 1 AND Tipo <> 10 ORDER BY Tipo", "CRP0001");
             Assert.Equal(2, pago.RecordCount);
-            Assert.Equal(50, pago.Field<int>("Tipo"));
+            Assert.Equal(55, pago.Field<int>("Tipo"));
             Assert.Equal(60m, pago.Field<decimal>("Valor"));
             pago.MoveNext();
             Assert.Equal(58, pago.Field<int>("Tipo"));
@@ -290,7 +296,9 @@ namespace PedidoLojas.Net.Tests
             var f = Extrato(1, "1234", "1");
             Assert.True(Campo<Button>(f, "cmdOpcoes").Visible);
 
-            // Advanced settlement of 5004 1/3, with 10,00 of interest, with the suggested payment type 55.
+            // Advanced settlement of 5004 1/3, with 10,00 of interest, with the suggested payment type 55. The instalment
+            // has a competence date of its own, which the payment row keeps.
+            Assert.True(Funcoes.ExecuteService("UPDATE TituloParcelas SET DataCompetencia = '2025-01-31' WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 10", "CRP0001"));
             Marcar(f, "5004", "1");
             Assert.Empty(Responder(() => Chamar(f, "CmdRatearJuro_Click", f, EventArgs.Empty), DialogResult.OK, "10"));
             Assert.Empty(Conduzir<FrmLiquidar>(() => Campo<Button>(f, "cmdOpcoes").PerformClick(), liq =>
@@ -303,6 +311,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(0m, Aberto(900400, 1));
             Assert.Equal(110m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<decimal>("Valor"));
             Assert.Equal(10m, Ler("SELECT Valor FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 65", "CRP0001").Field<decimal>("Valor"));
+            Assert.Equal(new DateTime(2025, 1, 31), Ler("SELECT DataCompetencia FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 1 AND Tipo = 55", "CRP0001").Field<DateTime>("DataCompetencia"));
             Assert.Null(Linha(f, "5004", "1"));
 
             // Renegotiation of 5004 2/3 and 3/3 (200,00 and 50,00 of interest) into 2 instalments from 15/01/2027, 50,00 down.
@@ -342,6 +351,8 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(0m, Aberto(900400, 3));
             var baixa = Ler("SELECT Tipo, Valor, ControleOrigemParcela FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 3 AND Tipo = 56", "CRP0001");
             Assert.Equal(100m, baixa.Field<decimal>("Valor"));
+            // 3/3 has no competence date: its settlement row takes the instalment's date.
+            Assert.Equal(new DateTime(2025, 1, 10), Ler("SELECT DataCompetencia FROM TituloParcelas WHERE ControleTitulo = 900400 AND Parcela = 3 AND Tipo = 56", "CRP0001").Field<DateTime>("DataCompetencia"));
             var nova = Ler("SELECT Controle, Parcelas, Serie FROM Titulo WHERE Controle = " + baixa.Field<double>("ControleOrigemParcela").ToString(System.Globalization.CultureInfo.InvariantCulture), "CRP0001");
             Assert.Equal("2", nova.Field<string>("Parcelas"));
             var parcelas = Ler("SELECT Parcela, Tipo, Valor, Situacao, Portador, DataVcto FROM TituloParcelas WHERE Tipo = 14 AND ControleTitulo = " + nova.Field<double>("Controle").ToString(System.Globalization.CultureInfo.InvariantCulture) + " ORDER BY Parcela", "CRP0001");

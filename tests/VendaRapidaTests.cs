@@ -192,14 +192,19 @@ namespace PedidoLojas.Net.Tests
         public void ItemComSerieEscolheASerieEF6TrocaPorProdutoSemelhante()
         {
             string escolhido = null;
+            bool[] aposR = null;
             AoAbrir<FrmLoteSerieSaida>(lote =>
             {
                 DataGridView disponiveis = Campo<DataGridView>(lote, "fGrid2");
                 escolhido = disponiveis.Rows[0].Cells["LoteNumero"].Value.ToString();
                 Chamar(lote, "FGrid2_CellClick", lote, new DataGridViewCellEventArgs(0, 0));
-                Chamar(lote, "CmdConfirma_Click", lote, EventArgs.Empty);
+                // A lowercase 'r' typed on the form is not F3: nothing is saved and the form stays open.
+                Chamar(lote, "FrmLoteSerieSaida_KeyPress", lote, new KeyPressEventArgs('r'));
+                aposR = new[] { lote.Visible && lote.DialogResult == DialogResult.None, lote.pbFrmItem.pbSerieLancou };
+                if (aposR[0]) Chamar(lote, "CmdConfirma_Click", lote, EventArgs.Empty);
             });
             FrmVendaRapida f = VendaComItem("6", "1");
+            Assert.Equal(new[] { true, false }, aposR);
             Assert.StartsWith("SN-", escolhido);
             Recordset item = Ler("SELECT MovimentoItem.Descricao, MovimentoItemAux.LoteNumero FROM MovimentoItem INNER JOIN MovimentoItemAux ON MovimentoItemAux.ControleDoItem = MovimentoItem.Controle AND MovimentoItemAux.Tipo = 10 WHERE MovimentoItem.ItemControle = " + f.pbCtrlMovimento);
             Assert.Equal(escolhido, item.Field<string>("LoteNumero"));
