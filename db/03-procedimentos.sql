@@ -1,4 +1,4 @@
--- Routines the program calls (MariaDB's own SQL). Procedures that only one job calls come with that job.
+-- Routines the program calls (MariaDB's own SQL). Procedures that only one screen calls are in that screen's file.
 DELIMITER //
 
 -- The one global key sequence: every new Controle (any database) comes from here, as a FLOAT.

@@ -1,4 +1,4 @@
--- The quick sale (FrmVendaRapida, issue 5): the routines its jobs call and the first-run rows a sale needs that no
+-- The quick sale (FrmVendaRapida): the routines it calls and the first-run rows a sale needs that no
 -- screen of this program creates. CREATE OR REPLACE: a routine another screen also calls may come in another file too.
 DELIMITER //
 

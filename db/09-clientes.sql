@@ -1,4 +1,4 @@
--- Customers (issue 9): routines of the customer screens (FrmListaCliente, FrmClienteBeta, contacts and phones).
+-- Customers: routines of the customer screens (FrmListaCliente, FrmClienteBeta, contacts and phones).
 DELIMITER //
 
 -- EXEC ClienteCriaContato codigo, 'Forcli', operador: FrmClienteContato's "Corrigir" has just written the phones the

@@ -1,4 +1,4 @@
--- Receivables: customer statement and settlement (issue 10: FrmExtratoCliente, FrmLiquidacao, FrmLiquidacaoItem,
+-- Receivables: customer statement and settlement (FrmExtratoCliente, FrmLiquidacao, FrmLiquidacaoItem,
 -- FrmLiquidar). First-run rows and the procedures these screens call.
 
 -- The payment type the statement's "Liquidar" writes by default (55), beside the cash payment 50 of 04-dados.

@@ -13,7 +13,7 @@ using static PedidoLojas.Net.Tests.Teste;
 
 namespace PedidoLojas.Net.Tests
 {
-    /// <summary>Customers (issue 9): the list, the person form, its contacts and its phones.</summary>
+    /// <summary>Customers: the list, the person form, its contacts and its phones.</summary>
     public class ClientesTests
     {
         const BindingFlags Todos = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;

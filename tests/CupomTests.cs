@@ -15,7 +15,7 @@ using static PedidoLojas.Net.Tests.Teste;
 namespace PedidoLojas.Net.Tests
 {
     /// <summary>
-    /// The fiscal coupon (issue 7): the list of orders waiting for a coupon, issuing the NFC-e of a cash and of a card
+    /// The fiscal coupon: the list of orders waiting for a coupon, issuing the NFC-e of a cash and of a card
     /// sale (TEF charge, the fiscal service stand-in's authorisation, the print that CUPS turns into a PDF file), and
     /// cancelling one. The finished sales are written as the checkout leaves them (Movimento finished, its items and
     /// payment lines).

@@ -186,7 +186,7 @@ namespace PedidoLojas.Net.Tests
         static Recordset Pagamentos(double byCtrl) =>
             Ler("SELECT CondicaoPgto, Valor, Troco, CodigoCartao, ValorDesconto, ValorAcrescimo FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(byCtrl) + " ORDER BY Controle");
 
-        // ---- job 1: payment forms, cash received and change
+        // ---- payment forms, cash received and change
 
         [Fact]
         public void TrocoRecebidoMenosOValorAPagar()
@@ -205,7 +205,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(new[] { "Valor Recebido menor que o Valor a Pagar !" }, Rodar(() => Chamar(t, "Confirmar")));
             Assert.Equal(0, Funcoes.glTroco);
         }
-        // ---- job 3: card operator and due dates
+        // ---- card operator and due dates
 
         [Fact]
         public void CartaoEscolheOperadoraEGravaParcelaComVencimento()
@@ -242,7 +242,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
             Assert.Equal(1, tit.Field<int>("CodigoOperadoraCartao"));
         }
-        // ---- job 5: instalments
+        // ---- instalments
 
         [Fact]
         public void CrediarioFixoGravaTituloParcelasENotaSaidaParcela()
@@ -346,7 +346,7 @@ namespace PedidoLojas.Net.Tests
                     ? byTabela.Field<decimal>(c).ToString("0.00") : byTabela.Field<string>(c))));
             return r.ToArray();
         }
-        // ---- job 2: discount or surcharge, freight, other values; the operator's discount limit
+        // ---- discount or surcharge, freight, other values; the operator's discount limit
 
         [Fact]
         public void DescontoFreteOutrosAtualizamTotalELimiteDoOperadorPedeSenha()
@@ -399,7 +399,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(171.91, mov.Field<double>("ValorNota"), 2);
             f.Dispose();
         }
-        // ---- job 4: credit vouchers
+        // ---- credit vouchers
 
         /// <summary>An open credit voucher of customer 1 (as a return leaves it), numbered in branch 1's range.</summary>
         static int CriarVale(decimal byValor)
@@ -486,7 +486,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal("0", usado.Field<string>("FilialRetorno"));
             Assert.Equal(20.20, Ler("SELECT Valor FROM ValeTroco WHERE ControleNotaEmissao = " + N(ctrl)).Field<double>("Valor"), 2);
         }
-        // ---- job 6: cheques of the quick sale
+        // ---- cheques of the quick sale
 
         [Fact]
         public void ChequeLidoPeloCmc7GravaListaEExclui()
@@ -543,7 +543,7 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(0, Ler("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
             v.Close();
         }
-        // ---- job 7: the quick sale's finalise
+        // ---- the quick sale's finalise
 
         [Fact]
         public void FinalizarDaVendaRapidaFechaAVendaEVoltaAConsulta()

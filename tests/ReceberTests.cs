@@ -13,7 +13,7 @@ using static PedidoLojas.Net.Tests.Teste;
 namespace PedidoLojas.Net.Tests
 {
     /// <summary>
-    /// Receivables (issue 10): the customer statement FrmExtratoCliente and its settlement screens, driven as the menu
+    /// Receivables: the customer statement FrmExtratoCliente and its settlement screens, driven as the menu
     /// tile opens them, against the first-run titles of db/10-receber.sql (one title per test).
     /// </summary>
     public class ReceberTests
@@ -110,7 +110,7 @@ namespace PedidoLojas.Net.Tests
         static List<string> Responder(Action byAcao, DialogResult byResposta = DialogResult.Yes, params string[] byEntradas) =>
             Conduzir<Form>(byAcao, null, byResposta, byEntradas);
 
-        // ---- job 1: the statement
+        // ---- the statement
 
         [Fact]
         public void ConsultarListaParcelasEmAbertoComSaldoEValeCredito()
@@ -143,7 +143,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 2: marks, running total, "Até o Valor" settling with Liquidar and its receipts
+        // ---- marks, running total, "Até o Valor" settling with Liquidar and its receipts
 
         [Fact]
         public void MarcarTotalizarELiquidarAteOValorComComprovantes()
@@ -188,7 +188,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 3: multi-payment settlement (FrmLiquidacao, FrmLiquidacaoItem, card through FrmCartaoOperadora)
+        // ---- multi-payment settlement (FrmLiquidacao, FrmLiquidacaoItem, card through FrmCartaoOperadora)
 
         [Fact]
         public void LiquidacaoMultiplaEmDinheiroECartao()
@@ -288,7 +288,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 4: advanced settlement and renegotiation (FrmLiquidar from "Opções")
+        // ---- advanced settlement and renegotiation (FrmLiquidar from "Opções")
 
         [Fact]
         public void LiquidacaoAvancadaERenegociacao()
@@ -371,7 +371,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 5: credit vouchers, spread interest, barcode search, other filters
+        // ---- credit vouchers, spread interest, barcode search, other filters
 
         [Fact]
         public void LiquidarComValeCredito()
@@ -474,7 +474,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 6: slip write-off without a return file
+        // ---- slip write-off without a return file
 
         [Fact]
         public void LiquidarBoletoSemArquivoDeRetorno()

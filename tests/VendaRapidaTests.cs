@@ -100,7 +100,7 @@ namespace PedidoLojas.Net.Tests
 
         private static DataGridView Grade(FrmVendaRapida byTela, string byCampo) => Campo<DataGridView>(byTela, byCampo);
 
-        // ---- job 1: new sale (F2), saved with its number
+        // ---- new sale (F2), saved with its number
 
         [Fact]
         public void NovaVendaGravaPedidoComNumeroEVendedor()
@@ -127,7 +127,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 2: the product list filters as typed; a barcode typed adds its product
+        // ---- the product list filters as typed; a barcode typed adds its product
 
         [Fact]
         public void ListaFiltraPelaColunaEscolhidaECodigoDeBarrasIncluiOProduto()
@@ -159,7 +159,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 3: an item edited (double-click) shows what was stored; totals follow
+        // ---- an item edited (double-click) shows what was stored; totals follow
 
         [Fact]
         public void AlterarItemMostraOGravadoEAtualizaOsTotais()
@@ -186,7 +186,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 3: the item form opens the serial choice after saving, and the similar products on F6
+        // ---- the item form opens the serial choice after saving, and the similar products on F6
 
         [Fact]
         public void ItemComSerieEscolheASerieEF6TrocaPorProdutoSemelhante()
@@ -231,7 +231,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 4: delete an item, edit and delete the order, each behind its password rules
+        // ---- delete an item, edit and delete the order, each behind its password rules
 
         [Fact]
         public void ExcluirItemAlterarEExcluirPedidoSeguemAsPermissoes()
@@ -268,7 +268,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- job 5: an order loaded by its number; the price list changed with Ctrl+2
+        // ---- an order loaded by its number; the price list changed with Ctrl+2
 
         [Fact]
         public void CarregaPedidoPeloNumeroETrocaAListaDePreco()
@@ -304,7 +304,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- issue 17: the order PDF (button PDF, made by the report server stand-in)
+        // ---- the order PDF (button PDF, made by the report server stand-in)
 
         [Fact]
         public void BotaoPDFGravaOPdfDoPedido()
@@ -332,7 +332,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- issue 17: a new item after Ctrl+2 takes list 2's price
+        // ---- a new item after Ctrl+2 takes list 2's price
 
         [Fact]
         public void ItemNovoDepoisDoCtrl2UsaAListaEscolhida()
@@ -349,7 +349,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- issue 17: "Novo Pedido mesmos Dados" copies each item, the seller and payment form; the history goes to the copy
+        // ---- "Novo Pedido mesmos Dados" copies each item, the seller and payment form; the history goes to the copy
 
         [Fact]
         public void NovoPedidoMesmosDadosCopiaCadaItem()
@@ -414,7 +414,7 @@ namespace PedidoLojas.Net.Tests
             f.Close();
         }
 
-        // ---- issue 17: the status change (FrmStatusPedido) to FATURADO, with the list of the statuses the order may take
+        // ---- the status change (FrmStatusPedido) to FATURADO, with the list of the statuses the order may take
 
         [Fact]
         public void StatusPedidoMudaParaFaturado()
