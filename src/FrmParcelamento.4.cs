@@ -24,24 +24,24 @@ namespace PedidoLojas.Net
 			// If there is no automatic row for this condition, nothing changes.
 			if (!fTbl.EOF) {
 
-				Recordset vHidrogenio = new Recordset();
+				Recordset vCondEntrada = new Recordset();
 				// The condition code for the new row is first looked up by account type, then by
 				// name.
-				vHidrogenio.OpenService("SELECT Codigo FROM CondicoesPgto WHERE TipoContas = " + byTipoEntrada.ToString(), "CondicoesPgto", "GERAL");
+				vCondEntrada.OpenService("SELECT Codigo FROM CondicoesPgto WHERE TipoContas = " + byTipoEntrada.ToString(), "CondicoesPgto", "GERAL");
 
 				//Procura de forma alternativa
-				if (vHidrogenio.EOF)
-					vHidrogenio.OpenService("SELECT Codigo FROM CondicoesPgto WHERE UPPER(Nome) LIKE 'ENTRADA'", "CondicoesPgto", "GERAL");
+				if (vCondEntrada.EOF)
+					vCondEntrada.OpenService("SELECT Codigo FROM CondicoesPgto WHERE UPPER(Nome) LIKE 'ENTRADA'", "CondicoesPgto", "GERAL");
 
 				// When no condition is found, neither the update nor the insert is run.
-				if (!vHidrogenio.EOF) {
+				if (!vCondEntrada.EOF) {
 					//Atualiza o valor de entrada
 					Funcoes.glSql1 = "UPDATE MovimentoCondicaoPgto SET Valor = Valor - " + byValorEntrada.ToString(CultureInfo.InvariantCulture) + ", ObsLivre = 'Valor Ajustado - Entrada', dataalt=getdate(), datatransmissao=getdate() where Controle = " + fTbl.Field<decimal>("Controle").ToString();
 
 					//Cria uma nova linha com o valor da entrada
 					fSQL.Clear();
 					fSQL.Add("ItemControle", fCtrlMov);
-					fSQL.Add("CondicaoPgto", vHidrogenio.Field<int>("Codigo"));
+					fSQL.Add("CondicaoPgto", vCondEntrada.Field<int>("Codigo"));
 					fSQL.Add("Valor", byValorEntrada);
 					fSQL.Add("ObsLivre", "Entrada Automatica", false);
 					Funcoes.glCommander.AtribuirDataOperador(fSQL);

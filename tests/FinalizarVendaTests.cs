@@ -22,11 +22,11 @@ namespace PedidoLojas.Net.Tests
 
         const string OfertaVale = "Cliente possui Vale Crédito disponível. Deseja utilizar ?";
 
-        static readonly BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
+        static readonly BindingFlags Todos = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public;
 
         static void Ativar(Form byForm)
         {
-            MethodInfo m = byForm.GetType().GetMethod(byForm.GetType().Name + "_Activated", Privado);
+            MethodInfo m = byForm.GetType().GetMethod(byForm.GetType().Name + "_Activated", Todos);
             m?.Invoke(byForm, new object[] { byForm, EventArgs.Empty });
         }
 
@@ -49,7 +49,7 @@ namespace PedidoLojas.Net.Tests
                     vistas.Add(f);
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        string texto = f.GetType().GetField("msgbox_text", Privado)?.GetValue(f) as string ?? f.Text;
+                        string texto = f.GetType().GetField("msgbox_text", Todos)?.GetValue(f) as string ?? f.Text;
                         // Open credit of customer 1 (other tests may leave some) is declined unless asked for.
                         if (byResposta == null && texto == OfertaVale) { f.DialogResult = DialogResult.No; f.Close(); continue; }
                         textos.Add(texto);
@@ -442,7 +442,7 @@ namespace PedidoLojas.Net.Tests
                 sobra = Caixa(d, "txtValorSobra").Text;
                 Chamar(d, "Confirmar");
             }, t => DialogResult.Yes);
-            Assert.Equal(new[] { "Cliente possui Vale Crédito disponível. Deseja utilizar ?", "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
+            Assert.Equal(new[] { OfertaVale, "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
             Assert.Equal("20,20", sobra);
 
             Recordset pg = Pagamentos(ctrl);
