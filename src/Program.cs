@@ -68,13 +68,13 @@ namespace PedidoLojas.Net
                 string sValue = "";
                 // The digit count comes from the value rounded to a whole number, so the fractional part
                 // does not affect the pattern's width.
-                int iInt32 = Math.Round(byValue).ToString("F0").Length;
+                int iDigitos = Math.Round(byValue).ToString("F0").Length;
                 int i;
-                if (iInt32 > 3)
+                if (iDigitos > 3)
                 {
                     // Calcula o valor de, por exemplo , ### (ou #### etc) que deverá ser
                     // repetido no pattern de acordo com a magnitude do número.
-                    i = iInt32 - 3;
+                    i = iDigitos - 3;
                     // One "###," is added per three digits beyond the first three. For 1234567
                     // there are 7 digits, so i is 4. The loop runs for t = 0 and t = 3, which
                     // gives "###,###,##0.".
@@ -108,13 +108,13 @@ namespace PedidoLojas.Net
             if (byFormatado)
             {
                 string sValue = "";
-                int iInt32 = Math.Round(byValue).ToString("F0").Length;
+                int iDigitos = Math.Round(byValue).ToString("F0").Length;
                 int i;
-                if (iInt32 > 3)
+                if (iDigitos > 3)
                 {
                     // Calcula o valor de, por exemplo , ### (ou #### etc) que deverá ser
                     // repetido no pattern de acordo com a magnitude do número.
-                    i = iInt32 - 3;
+                    i = iDigitos - 3;
                     for (int t = 0; t <= i - 1; t += 3)
                     {
                         sValue += "###,";
@@ -143,13 +143,13 @@ namespace PedidoLojas.Net
             if (byFormatado)
             {
                 string sValue = "";
-                int iInt32 = Math.Round((double)byValue).ToString("F0").Length;
+                int iDigitos = Math.Round(byValue).ToString("F0").Length;
                 int i;
-                if (iInt32 > 3)
+                if (iDigitos > 3)
                 {
                     // Calcula o valor de, por exemplo , ### (ou #### etc) que deverá ser
                     // repetido no pattern de acordo com a magnitude do número.
-                    i = iInt32 - 3;
+                    i = iDigitos - 3;
                     for (int t = 0; t <= i - 1; t += 3)
                     {
                         sValue += "###,";
