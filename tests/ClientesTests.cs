@@ -35,7 +35,7 @@ namespace PedidoLojas.Net.Tests
         {
             Assert.Empty(Dialogos.Responder(() => FrmLogin.Entrar("1", "1234")));
             if (!(Funcoes.glPrincipal is FrmPrincipal menu) || menu.IsDisposed) Funcoes.glPrincipal = new FrmPrincipal();
-            ((Form)Funcoes.glPrincipal).Show();
+            Funcoes.glPrincipal.Show();
         }
 
         /// <summary>

@@ -191,7 +191,7 @@ namespace CentralNFe.Net
             {
                 linhas.Add(new string('-', Colunas));
                 linhas.Add("Operador: " + operadorCodigo + " - " + operadorNome);
-                linhas.Add("Terminal: " + terminal + "  " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.GetCultureInfo("pt-BR")));
+                linhas.Add("Terminal: " + terminal + "  " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", ptBR));
             }
             return linhas;
         }

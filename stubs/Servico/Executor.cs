@@ -395,7 +395,7 @@ namespace Servico
                     cmd.ExecuteNonQuery();
                 }
             string sql = "CALL " + banco + ".`" + proc + "`(" + string.Join(", ", chamada) + ")";
-            var r = Rodar(sql, out long afetadas);
+            var r = Rodar(sql, out _);
             if (r != null) { Resultado = r; linhas = r.Rows.Count; }
             if (saidas.Count > 0)
             {

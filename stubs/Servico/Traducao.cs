@@ -429,8 +429,7 @@ namespace Servico
                         novos.AddRange(parte);
                     }
                     novos.Add(new Token(TipoToken.Simbolo, ")", false));
-                    bool esp = t[i].Espaco;
-                    Troca(t, i, k, novos, esp);
+                    Troca(t, i, k, novos, t[i].Espaco);
                     fim += novos.Count - (k - i);
                     i += novos.Count;
                 }
