@@ -99,7 +99,7 @@ namespace Servico
         {
             Com(byDataBase, ex =>
             {
-                // A batch that uses @Controle without declaring it (an INSERT built for a new key, e.g. FrmParcelamento.3.cs:837)
+                // A batch that uses @Controle without declaring it (an INSERT built for a new key, e.g. FrmParcelamento.GravarParcelas.cs)
                 // gets a new key, as ExecuteClientID does.
                 if (Regex.IsMatch(bySql ?? "", "@Controle\\b", RegexOptions.IgnoreCase) && !Regex.IsMatch(bySql, "DECLARE\\s+@Controle\\b", RegexOptions.IgnoreCase))
                     ex.Declarar("@Controle", "double", NovoId(ex));
