@@ -459,13 +459,12 @@ namespace PedidoLojas.Net
 			int vNParcelas = Convert.ToInt32(txtNParcelas.Text);
 			decimal vValorVenda = Convert.ToDecimal(txtValorVenda.Text);
 			decimal vEntrada = Convert.ToDecimal(txtEntrada1.Text);
-			decimal vValorAParcelar = Convert.ToDecimal(txtValorAParcelar.Text);
 			int vMeses = Convert.ToInt32(txtMeses.Text);
 
 			// CalcularValorAParcelar runs before the interest step; the value it writes is read
 			// into vValorAParcelar and used only when no interest applies.
 			CalcularValorAParcelar();
-			vValorAParcelar = Convert.ToDecimal(txtValorAParcelar.Text);
+			decimal vValorAParcelar = Convert.ToDecimal(txtValorAParcelar.Text);
 
 			decimal vPorParcela = 0;
 
