@@ -420,28 +420,41 @@ namespace PedidoLojas.Net.Tests
             return num;
         }
 
+        /// <summary>
+        /// The checkout of sale byCtrl, loaded and activated: the customer's open credit it offers is taken, the vouchers
+        /// picked for it are cleared and byVales (each of byValor) kept, then confirmed. bySobra is the leftover shown.
+        /// </summary>
+        static List<string> PagarComVales(double byCtrl, out FrmFinalizarVenda byForm, out string bySobra, string byValor, params int[] byVales)
+        {
+            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = byCtrl, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = byCtrl } };
+            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
+            string sobra = null;
+            List<string> msgs = Rodar(() => Ativar(f), d =>
+            {
+                DataGridView g = Campo<DataGridView>(d, "fGrid");
+                while (g.RowCount > 0) Chamar(d, "ExcluirItem", 0);
+                foreach (int vale in byVales)
+                {
+                    Caixa(d, "txtNumVale").Text = vale.ToString();
+                    Caixa(d, "txtValor").Text = byValor;
+                    Chamar(d, "Incluir");
+                }
+                sobra = Caixa(d, "txtValorSobra").Text;
+                Chamar(d, "Confirmar");
+            }, t => DialogResult.Yes);
+            byForm = f;
+            bySobra = sobra;
+            return msgs;
+        }
+
         [Fact]
         public void ValeCreditoPagaAVendaEGeraValeDaSobra()
         {
             Entrar();
             double ctrl = CriarVenda();
             int vale = CriarVale(200m);
-            FrmVendaRapida venda = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = ctrl };
-            FrmFinalizarVenda f = new FrmFinalizarVenda { pbCtrlMov = ctrl, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = venda };
-            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
-
             // The customer has open credit: the checkout offers it; only this voucher is kept among those picked.
-            string sobra = null;
-            List<string> msgs = Rodar(() => Ativar(f), d =>
-            {
-                DataGridView g = Campo<DataGridView>(d, "fGrid");
-                while (g.RowCount > 0) Chamar(d, "ExcluirItem", 0);
-                Caixa(d, "txtNumVale").Text = vale.ToString();
-                Caixa(d, "txtValor").Text = "200,00";
-                Chamar(d, "Incluir");
-                sobra = Caixa(d, "txtValorSobra").Text;
-                Chamar(d, "Confirmar");
-            }, t => DialogResult.Yes);
+            List<string> msgs = PagarComVales(ctrl, out FrmFinalizarVenda f, out string sobra, "200,00", vale);
             Assert.Equal(new[] { OfertaVale, "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
             Assert.Equal("20,20", sobra);
 
@@ -458,25 +471,13 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(179.80, Ler("SELECT ValorVale FROM Movimento WHERE Controle = " + N(ctrl)).Field<double>("ValorVale"), 2);
 
             Nenhuma(Rodar(() => Chamar(f, "Finalizar")));
-            Assert.True(venda.pbFinalizou);
+            Assert.True(f.pbFrmVendaRapida.pbFinalizou);
 
             // Three vouchers of 100,00 picked for another sale of 179,80: the third is not needed, so it stays open and
             // the leftover voucher is only what the first two exceed.
             ctrl = CriarVenda();
             int[] vales = { CriarVale(100m), CriarVale(100m), CriarVale(100m) };
-            f = new FrmFinalizarVenda { pbCtrlMov = ctrl, pbGravarTitulo = true, pbForcli = 1, pbFrmVendaRapida = new FrmVendaRapida { pbTipo = "A", pbCtrlMovimento = ctrl } };
-            Chamar(f, "FrmFinalizarVenda_Load", f, EventArgs.Empty);
-            msgs = Rodar(() => Ativar(f), d =>
-            {
-                while (Campo<DataGridView>(d, "fGrid").RowCount > 0) Chamar(d, "ExcluirItem", 0);
-                foreach (int v in vales)
-                {
-                    Caixa(d, "txtNumVale").Text = v.ToString();
-                    Caixa(d, "txtValor").Text = "100,00";
-                    Chamar(d, "Incluir");
-                }
-                Chamar(d, "Confirmar");
-            }, t => DialogResult.Yes);
+            msgs = PagarComVales(ctrl, out _, out _, "100,00", vales);
             Assert.Equal(new[] { OfertaVale, "Vale Crédito gerado no valor de R$ 20,20" }, msgs);
             usado = Ler("SELECT ValorUtilizado, FilialRetorno FROM ValeTroco WHERE NumVale IN (" + string.Join(", ", vales) + ") ORDER BY ValorUtilizado DESC");
             Assert.Equal(100.0, usado.Field<double>("ValorUtilizado"), 2);

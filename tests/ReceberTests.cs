@@ -199,20 +199,14 @@ namespace PedidoLojas.Net.Tests
             Marcar(f, "5003", "1");
             Assert.Equal("100,00", Campo<Label>(f, "lblTotalLiquidar").Text);
 
-            // One payment line of 60,00 (type 55), then 40,00 by card (type 58, operator 1).
+            // One payment line of 60,00 in cash (type 50), then 40,00 by card (type 58, operator 1).
             Action<FrmLiquidacaoItem> linhas = item =>
             {
                 Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
                 Assert.Equal("100,00", Campo<TextBoxEx>(item, "txtValor").Text);
-                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
-                Campo<TextBoxEx>(item, "txtValor").Text = "30,00";
-                Assert.Empty(Responder(() => Chamar(item, "Salvar")));
-                // Type 55 again (cash 50 is tied to a payment condition, so never asked): Yes replaces the 30,00 line.
-                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
+                Campo<TextBoxEx>(item, "txtTipo").Text = "50";
                 Campo<TextBoxEx>(item, "txtValor").Text = "60,00";
-                Assert.Equal(new[] { "Tipo já informado !" + Environment.NewLine + "Deseja substituir o pagamento informado anteriormente ?" }, Responder(() => Chamar(item, "Salvar")));
-                var linha55 = Ler("SELECT Valor FROM LiquidacaoTemp WHERE Tipo = 55 AND IDTerminal = " + item.pbRandom, "CRP0001");
-                Assert.Equal(new[] { 1m, 60m }, new[] { linha55.RecordCount, linha55.Field<decimal>("Valor") });
+                Assert.Empty(Responder(() => Chamar(item, "Salvar")));
                 Assert.Equal("40,00", Campo<TextBoxEx>(item, "txtValor").Text);
                 Campo<TextBoxEx>(item, "txtTipo").Text = "58";
                 Assert.Empty(Conduzir<FrmCartaoOperadora>(() => Chamar(item, "Salvar"), cartao =>
@@ -234,7 +228,7 @@ namespace PedidoLojas.Net.Tests
 
             var pago = Ler("SELECT Tipo, Valor, CodigoOperadoraCartao FROM TituloParcelas WHERE ControleTitulo = 900300 AND Parcela = 1 AND Tipo <> 10 ORDER BY Tipo", "CRP0001");
             Assert.Equal(2, pago.RecordCount);
-            Assert.Equal(55, pago.Field<int>("Tipo"));
+            Assert.Equal(50, pago.Field<int>("Tipo"));
             Assert.Equal(60m, pago.Field<decimal>("Valor"));
             pago.MoveNext();
             Assert.Equal(58, pago.Field<int>("Tipo"));
@@ -243,6 +237,29 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(0m, Aberto(900300, 1));
             Assert.Null(Linha(f, "5003", "1"));
             Assert.NotNull(Linha(f, "5003", "2"));
+
+            // On 5003 2/2 (left unsettled), a payment type already given (55; cash 50 is tied to a payment condition and
+            // never asked): Yes replaces the earlier line.
+            Marcar(f, "5003", "2");
+            Action<FrmLiquidacaoItem> repetido = item =>
+            {
+                Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
+                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
+                Campo<TextBoxEx>(item, "txtValor").Text = "30,00";
+                Assert.Empty(Responder(() => Chamar(item, "Salvar")));
+                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
+                Campo<TextBoxEx>(item, "txtValor").Text = "60,00";
+                Assert.Equal(new[] { "Tipo já informado !" + Environment.NewLine + "Deseja substituir o pagamento informado anteriormente ?" }, Responder(() => Chamar(item, "Salvar")));
+                var linha55 = Ler("SELECT Valor FROM LiquidacaoTemp WHERE Tipo = 55 AND IDTerminal = " + item.pbRandom, "CRP0001");
+                Assert.Equal(new[] { 1m, 60m }, new[] { linha55.RecordCount, linha55.Field<decimal>("Valor") });
+                item.Close();
+            };
+            Assert.Empty(Conduzir<FrmLiquidacao>(() => Campo<Button>(f, "cmdLiquidar").PerformClick(), liq =>
+            {
+                Chamar(liq, "FrmLiquidacao_Activated", liq, EventArgs.Empty);
+                Assert.Empty(Conduzir(() => Campo<Button>(liq, "cmdNovo").PerformClick(), repetido));
+                liq.Close();
+            }));
             f.Close();
         }
 
