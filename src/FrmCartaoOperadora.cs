@@ -102,7 +102,8 @@ namespace PedidoLojas.Net
 
             // Only the first record returned for the current row's Codigo is read; if no card
             // matches, the loop below never runs and the installment grid keeps its previous rows.
-            // A grid with no current row makes CurrentRow null here.
+            // A filter that leaves no card leaves no current row: nothing to calculate.
+            if (fGrid.CurrentRow == null) return;
             fTbl.OpenService("SELECT DiasVctoCartao, VctoAntecipado FROM Cartao WHERE Codigo = " + Convert.ToInt32(fGrid.CurrentRow.Cells["Codigo"].Value), "Cartao", "GERAL");
             if (!fTbl.EOF)
             {
