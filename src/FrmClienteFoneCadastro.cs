@@ -22,13 +22,6 @@ public partial class FrmClienteFoneCadastro
         KeyPress += FrmClienteFoneCadastro_KeyPress;
         cmdSalvar.Click += CmdGravar_Click;
         cmdCancelar.Click += CmdCancelar_Click;
-
-        // Avaliar com a definição do pais
-        if (tabCliente.Pais > 0 && tabCliente.Pais != Funcoes.glTblEmp.Field<int>("CodPais"))
-        {
-            txtDDD.MaxLength = 3;
-            txtDDD.Mascara = "000";
-        }
     }
 
     public double pbControle = 0;
@@ -82,6 +75,13 @@ public partial class FrmClienteFoneCadastro
         MostrarDados();
 
         tabCliente.Carregar(Conversions.ToInteger(pbCodigo));
+
+        // Avaliar com a definição do pais
+        if (tabCliente.Pais > 0 && tabCliente.Pais != Funcoes.glTblEmp.Field<int>("CodPais"))
+        {
+            txtDDD.MaxLength = 3;
+            txtDDD.Mascara = "000";
+        }
     }
 
     private void FrmClienteFoneCadastro_Activated(object sender, EventArgs e)
