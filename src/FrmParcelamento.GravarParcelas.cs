@@ -258,7 +258,7 @@ namespace PedidoLojas.Net
 					fSQL.Add("FilialOrigem", Funcoes.glTblEmp.Field<int>("Codigo"));
 					fSQL.Add("Controle", "@Controle", false);
 					Funcoes.glCommander.AtribuirDataOperador(fSQL);
-					fCtrlTitulo = (decimal)Funcoes.ExecuteServiceID("INSERT INTO TituloParcelas " + fSQL.Insert().Replace("'@Controle'", "@Controle"), "CRP0001"); 
+					Funcoes.ExecuteServiceID("INSERT INTO TituloParcelas " + fSQL.Insert().Replace("'@Controle'", "@Controle"), "CRP0001"); 
 				}
 
 				//Grava o juro financeiro em TituloParcelas
@@ -287,7 +287,7 @@ namespace PedidoLojas.Net
 
 					fTbl.OpenService("SELECT SUM(Valor) AS Valor FROM TituloParcelas WHERE Parcela = 1 AND ControleTitulo = " + fCtrlTitulo + " AND Tipo = " + fTipoJuro, "TituloParcelas", "CRP0001");
 
-					if (!fTbl.EOF)
+					if (!fTbl.EOF && !Funcoes.IsNull(fTbl["Valor"]))
 					{
 						fSQL.Add("Valor", ValorJurosFinanceiro + fTbl.Field<decimal>("Valor"));
 
