@@ -170,7 +170,7 @@ namespace PedidoLojas.Net
                         {
                             this.fDiasPre = this.txtFormaPgto.Tabela.Field<short>("Dias" + j.ToString());
                             if (mEntradaComData)
-                                this.fDiasPre = this.fDiasPre - this.txtFormaPgto.Tabela.Field<short>("Dias" + j.ToString());
+                                this.fDiasPre = this.fDiasPre - this.txtFormaPgto.Tabela.Field<short>("Dias" + (j - 1).ToString());
                             else
                                 this.fDiasPre = this.fDiasPre - hDiasPre;
                         }
