@@ -401,7 +401,7 @@ namespace PedidoLojas.Net.Telas
 
             Funcoes.glSql1 = "";
             Funcoes.glSql1 += " SELECT Movimento.Controle, Movimento.Pedido, ISNULL(Movimento.DocumentoECF, '') AS DocumentoECF, Movimento.Filial, Movimento.PedidoFinalizado, Movimento.Forcli, Movimento.Origem,";
-            Funcoes.glSql1 += " ISNULL(Forcil.TipoDocumento, 0) AS TipoDocumento, ISNULL(Forcli.ClassificacaoICMS, 0) AS ClassificacaoICMS, ISNULL(Forcli.Codigo, 0) AS ForcliCodigo, Movimento.ValorProdutos, Movimento.ValorServicos,";
+            Funcoes.glSql1 += " ISNULL(Forcli.TipoDocumento, 0) AS TipoDocumento, ISNULL(Forcli.ClassificacaoICMS, 0) AS ClassificacaoICMS, ISNULL(Forcli.Codigo, 0) AS ForcliCodigo, Movimento.ValorProdutos, Movimento.ValorServicos,";
             Funcoes.glSql1 += " Movimento.Representante, ISNULL(Vendedor.Codigo, 0) AS VendedorCodigo, Movimento.FormaPgto, ISNULL(CondicoesPgto.Codigo, 0) AS CondicoesPgtoCodigo, Movimento.Nivel, ISNULL(CondicoesPgto.NaoImpJuroFinECF, 0) AS NaoImpJuroFinECF,";
             Funcoes.glSql1 += " CondicoesPgto.IndiceFormaPgto, CondicoesPgto.Parcelas, CondicoesPgto.TipoContas, CondicoesPgto.ClienteNaoObrigatorio, Movimento.ValorNota, Movimento.ValotTotalSeguro, Movimento.ValorOutros,";
             Funcoes.glSql1 += " ISNULL(NotaSaidaParcela.Valor, 0) AS NotaSaidaParcelaValor, GETDATE() AS Agora";
@@ -414,7 +414,7 @@ namespace PedidoLojas.Net.Telas
             fTblMovto.OpenService(Funcoes.glSql1, "#temp", "GERAL");
 
             Funcoes.glSql1 = "";
-            Funcoes.glSql1 += " SELECT Item.Controle, Item.ItemControle, Item.Produto, Item.Descricao, Produto.ClienteObrigatorio, Item.CodAliq, Produto.Aliq, Aliquota.SituacaoTributaria, Aliquota.Tributario, Item.Quantidade";
+            Funcoes.glSql1 += " SELECT Item.Controle, Item.ItemControle, Item.Produto, Item.Descricao, Produto.ClienteObrigatorio, Item.CodAliq, Produto.Aliq, Aliquota.SituacaoTributaria, Aliquota.Tributario, Item.Quantidade, Item.TotalItem,";
             Funcoes.glSql1 += " ISNULL(Produto.Codigo, 0) AS ProdutoCodigo, (CASE WHEN Aliquota.Tributario = 'S' THEN Aliquota.ISS ELSE Aliquota.AliqVenda END) AS Aliquota, Item.Item, Item.Tipo";
             Funcoes.glSql1 += " FROM MovimentoItem AS Item";
             Funcoes.glSql1 += " LEFT JOIN Produto ON Item.Produto = Produto.Codigo";
@@ -422,9 +422,7 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " WHERE Item.ItemControle = " + byCtrl.ToString();
             Funcoes.glSql1 += " ORDER BY Item.Item, Item.Controle";
             fTblMovtoItem.OpenService(Funcoes.glSql1, "#temp", "GERAL");
-            // This condition is true when items were found, so any order that has items stops here
-            // with "items not found".
-            if (!fTblMovtoItem.EOF)
+            if (fTblMovtoItem.EOF)
             {
                 _ = MessageBox.Show("Itens não encontrados !", "Dranolix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
@@ -773,6 +771,7 @@ namespace PedidoLojas.Net.Telas
                     if (fTblMovtoItem.Field<decimal>("TotalItem") > 0)
                     {
                     }
+                    fTblMovtoItem.MoveNext();
                 } while (!(fTblMovtoItem.EOF));
             }
 
