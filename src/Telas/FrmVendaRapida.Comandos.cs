@@ -130,16 +130,15 @@ namespace PedidoLojas.Net.Telas
                     if (fTbl.EOF == false)
                     {
                         // For a Tipo 3 status, receivables are removed only while the order has no
-                        // payment; an order with a payment keeps its receivables and goes through
-                        // the branch below.
+                        // payment; any other new status goes through the branch below.
                         if (iStatusPedidoTipo == 3) //NÃO GERAR CONTAS A RECEBER/PARCELAS
                         {
                             if (Funcoes.JaTemPagamento(pbCtrlMovimento, fTblMov.Field<string>("Nivel")) == false)
                                 Funcoes.ExecuteService($"EXEC Exclusao 'CRP0001', 'Titulo', ' WHERE ControleNota > 0 AND ControleNota = {pbCtrlMovimento}', 1", "GERAL", Guid.NewGuid());
-                            else
+                        }
+                        else
                             {
-                                // The title is regenerated only when the order also came from a
-                                // Tipo 3 status.
+                                // The title is regenerated when the order leaves a Tipo 3 status.
                                 if (byStatusTipoOrigem == 3)
                                 {
                                     //Se não está configurado para gerar contas e não tem nota, não gera o Título                                   
@@ -191,7 +190,6 @@ namespace PedidoLojas.Net.Telas
                                     }
                                 }
                             }
-                        }
                     }
                 }
                 // This runs on every path that gets this far, including when the status did not
