@@ -239,7 +239,7 @@ namespace PedidoLojas.Net.Telas
 							Funcoes.glSql1 += " INNER JOIN TipoContas ON TituloParcelas.Tipo = TipoContas.Codigo";
 							Funcoes.glSql1 += " WHERE Titulo.ControleNota = " + pbCtrlMovimento.ToString() + " AND Titulo.Forcli = " + Convert.ToInt64(txtCliente.Text).ToString();
 							Funcoes.glSql1 += " ORDER BY TipoContas.TipoAcao DESC, Parcela";
-							fTbl2.OpenService(Funcoes.glSql1, "#temp", "CRP0001");
+							rstTit.OpenService(Funcoes.glSql1, "#temp", "CRP0001");
 
 							fTbl.MoveNext();
 						}
