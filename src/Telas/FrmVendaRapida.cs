@@ -348,21 +348,22 @@ namespace PedidoLojas.Net.Telas
                 AtualizarStatus(byStatus, "Solicitando valor Recebido...");
 
                 Funcoes.glSql1 = "";
-                Funcoes.glSql1 += " SELECT Observacao1, PlacaTransp, Nota, Convenio, ValorNota, Impresso, Forcli, condicoespgto.Parcelas, IndiceFormapgto, Controle, DataPedido, Origem, TipoFretePgto, ValorTotalSeguro,";
+                Funcoes.glSql1 += " SELECT Observacao1, PlacaTransp, Nota, Convenio, ValorNota, Impresso, Forcli, condicoespgto.Parcelas, condicoespgto.IndiceFormapgto, Movimento.Controle, DataPedido, Origem, TipoFretePgto, ValorTotalSeguro,";
+                Funcoes.glSql1 += " ISNULL(MovCond.Valor, 0) AS MovCondValor, ISNULL(MovCond.Troco, 0) AS MovCondTroco, MovCond.Controle AS MovCondCtrl,";
                 Funcoes.glSql1 += " ISNULL((SELECT Valor FROM MovimentoCondicaoPgto WHERE CondicaoPgto = " + Funcoes.glGERALConfig.CondPgtoValeCredito + " AND ItemControle = Movimento.Controle), 0) AS ValorValeCredito,";
                 Funcoes.glSql1 += " (ValorNota + ValorConvenio - ValorDevolucao) AS ValorNotaLiquido";
                 Funcoes.glSql1 += " FROM Movimento";
                 Funcoes.glSql1 += " LEFT JOIN CondicoesPgto ON Movimento.FormaPgto = CondicoesPgto.Codigo";
-                Funcoes.glSql1 += " WHERE Controle = " + byCtrl;
+                // The order's own payment line (its form of payment) holds the value and change below.
+                Funcoes.glSql1 += " LEFT JOIN MovimentoCondicaoPgto AS MovCond ON MovCond.ItemControle = Movimento.Controle AND MovCond.CondicaoPgto = Movimento.FormaPgto";
+                Funcoes.glSql1 += " WHERE Movimento.Controle = " + byCtrl;
                 fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
-                // The query opens only Movimento columns and computes ValorNotaLiquido, but later lines
-                // read MovCondValor, MovCondTroco and MovCondCtrl from the same recordset.
                 if (!fTbl.EOF)
                 {
                     // Se foi pago em Dinheiro e nao tem Pedido pode solicitar Troco
                     if (fTbl.Field<int>("IndiceFormaPgto") == 1)
                     {
-                        if (this.txtPedido.Text.Trim() == "")
+                        if (this.txtPedido.Text == this.txtPedido.ValorPadrao)
                         {
                             FrmTroco frmTroco = new FrmTroco();
                             // Amount due shown in the change dialog is the net order value minus
