@@ -1173,6 +1173,7 @@ CREATE TABLE GERAL.`TelaCampo` (
     `DataTransmissao` DATETIME
 );
 CREATE TABLE GERAL.`TelaCampoPropriedade` (
+    `Codigo` INT DEFAULT 0,
     `TelaCampoGuid` CHAR(36) DEFAULT '',
     `Valor` VARCHAR(255) DEFAULT ''
 );

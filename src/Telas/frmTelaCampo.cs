@@ -112,7 +112,7 @@ namespace PedidoLojas.Net.Telas
             fRegistro.OpenService(" SELECT TelaComponentePropriedade.Codigo, TelaComponentePropriedade.Nome, TelaCampoPropriedade.Valor " +
                 " FROM TelaComponentePropriedade " +
                 " LEFT JOIN TelaCampoPropriedade " +
-                "    ON TelaComponentePropriedade.Codigo = TelaComponentePropriedade.Codigo " +
+                "    ON TelaComponentePropriedade.Codigo = TelaCampoPropriedade.Codigo " +
                 "    AND TelaCampoPropriedade.TelaCampoGuid = '" + (pbGuid ?? "").Replace("'", "''") +
                 "' WHERE TelaComponentePropriedade.ComponenteCodigo = " + cmbComponente.SelectedValue +
                 " ORDER BY TelaComponentePropriedade.Nome", "TelaComponente", "GERAL");
