@@ -702,6 +702,7 @@ namespace PedidoLojas.Net.Telas
             if (fTbl.EOF)
             {
                 MessageBox.Show("Pedido Inexistente !", "Compumate", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Close();
                 return;
             }
 
