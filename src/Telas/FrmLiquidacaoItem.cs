@@ -342,7 +342,8 @@ namespace PedidoLojas.Net.Telas
                     {
                         Funcoes.ExecuteService("INSERT INTO LiquidacaoTemp " + tbl.Insert(false), "CRP0001", Guid.NewGuid());
                     }
-                    else Funcoes.ExecuteService("UPDATE LiquidacaoTemp " + tbl.Update(false) + " WHERE AutoNumero = " + fAutoNumero.ToString(), "CRP0001", Guid.NewGuid());
+                    // An edited line rewrites the settlement's discount row, not the payment row just saved.
+                    else Funcoes.ExecuteService("UPDATE LiquidacaoTemp " + tbl.Update(false) + " WHERE Tipo = 60 AND IDTerminal = " + fRandom, "CRP0001", Guid.NewGuid());
                 }
             }
             // Cleared so the next line entered in this dialog starts without a percentage.
