@@ -218,6 +218,15 @@ namespace PedidoLojas.Net.Tests
             Nenhuma(Adicionar(f, "3", "179,80", d =>
             {
                 operadora = Campo<Label>(d, "lblCartao").Text;
+                // A filter that matches no card empties the list: the instalment count then gives no due dates.
+                Control filtro = Campo<Control>(d, "txtFiltro");
+                filtro.Text = "ZZZ";
+                Assert.Equal(0, Campo<DataGridView>(d, "fGrid").RowCount);
+                TextBox.Net.TextBoxEx numParc = Caixa(d, "txtNumParc");
+                numParc.Text = "2";
+                Tecla(numParc, Keys.Enter);
+                Assert.Equal(0, Campo<DataGridView>(d, "fGrid2").RowCount);
+                filtro.Text = "";
                 Chamar(d, "Selecionar");
             }));
             Assert.Equal("3 - CARTÃO DE CRÉDITO", operadora);
@@ -336,6 +345,29 @@ namespace PedidoLojas.Net.Tests
             Assert.True(venda.pbFinalizou);
             parc = Ler("SELECT TipoContas, Parcela, Valor FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " AND TipoContas = 10 ORDER BY Parcela");
             Assert.Equal(new[] { "10:1:63,53", "10:2:63,53", "10:3:63,53" }, Linhas(parc, "TipoContas", "Parcela", "Valor"));
+
+            // Plan 62 with terms of 30, 45 and 75 days and a down payment allowed, the order's form of payment: with a down
+            // payment dated after the order, each later due date steps on by the gap between its term and the one before
+            // (15, then 30 days).
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Dias2 = 45, Dias3 = 75, Entrada = 1 WHERE Codigo = 62", "GERAL", Guid.NewGuid()));
+            try
+            {
+                f = AbrirCheckout(CriarVenda(62), out venda);
+                Nenhuma(Adicionar(f, "62", "179,80"));
+                DateTime[] vctos = null;
+                Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d =>
+                {
+                    Assert.True(Caixa(d, "txtEntrada1").Enabled);
+                    Caixa(d, "txtEntrada1").Text = "50,00";
+                    Campo<UserControls.ucData>(d, "ucDataEntrada").SetData(DateTime.Today.AddDays(1).ToString("dd/MM/yyyy"));
+                    Caixa(d, "txtNParcelas").Text = "2";
+                    Chamar(d, "NParcelasLostFocus");
+                    vctos = Campo<DataGridView>(d, "fGrid2").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDateTime(r.Cells["DataVcto"].Value)).ToArray();
+                    d.Close();
+                }));
+                Assert.Equal(new[] { 15.0, 30.0 }, new[] { (vctos[1] - vctos[0]).TotalDays, (vctos[2] - vctos[1]).TotalDays });
+            }
+            finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Dias2 = 0, Dias3 = 0, Entrada = 0 WHERE Codigo = 62", "GERAL", Guid.NewGuid()); }
         }
 
         static string[] Linhas(Recordset byTabela, params string[] byColunas)
@@ -573,6 +605,35 @@ namespace PedidoLojas.Net.Tests
             // Back in consult mode on the finished order, its payment listed.
             Assert.Equal("", v.pbTipo);
             Assert.Equal(1, Campo<DataGridView>(v, "fGridPgto").RowCount);
+
+            // With receivables written from the order, a sale paid by two lump-sum forms with an account type (cash with
+            // type 50, plan 5 as a single payment of type 10) gets one title holding both lines.
+            Assert.True(Funcoes.ExecuteService("UPDATE ConfigRelatorio SET Dado = '1' WHERE Chave IN ('PedidoLojasGravaPedidoContasReceber', 'PedidoLojasGravaTituloPedidoLojas')", "GERAL", Guid.NewGuid()));
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET TipoContas = 50 WHERE Codigo = 1", "GERAL", Guid.NewGuid()));
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
+            try
+            {
+                v.pbCtrlMovimento = ctrl = CriarVenda();
+                Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+                Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+                Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+                {
+                    FrmFinalizarVenda f = (FrmFinalizarVenda)d;
+                    Nenhuma(Adicionar(f, "1", "100,00"));
+                    Nenhuma(Adicionar(f, "5", "79,80"));
+                    Chamar(f, "Finalizar");
+                }));
+                Assert.Equal(1, Ler("SELECT Controle FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001").RecordCount);
+                Recordset tit = Ler("SELECT TituloParcelas.Tipo FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY Tipo", "CRP0001");
+                Assert.Equal(new[] { "10", "50" }, Linhas(tit, "Tipo"));
+            }
+            finally
+            {
+                Funcoes.ExecuteService("UPDATE ConfigRelatorio SET Dado = '0' WHERE Chave IN ('PedidoLojasGravaPedidoContasReceber', 'PedidoLojasGravaTituloPedidoLojas')", "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("UPDATE CondicoesPgto SET TipoContas = 0 WHERE Codigo = 1", "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 3 WHERE Codigo = 5", "GERAL", Guid.NewGuid());
+                Funcoes.BuscarConfiguracoesPedidoLojas();
+            }
             v.Close();
         }
         [Fact]
