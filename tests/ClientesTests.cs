@@ -328,6 +328,21 @@ namespace PedidoLojas.Net.Tests
             // The next save of the person keeps the rebuilt summary.
             Assert.Empty(Dialogos.Responder(() => Campo<Namtuk.MyCommandButtonNET>(frm, "cmdSalvar").PerformClick()));
             Assert.Equal("(51) 33221100", Ler("SELECT Fone FROM Forcli WHERE Codigo = " + cod).Field<string>("Fone"));
+
+            // The area code takes three digits for a person of another country, and the default for a Brazilian one opened next.
+            Campo<TextBox.Net.TextBoxEx>(frm, "txtPais").Text = "249";
+            Assert.Empty(Dialogos.Responder(() => Campo<Namtuk.MyCommandButtonNET>(frm, "cmdSalvar").PerformClick()));
+            FrmClienteBeta brasil = new FrmClienteBeta { pbCodigo = NovaPessoa(nome + " BR"), pbTipo = "A" };
+            brasil.Show();
+            var ddd = new List<(int, string)>();
+            foreach (FrmClienteBeta pessoa in new[] { frm, brasil })
+                Telas(() => Campo<Namtuk.MyCommandButtonNET>(pessoa, "cmdFones").PerformClick(),
+                    (typeof(frmClienteFone), incluir),
+                    (typeof(FrmClienteFoneCadastro), f => { TextBox.Net.TextBoxEx t = Campo<TextBox.Net.TextBoxEx>(f, "txtDDD"); ddd.Add((t.MaxLength, t.Mascara)); f.Close(); }),
+                    (typeof(frmClienteFone), f => f.Close()));
+            Assert.Equal(new[] { (3, "000"), (2, "00") }, ddd);
+            brasil.Close();
+            frm.Close();
         }
     }
 }

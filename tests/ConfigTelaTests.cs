@@ -172,13 +172,18 @@ namespace PedidoLojas.Net.Tests
             GravarCampo(tela, "cmdNovo", "Tipo", 3, 0, "txtPropriedadeName", "txtPropriedadeTabIndex", "txtPropriedadeText", "txtPropriedadeWidth");
             Assert.Equal(new[] { "1|Codigo|TextBoxEx|Abaixo do Anterior", "2|Ativo|CheckBox|Ao Lado do Anterior", "3|Tipo|ComboBox|Abaixo do Anterior" }, Grade(tela));
 
-            // Edit the second (double-click): its values are loaded, the new name is saved.
+            // Edit the second (double-click): its values are loaded, each saved property value (Name, code 11 of the
+            // CheckBox) in its own input; the new name is saved.
             Selecionar(tela, 1);
+            string guidCampo = Campo<PedidoLojas.Net.UserControls.UcGrid>(tela, "ucGridLista").GetDataGridView().Rows[1].Cells[0].Value.ToString();
+            Assert.True(Funcoes.ExecuteService("INSERT INTO TelaCampoPropriedade (TelaCampoGuid, Codigo, Valor) VALUES ('" + guidCampo + "', 11, 'chkAtivo')", "GERAL"));
             Chamar(tela, "Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 1));
             frmTelaCampo alterar = Application.OpenForms.OfType<frmTelaCampo>().Single();
             Assert.Equal("Ativo", Campo<TextBoxEx>(alterar, "txtNome").Text);
             Assert.Equal(2, Campo<ComboBox>(alterar, "cmbComponente").SelectedValue);
             Assert.Equal(1, Campo<ComboBox>(alterar, "cmbAoLadoDoAnterior").SelectedIndex);
+            Assert.Equal(new[] { "txtPropriedadeName=chkAtivo", "txtPropriedadeTabIndex=", "txtPropriedadeText=", "txtPropriedadeWidth=" },
+                Campo<Panel>(alterar, "panel1").Controls.Cast<Control>().Where(c => !(c is Label)).Select(c => c.Name + "=" + c.Text));
             Campo<TextBoxEx>(alterar, "txtNome").Text = "Inativo";
             Assert.Empty(Dialogos.Responder(() => Tecla(alterar, Keys.F3)));
 
