@@ -230,6 +230,26 @@ namespace PedidoLojas.Net.Tests
             Recordset dinheiro = Ler("SELECT Valor, Troco FROM MovimentoCondicaoPgto WHERE ItemControle = " + ctrl);
             Assert.Equal(40.20, dinheiro.Field<double>("Troco"), 2);
             Assert.Equal(100.00, dinheiro.Field<double>("Valor"), 2);
+
+            // A cash sale asks the same through the quick sale, its order box empty ("0"), before its NFC-e: 100,00
+            // received leaves 40,20 of change on its payment line.
+            double venda = VendaFinalizada(1);
+            Campo<TextBox.Net.TextBoxEx>(lista, "txtPedido").Text = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + venda).Field<string>("Pedido");
+            Chamar(lista, "FrmImpCupom_KeyDown", lista, new KeyEventArgs(Keys.F9));
+            Funcoes.glPedidoLojasConfig.SolicitarValorRecebidoCupom = "1";
+            try
+            {
+                Assert.Empty(Usuario(() => Assert.Empty(Dialogos.Responder<FrmTroco>(() => Chamar(lista, "FGrid_CellDoubleClick", grade, new DataGridViewCellEventArgs(1, 0)), t =>
+                {
+                    Campo<TextBox.Net.TextBoxEx>(t, "txtRecebido").Text = "100,00";
+                    Campo<Button>(t, "cmdConfirma").PerformClick();
+                }))));
+            }
+            finally { Funcoes.glPedidoLojasConfig.SolicitarValorRecebidoCupom = "0"; }
+            Assert.Equal(3, Nfce(venda).Field<int>("Status"));
+            dinheiro = Ler("SELECT Valor, Troco FROM MovimentoCondicaoPgto WHERE CondicaoPgto = 1 AND ItemControle = " + venda);
+            Assert.Equal(40.20, dinheiro.Field<double>("Troco"), 2);
+            Assert.Equal(100.00, dinheiro.Field<double>("Valor"), 2);
             lista.Close();
         }
 

@@ -411,6 +411,19 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(statusOrigem, Ler("SELECT StatusPedido FROM Movimento WHERE Controle = " + origem).Field<int>("StatusPedido"));
             Assert.True(Ler("SELECT ItemControle FROM StatusPedidoHistorico WHERE ItemControle = " + origem).EOF);
             Assert.Equal("Novo Registro com os mesmos dados", Ler("SELECT Obs FROM StatusPedidoHistorico WHERE ItemControle = " + copia).Field<string>("Obs"));
+
+            // The order on screen removed meanwhile: the copy form, once activated (raised here, as without a window
+            // manager), says so once and closes; one left open is closed here so that the dialog returns.
+            Funcoes.ExecuteService("DELETE FROM Movimento WHERE Controle = " + copia, "GERAL");
+            bool aberta = true;
+            AoAbrir<FrmCopiarPedido>(c =>
+            {
+                Chamar(c, "FrmCopiarPedido_Activated", c, EventArgs.Empty);
+                aberta = c.Visible;
+                if (aberta) c.Close();
+            });
+            Assert.Equal(new[] { "Pedido Inexistente !" }, Dialogos.Responder(() => Chamar(f, "FMenuNovo_ItemClicked", f, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Novo Pedido mesmos Dados")))));
+            Assert.False(aberta);
             f.Close();
         }
 
