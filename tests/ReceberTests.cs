@@ -260,6 +260,39 @@ namespace PedidoLojas.Net.Tests
                 Assert.Empty(Conduzir(() => Campo<Button>(liq, "cmdNovo").PerformClick(), repetido));
                 liq.Close();
             }));
+
+            // Settled again with one line of 55 given a 10% discount (90,00 and a type 60 row of 10,00); that line opened
+            // again from its grid row (clicked, then double-clicked; the grid lists the discount row too) shows the 10%
+            // and, saved unchanged, leaves the same two rows.
+            Marcar(f, "5003", "2");
+            Action<FrmLiquidacaoItem> desconto = item =>
+            {
+                Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
+                Campo<TextBoxEx>(item, "txtTipo").Text = "55";
+                Campo<ComboBox>(item, "cmbJuroDesconto").SelectedIndex = 1;
+                Campo<TextBoxEx>(item, "txtJuroDesconto").Text = "10";
+                Chamar(item, "TxtJuroDesconto_LostFocus", item, EventArgs.Empty);
+                Assert.Equal("90,00", Campo<TextBoxEx>(item, "txtValor").Text);
+                Assert.Empty(Responder(() => Chamar(item, "Salvar")));
+            };
+            Assert.Empty(Conduzir<FrmLiquidacao>(() => Campo<Button>(f, "cmdLiquidar").PerformClick(), liq =>
+            {
+                Chamar(liq, "FrmLiquidacao_Activated", liq, EventArgs.Empty);
+                Assert.Empty(Conduzir(() => Campo<Button>(liq, "cmdNovo").PerformClick(), desconto));
+                var grade = Campo<DataGridView>(liq, "fGrid");
+                grade.CurrentCell = grade.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["TipoNome"].Value.ToString() == "PAGAMENTO").Cells["TipoNome"];
+                Assert.Empty(Conduzir<FrmLiquidacaoItem>(() => Chamar(liq, "FGrid_CellDoubleClick", grade, new DataGridViewCellEventArgs(grade.CurrentCell.ColumnIndex, grade.CurrentCell.RowIndex)), item =>
+                {
+                    Chamar(item, "FrmLiquidacaoItem_Activated", item, EventArgs.Empty);
+                    Assert.Equal("10,00", Campo<TextBoxEx>(item, "txtJuroDesconto").Text);
+                    Assert.Empty(Responder(() => Chamar(item, "Salvar")));
+                }));
+                var temp = new List<string>();
+                for (var rs = Ler("SELECT Tipo, Valor FROM LiquidacaoTemp WHERE IDTerminal = " + liq.pbRandom + " ORDER BY Tipo", "CRP0001"); !rs.EOF; rs.MoveNext())
+                    temp.Add(rs.Field<int>("Tipo") + ":" + rs.Field<decimal>("Valor").ToString("0.00"));
+                Assert.Equal(new[] { "55:" + 90m.ToString("0.00"), "60:" + 10m.ToString("0.00") }, temp);
+                liq.Close();
+            }));
             f.Close();
         }
 
