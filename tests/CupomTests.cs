@@ -231,8 +231,8 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(40.20, dinheiro.Field<double>("Troco"), 2);
             Assert.Equal(100.00, dinheiro.Field<double>("Valor"), 2);
 
-            // A cash sale asks the same through the quick sale, its order box empty ("0"), before its NFC-e: 100,00
-            // received leaves 40,20 of change on its payment line.
+            // A cash sale asks the same through the quick sale, its order box at its default ("0"), before its NFC-e:
+            // 100,00 received leaves 40,20 of change on its payment line.
             double venda = VendaFinalizada(1);
             Campo<TextBox.Net.TextBoxEx>(lista, "txtPedido").Text = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + venda).Field<string>("Pedido");
             Chamar(lista, "FrmImpCupom_KeyDown", lista, new KeyEventArgs(Keys.F9));
