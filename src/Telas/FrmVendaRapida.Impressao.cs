@@ -314,6 +314,8 @@ namespace PedidoLojas.Net.Telas
                         sTxt += Funcoes.Centralizar(fTbl2.Field<string>("Nome"), byTamanhoLinha) + Environment.NewLine;
                         sTxt += Funcoes.Centralizar("CPF: " + fTbl2.Field<string>("Documento"), byTamanhoLinha) + Environment.NewLine;
                         s = "Endereço: " + fTbl2.Field<string>("Endereco") + ", " + fTbl2.Field<string>("Bairro");
+                        if (s.Length <= byTamanhoLinha) sTxt += Funcoes.Centralizar(s, byTamanhoLinha) + Environment.NewLine;
+                        else sTxt += Funcoes.QuebraLinha(s, byTamanhoLinha) + Environment.NewLine;
                     }
                     else
                     {
