@@ -347,7 +347,7 @@ namespace PedidoLojas.Net.Telas
                 // a guarantor in ForcliAux.
                 if (Funcoes.glVendaRapidaConfig.AssinaturaFiador == "2")
                 {
-                    fTbl2.OpenService("SELECT Forcli.Nome, Forcli.Documento, Forcli.RazaoSocial, Forcli.Endereco, Forcli.NumeroEndereco, Forcli.Bairro, Forcli.Cidade, Forcli.UF FROM Forcli INNER JOIN ForcliAux ON Forcli.Codigo = ForcliAux.Fiador AND ForcliAux.Forcli = " + fTbl.Field<string>("Codigo"), "#temp", "GERAL");
+                    fTbl2.OpenService("SELECT Forcli.Nome, Forcli.Documento, Forcli.RazaoSocial, Forcli.Endereco, Forcli.NumeroEndereco, Forcli.Bairro, Forcli.Cidade, Forcli.UF, Forcli.TipoDocumento FROM Forcli INNER JOIN ForcliAux ON Forcli.Codigo = ForcliAux.Fiador AND ForcliAux.Forcli = " + fTbl.Field<string>("Forcli"), "#temp", "GERAL");
                     if (!fTbl2.EOF)
                     {
                         sTxt += Environment.NewLine + Environment.NewLine;
@@ -416,7 +416,7 @@ namespace PedidoLojas.Net.Telas
                 // guarantor row is used just to choose between the CPF and CNPJ labels.
                 if (Funcoes.glVendaRapidaConfig.AssinaturaFiador == "2")
                 {
-                    fTbl2.OpenService("SELECT Forcli.Nome, Forcli.Documento, Forcli.RazaoSocial, Forcli.Endereco, Forcli.NumeroEndereco, Forcli.Bairro, Forcli.Cidade, Forcli.UF FROM Forcli INNER JOIN ForcliAux ON Forcli.Codigo = ForcliAux.Fiador AND ForcliAux.Forcli = " + fTbl.Field<string>("Codigo"), "#temp", "GERAL");
+                    fTbl2.OpenService("SELECT Forcli.Nome, Forcli.Documento, Forcli.RazaoSocial, Forcli.Endereco, Forcli.NumeroEndereco, Forcli.Bairro, Forcli.Cidade, Forcli.UF, Forcli.TipoDocumento FROM Forcli INNER JOIN ForcliAux ON Forcli.Codigo = ForcliAux.Fiador AND ForcliAux.Forcli = " + fTbl.Field<string>("Forcli"), "#temp", "GERAL");
                     if (!fTbl2.EOF)
                     {
                         sTxt += Environment.NewLine;
