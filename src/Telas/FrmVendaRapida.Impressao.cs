@@ -323,17 +323,17 @@ namespace PedidoLojas.Net.Telas
                         {
                             // TipoDocumento 2 prints the person's name with CPF. Any other value
                             // prints the company name with CNPJ.
-                            if (fTbl.Field<int>("TipoDocumento") == 2)
+                            if (fTbl.Field<int>("ForcliTipoDocumento") == 2)
                             {
                                 sTxt += Funcoes.Centralizar(fTbl.Field<string>("ForcliNome"), byTamanhoLinha) + Environment.NewLine;
-                                sTxt += Funcoes.Centralizar("CPF: " + fTbl.Field<string>("Documento"), byTamanhoLinha) + Environment.NewLine;
+                                sTxt += Funcoes.Centralizar("CPF: " + fTbl.Field<string>("ForcliDocumento"), byTamanhoLinha) + Environment.NewLine;
                             }
                             else
                             {
-                                sTxt += Funcoes.Centralizar(fTbl.Field<string>("RazaoSocial"), byTamanhoLinha) + Environment.NewLine;
-                                sTxt += Funcoes.Centralizar("CNPJ: " + fTbl.Field<string>("Documento"), byTamanhoLinha) + Environment.NewLine;
+                                sTxt += Funcoes.Centralizar(fTbl.Field<string>("ForcliRazaoSocial"), byTamanhoLinha) + Environment.NewLine;
+                                sTxt += Funcoes.Centralizar("CNPJ: " + fTbl.Field<string>("ForcliDocumento"), byTamanhoLinha) + Environment.NewLine;
                             }
-                            s = "Endereço: " + fTbl.Field<string>("Endereco") + ", " + fTbl.Field<string>("NumeroEndereco") + " - " + fTbl.Field<string>("Bairro");
+                            s = "Endereço: " + fTbl.Field<string>("ForcliEndereco") + ", " + fTbl.Field<string>("ForcliNumeroEndereco") + " - " + fTbl.Field<string>("ForcliBairro");
                             // The address is centred when it fits on one line and is wrapped
                             // otherwise.
                             if (s.Length <= byTamanhoLinha) sTxt += Funcoes.Centralizar(s, byTamanhoLinha) + Environment.NewLine;
@@ -341,7 +341,7 @@ namespace PedidoLojas.Net.Telas
                         }
                     }
                 }
-                if (fTbl.Field<int>("Forcli") > 0) sTxt += Funcoes.Centralizar("Cidade: " + fTbl.Field<string>("Cidade") + " - " + fTbl.Field<string>("UF"), byTamanhoLinha) + Environment.NewLine;
+                if (fTbl.Field<int>("Forcli") > 0) sTxt += Funcoes.Centralizar("Cidade: " + fTbl.Field<string>("ForcliCidade") + " - " + fTbl.Field<string>("ForcliUF"), byTamanhoLinha) + Environment.NewLine;
 
                 // Guarantor lines are added only when AssinaturaFiador is "2" and the customer has
                 // a guarantor in ForcliAux.
