@@ -35,6 +35,12 @@ namespace PedidoLojas.Net.Telas
 
         readonly ado.Tela fTela = new ado.Tela();
         /// <summary>
+        /// The opener's refresh, as Funcoes.glDelegateFuncao held it when this form was created. The
+        /// field buttons point the shared delegate at this form's grid, so save and delete put this
+        /// one back before running it.
+        /// </summary>
+        private readonly Action fDelegateAbertura = Funcoes.glDelegateFuncao;
+        /// <summary>
         /// "" means viewing, "N" means creating and "A" means editing. Only "N" and "A" unlock the
         /// input fields.
         /// </summary>
@@ -121,6 +127,7 @@ namespace PedidoLojas.Net.Telas
             // entered values.
             if (fTela.Gravar())
             {
+                Funcoes.glDelegateFuncao = fDelegateAbertura;
                 Funcoes.ExecutaFuncaoDelegada(Funcoes.glDelegateFuncao);
                 Close();
             }
@@ -229,8 +236,9 @@ namespace PedidoLojas.Net.Telas
                     if (!fTela.Excluir())
                         return;
 
-                    // The opener's refresh runs before Close, while the delegate still belongs to
-                    // it.
+                    // The opener's refresh is put back in the shared delegate and runs before
+                    // Close.
+                    Funcoes.glDelegateFuncao = fDelegateAbertura;
                     Funcoes.ExecutaFuncaoDelegada(Funcoes.glDelegateFuncao);
                     Close();
 
@@ -238,7 +246,8 @@ namespace PedidoLojas.Net.Telas
 
                 case "ITEMNOVO":
                     // Points the shared delegate at this grid, so whatever runs
-                    // Funcoes.glDelegateFuncao after the field form saves refreshes this list.
+                    // Funcoes.glDelegateFuncao after the field form saves refreshes this list; save
+                    // and delete of this form put the opener's back (fDelegateAbertura).
                     Funcoes.glDelegateFuncao = AtualizarGrid;
                     principal.AbrirAjustarFormulario(
                         new frmTelaCampo { pbGuid = "", pbTelaGuid = this.pbGuid },
