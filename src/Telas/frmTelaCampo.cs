@@ -160,6 +160,7 @@ namespace PedidoLojas.Net.Telas
                     fTextBoxEx.Label_Width = fLabel_width;
                     fTextBoxEx.Name = "cmbPropriedade" + fRegistro.Field<string>("Nome");
                     fTextBoxEx.TabIndex = fTabIndex++;
+                    fTextBoxEx.Text = fRegistro.Field<string>("Valor");
                     fTextBoxEx.Width = 280;
                     fTextBoxEx.Combo_Lista = "0-Texto;1-Número";
                     fTextBoxEx.Tag = "1";
@@ -194,6 +195,26 @@ namespace PedidoLojas.Net.Telas
             // close; on failure the entered data stays on screen.
             if (fTelaCampo.Gravar())
             {
+                // The property inputs of panel1 are saved again from scratch: the field's rows are
+                // deleted and one row is written per input, under the Codigo of its property.
+                if (!Funcoes.ExecuteService("DELETE FROM TelaCampoPropriedade WHERE TelaCampoGuid = '" + fTelaCampo.fGuid.Replace("'", "''") + "'", "GERAL", Guid.NewGuid()))
+                    return;
+                Recordset fRegistro = new Recordset();
+                fRegistro.OpenService("SELECT Codigo, Nome FROM TelaComponentePropriedade WHERE ComponenteCodigo = " + fTelaCampo.fComponenteCodigo, "TelaComponente", "GERAL");
+                while (!(fRegistro.EOF))
+                {
+                    Control fPropriedade = panel1.Controls["txtPropriedade" + fRegistro.Field<string>("Nome")] ?? panel1.Controls["cmbPropriedade" + fRegistro.Field<string>("Nome")];
+                    if (fPropriedade != null)
+                    {
+                        Recordset fCampo = new Recordset();
+                        fCampo.Add("TelaCampoGuid", fTelaCampo.fGuid, false);
+                        fCampo.Add("Codigo", fRegistro.Field<int>("Codigo"));
+                        fCampo.Add("Valor", fPropriedade.Text, false);
+                        if (!Funcoes.ExecuteService("INSERT INTO TelaCampoPropriedade " + fCampo.Insert(false), "GERAL", Guid.NewGuid()))
+                            return;
+                    }
+                    fRegistro.MoveNext();
+                }
                 Funcoes.ExecutaFuncaoDelegada(Funcoes.glDelegateFuncao);
                 Close();
             }
