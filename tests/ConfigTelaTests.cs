@@ -161,6 +161,8 @@ namespace PedidoLojas.Net.Tests
             Funcoes.glPrincipal = new FrmPrincipal();
             var nova = new PedidoLojas.Net.ado.Tela { fGuid = "", fNome = "TELA" + Guid.NewGuid().ToString("N").Substring(0, 8), fDescricao = "Campos" };
             Assert.True(nova.Gravar());
+            int atualizadas = 0;
+            Funcoes.glDelegateFuncao = () => atualizadas++;
             frmTela tela = new frmTela { pbGuid = nova.fGuid };
             tela.Show();
             Assert.Empty(Grade(tela));
@@ -198,7 +200,11 @@ namespace PedidoLojas.Net.Tests
             Selecionar(tela, 0);
             Assert.Equal(new[] { "Confirma exclusão?" }, Dialogos.Responder(() => Campo<Button>(tela, "cmdExcluir").PerformClick(), DialogResult.Yes));
             Assert.Equal(new[] { "1|Codigo|TextBoxEx|Abaixo do Anterior", "2|Inativo|CheckBox|Ao Lado do Anterior" }, Grade(tela));
-            tela.Close();
+
+            // Saving the screen refreshes its opener (the delegate set before it was opened), not its own grid.
+            Assert.Empty(Dialogos.Responder(() => Tecla(tela, Keys.F3)));
+            Assert.True(tela.IsDisposed);
+            Assert.Equal(1, atualizadas);
 
             // All reload as saved.
             Assert.Equal(new[] { "1|Codigo|1|0", "2|Inativo|2|1" }, CamposSalvos(nova.fGuid));
