@@ -141,7 +141,8 @@ namespace PedidoLojas.Net.Tests
             grade.CurrentCell = grade.Rows[byLinha].Cells["Campo"];
         }
 
-        /// <summary>Opens the field form with the button byBotao of the screen and fills and saves it (F3).</summary>
+        /// <summary>Opens the field form with the button byBotao of the screen and fills and saves it (F3). byPropriedades: the
+        /// property inputs expected in panel1, "name=value" for one to fill.</summary>
         private static void GravarCampo(frmTela byTela, string byBotao, string byNome, int byComponente, int byPosicao, params string[] byPropriedades)
         {
             Campo<Button>(byTela, byBotao).PerformClick();
@@ -149,7 +150,9 @@ namespace PedidoLojas.Net.Tests
             Campo<TextBoxEx>(campo, "txtNome").Text = byNome;
             Campo<ComboBox>(campo, "cmbComponente").SelectedValue = byComponente;
             Campo<ComboBox>(campo, "cmbAoLadoDoAnterior").SelectedIndex = byPosicao;
-            Assert.Equal(byPropriedades, Campo<Panel>(campo, "panel1").Controls.Cast<Control>().Where(c => !(c is Label)).Select(c => c.Name).ToArray());
+            Assert.Equal(byPropriedades.Select(p => p.Split('=')[0]), Campo<Panel>(campo, "panel1").Controls.Cast<Control>().Where(c => !(c is Label)).Select(c => c.Name).ToArray());
+            foreach (string p in byPropriedades.Where(p => p.Contains("=")))
+                Campo<Panel>(campo, "panel1").Controls[p.Split('=')[0]].Text = p.Split('=')[1];
             Assert.Empty(Dialogos.Responder(() => Tecla(campo, Keys.F3)));
             Assert.True(campo.IsDisposed);
         }
@@ -167,18 +170,16 @@ namespace PedidoLojas.Net.Tests
             tela.Show();
             Assert.Empty(Grade(tela));
 
-            // Three fields; the inputs of the properties follow the component chosen.
+            // Three fields; the inputs of the properties follow the component chosen, and the values filled are saved with the field.
             GravarCampo(tela, "cmdNovo", "Codigo", 1, 0, "txtPropriedadeHeight", "txtPropriedadeListaPesquisa", "txtPropriedadeMascara", "txtPropriedadeMaxLength",
-                "txtPropriedadeName", "txtPropriedadeSql", "txtPropriedadeTabIndex", "txtPropriedadeText", "cmbPropriedadeTipoCampo", "txtPropriedadeWidth");
-            GravarCampo(tela, "cmdNovo", "Ativo", 2, 1, "txtPropriedadeName", "txtPropriedadeTabIndex", "txtPropriedadeText", "txtPropriedadeWidth");
+                "txtPropriedadeName", "txtPropriedadeSql", "txtPropriedadeTabIndex", "txtPropriedadeText=Código", "cmbPropriedadeTipoCampo=1-Número", "txtPropriedadeWidth");
+            GravarCampo(tela, "cmdNovo", "Ativo", 2, 1, "txtPropriedadeName=chkAtivo", "txtPropriedadeTabIndex", "txtPropriedadeText", "txtPropriedadeWidth");
             GravarCampo(tela, "cmdNovo", "Tipo", 3, 0, "txtPropriedadeName", "txtPropriedadeTabIndex", "txtPropriedadeText", "txtPropriedadeWidth");
             Assert.Equal(new[] { "1|Codigo|TextBoxEx|Abaixo do Anterior", "2|Ativo|CheckBox|Ao Lado do Anterior", "3|Tipo|ComboBox|Abaixo do Anterior" }, Grade(tela));
 
-            // Edit the second (double-click): its values are loaded, each saved property value (Name, code 11 of the
-            // CheckBox) in its own input; the new name is saved.
+            // Edit the second (double-click): its values are loaded, each saved property value (Name) in its own input; the
+            // new name is saved.
             Selecionar(tela, 1);
-            string guidCampo = Campo<PedidoLojas.Net.UserControls.UcGrid>(tela, "ucGridLista").GetDataGridView().Rows[1].Cells[0].Value.ToString();
-            Assert.True(Funcoes.ExecuteService("INSERT INTO TelaCampoPropriedade (TelaCampoGuid, Codigo, Valor) VALUES ('" + guidCampo + "', 11, 'chkAtivo')", "GERAL"));
             Chamar(tela, "Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 1));
             frmTelaCampo alterar = Application.OpenForms.OfType<frmTelaCampo>().Single();
             Assert.Equal("Ativo", Campo<TextBoxEx>(alterar, "txtNome").Text);
@@ -211,6 +212,11 @@ namespace PedidoLojas.Net.Tests
             tela = new frmTela { pbGuid = nova.fGuid };
             tela.Show();
             Assert.Equal(new[] { "1|Codigo|TextBoxEx|Abaixo do Anterior", "2|Inativo|CheckBox|Ao Lado do Anterior" }, Grade(tela));
+            Selecionar(tela, 0);
+            Chamar(tela, "Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0));
+            frmTelaCampo codigo = Application.OpenForms.OfType<frmTelaCampo>().Single();
+            Assert.Equal(("Código", "1-Número"), (Campo<Panel>(codigo, "panel1").Controls["txtPropriedadeText"].Text, Campo<Panel>(codigo, "panel1").Controls["cmbPropriedadeTipoCampo"].Text));
+            codigo.Close();
             tela.Close();
         }
     }
