@@ -498,6 +498,7 @@ namespace PedidoLojas.Net.Telas
 								fSQL.Clear();
 								fSQL.Add("APagar", pbValeCredito - xValor);
 								Funcoes.ExecuteService("UPDATE ExtratoCC " + fSQL.Update(false) + " WHERE AutoNumero = " + fTbl.Field<decimal>("AutoNumero").ToString(), "CRP0001", System.Guid.NewGuid());
+								break;
 							}
 						}
 					}
