@@ -23,6 +23,7 @@ namespace PedidoLojas.Net.Telas {
             decimal totalLiquidado = 0;
             decimal totalJuro = 0;
             string impNota = "";
+            bool bPago = false;
 
             // Processa todas as linhas do grid
             for (var i = 0; i < fGrid.RowCount; i++)
@@ -145,6 +146,8 @@ namespace PedidoLojas.Net.Telas {
 
                 if (bTemp0007.EOF)
                 {
+                    if (bPago)
+                        break;
                     MessageBox.Show("Nenhum Vale Selecionado !", "Dranolix", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
@@ -196,6 +199,7 @@ namespace PedidoLojas.Net.Telas {
                         "INSERT INTO TituloParcelas " + fSQL.Insert(false).Replace("'@Controle'", "@Controle"),
                         "CRP0001", Guid.NewGuid()
                     );
+                    bPago = true;
 
                     if (bValRest > bTotalATual)
                         break;
