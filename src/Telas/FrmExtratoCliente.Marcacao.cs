@@ -205,6 +205,8 @@ namespace PedidoLojas.Net.Telas {
                         break;
                     bTemp0007.MoveNext();
                 }
+                if (bValRest < bTotalATual)
+                    bTotalATual = bValRest;
 
 
                 // ------------------ Abate os Juros Atraso ------------------
