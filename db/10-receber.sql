@@ -64,7 +64,7 @@ CREATE TABLE IF NOT EXISTS CTB0001.`PlanoContas` (
 -- credit: one Titulo (RecPag 0, the sale's number, series, branch, level, customer, instalments, seller) and one
 -- TituloParcelas row of type 10 (DUPLICATA) per instalment, carrier 1 and situation 1.
 --   5001: 4 x 100,00 (the statement's demonstration title); 5002-5007: one per test of tests/ReceberTests.cs;
---   5008: 2 x 100,00 of customer 90 (settled with the voucher); 9009: 1 x 100,00 of the sale 900900 (as the quick sale's
+--   5008: 2 x 100,00 and 1 x 30,00 of customer 90 (settled with the voucher); 9009: 1 x 100,00 of the sale 900900 (as the quick sale's
 --   checkout writes it: series P, the order's number, the sale's level 7); 5010: 1 x 100,00
 --   of customer 91 (settled by multi-payment with a voucher line).
 INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, ValorTitulo, Filial, Nivel, Forcli, Parcelas, Vendedor, Comissao, OperadorAlt, DataAlt) VALUES
@@ -75,7 +75,7 @@ INSERT INTO CRP0001.Titulo (Controle, ControleNota, RecPag, Serie, Titulo, Valor
     (900500, 0, '0', 'CR', 5005, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
     (900600, 0, '0', 'CR', 5006, '200', 1, 1, 1, '2', '1', '0', 1, '2025-01-10'),
     (900700, 0, '0', 'CR', 5007, '100', 1, 1, 1, '1', '1', '0', 1, '2025-01-10'),
-    (900800, 0, '0', 'CR', 5008, '200', 1, 1, 90, '2', '1', '0', 1, '2025-01-10'),
+    (900800, 0, '0', 'CR', 5008, '230', 1, 1, 90, '3', '1', '0', 1, '2025-01-10'),
     (900900, 900900, '0', 'P', 9009, '100', 1, 7, 1, '1', '1', '0', 1, '2025-01-10'),
     (901000, 0, '0', 'CR', 5010, '100', 1, 1, 91, '1', '1', '0', 1, '2025-01-10');
 INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador, Situacao, Tipo, Valor, DataVcto, Data, FilialOrigem, ECF, Terminal, OperadorAlt, DataAlt) VALUES
@@ -98,6 +98,7 @@ INSERT INTO CRP0001.TituloParcelas (Controle, ControleTitulo, Parcela, Portador,
     (900701, 900700, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900801, 900800, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900802, 900800, 2, 1, 1, 10, 100, '2025-03-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
+    (900803, 900800, 3, 1, 1, 10, 30, '2025-04-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (900901, 900900, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10'),
     (901001, 901000, 1, 1, 1, 10, 100, '2025-02-10', '2025-01-10', '1', 1, 1, 1, '2025-01-10');
 

@@ -433,13 +433,14 @@ namespace PedidoLojas.Net.Tests
                 Responder(() => Campo<Button>(f, "cmdValeCredito").PerformClick()));
             f.Close();
 
-            // Operator 1 pays both instalments (200,00) with the customer's voucher of 150,00: the first whole, the
-            // last one for 50,00.
+            // Operator 1 pays the three instalments (230,00) with the customer's voucher of 150,00: the first whole, the
+            // second for 50,00, where the voucher runs out; the third (30,00) stays open and the run ends without a message.
             f = Extrato(1, "1234", "90");
             Assert.Contains("  Valor Vale: 150,00", Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
             Marcar(f, "5008", "1");
             Marcar(f, "5008", "2");
-            Assert.Equal("200,00", Campo<Label>(f, "lblTotalLiquidar").Text);
+            Marcar(f, "5008", "3");
+            Assert.Equal("230,00", Campo<Label>(f, "lblTotalLiquidar").Text);
             Funcoes.glTermImpressoraNaoFiscal = "Não Imprimir";
             try
             {
@@ -460,8 +461,10 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(50m, pago.Field<decimal>("Valor"));
             Assert.Equal(0m, Aberto(900800, 1));
             Assert.Equal(50m, Aberto(900800, 2));
+            Assert.Equal(30m, Aberto(900800, 3));
             Assert.Equal("1", Ler("SELECT FilialRetorno FROM ValeTroco WHERE NumVale = 1000901", "GERAL").Field<string>("FilialRetorno"));
-            Assert.Equal("Valor Saldo: 50,00", Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
+            Assert.Equal("Valor Saldo: 80,00", Campo<System.Windows.Forms.TextBox>(f, "txtInfoCliente").Text);
+            Assert.Equal("", Funcoes.glNumValesUtilizados);
 
             // Barcode search: the settled instalment is refused, the open one is listed alone.
             Chamar(f, "CmdBarra_Click", f, EventArgs.Empty);
