@@ -39,7 +39,7 @@ namespace PedidoLojas.Net
         {
             InitializeComponent();
             Activated += new System.EventHandler(FrmClienteContato_Activated);
-            FormClosed += new FormClosedEventHandler(FrmClienteContato_FormClosed);
+            FormClosing += new FormClosingEventHandler(FrmClienteContato_FormClosing);
             cmdIncluir.Click += new System.EventHandler(CmdIncluir_Click);
             cmdSalvar.Click += new System.EventHandler(CmdSalvar_Click);
             cmdRegravar.Click += new System.EventHandler(CmdRegravar_Click);
@@ -134,14 +134,14 @@ namespace PedidoLojas.Net
             Gravacao();
         }
 
-        private void FrmClienteContato_FormClosed(object sender, FormClosedEventArgs e)
+        private void FrmClienteContato_FormClosing(object sender, FormClosingEventArgs e)
         {
             string sOperIgnora = Funcoes.glGERALConfig.CamposObrigatorioIgnorarOperadores_Cliente;
             Recordset tbl = new Recordset();
             tbl.OpenService("SELECT Items FROM GERAL..Split('" + sOperIgnora + "',',') WHERE Items = " + Funcoes.glOperCodigo, "#temp", "GERAL");
             if (tbl.EOF == true)
             {
-                if (VerificarCamposObrigatorios() == false) return;
+                if (VerificarCamposObrigatorios() == false) { e.Cancel = true; return; }
                 if (pbTabelaOrigem == "Forcli")
                 {
                     tbl.OpenService("SELECT Tipo FROM Forcli WHERE Codigo = " + pbCodigo, "Forcli", "GERAL");
@@ -161,7 +161,7 @@ namespace PedidoLojas.Net
                 if (MessageBox.Show("Contato foi Alterado, Deseja Salvar ?", "Vendora", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     fTipoGrav = 1;
-                    if (ValidarCampos() == false) return;
+                    if (ValidarCampos() == false) { e.Cancel = true; return; }
                     Gravacao();
                 }
             }
