@@ -243,6 +243,26 @@ namespace PedidoLojas.Net.Tests
             Assert.True(Ler("SELECT Controle FROM Contato WHERE OrigemTabela = 'Forcli' AND OrigemCodigo = " + cod).EOF);
             Assert.True(Ler("SELECT Controle FROM Telefone WHERE TabelaOrigem = 'Forcli' AND Codigo = " + cod).EOF);
             Assert.Equal("", Ler("SELECT Fone FROM Forcli WHERE Codigo = " + cod).Field<string>("Fone"));
+
+            // With an e-mail required (CampoControle) and no contact left, closing says so and the screen stays open.
+            Funcoes.ExecuteService("INSERT INTO CampoControle (Campo, CondicaoCampo, Formulario) VALUES ('Email', '', 'FORCLI')", "GERAL");
+            bool aberta = false;
+            try
+            {
+                textos = Telas(() => contatos.PerformClick(),
+                    (typeof(FrmClienteContato), f => Ativar(f)),
+                    (typeof(FrmContato), f => f.Close()),
+                    (typeof(FrmClienteContato), f =>
+                    {
+                        f.Close();
+                        aberta = f.Visible;
+                        Funcoes.ExecuteService("DELETE FROM CampoControle WHERE Formulario = 'FORCLI'", "GERAL");
+                        f.Close();
+                    }));
+            }
+            finally { Funcoes.ExecuteService("DELETE FROM CampoControle WHERE Formulario = 'FORCLI'", "GERAL"); }
+            Assert.Equal(new[] { "Campo Email é OBRIGATÓRIO!" }, textos);
+            Assert.True(aberta);
             frm.Close();
         }
 
