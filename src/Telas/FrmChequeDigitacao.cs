@@ -716,12 +716,14 @@ namespace PedidoLojas.Net.Telas
         private void BuscarVinculo()
         {
             Funcoes.glSql1 = "";
+            Funcoes.glSql1 += " DECLARE @ChequeVinculo AS INT SET @ChequeVinculo = 0";
             Funcoes.glSql1 += " SELECT TOP 1 @ChequeVinculo = Cheques.Cheque";
             Funcoes.glSql1 += " FROM CRP0001..Titulo AS Titulo";
             Funcoes.glSql1 += " INNER JOIN CRP0001..TituloParcelas AS TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo";
             Funcoes.glSql1 += " INNER JOIN ChequesVinculo ON ChequesVinculo.ControleVinculo = TituloParcelas.Controle";
             Funcoes.glSql1 += " INNER JOIN Cheques ON ChequesVinculo.ControleCheque = Cheques.Controle";
             Funcoes.glSql1 += string.Format(@" WHERE titulo.ControleNota = {0}", fControle);
+            Funcoes.glSql1 += " SELECT @ChequeVinculo AS ChequeVinculo";
 
             fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
             if (!fTbl.EOF)
