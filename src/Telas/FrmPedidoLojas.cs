@@ -77,7 +77,7 @@ namespace PedidoLojas.Net.Telas
         {
             if (MessageBox.Show("Confirma Dados ?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
-            Gravacao();
+            if (!Gravacao()) return;
             NovoItem();
         }
 
@@ -405,7 +405,7 @@ namespace PedidoLojas.Net.Telas
             if (MessageBox.Show("Confirma dados?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
 
-            Gravacao();
+            if (!Gravacao()) return;
             // The shared callback runs before Close, because FormClosed clears it.
             Funcoes.ExecutaFuncaoDelegada(Funcoes.glDelegateFuncao);
             Close();
@@ -605,10 +605,10 @@ namespace PedidoLojas.Net.Telas
             return true;
         }
 
-        private void Gravacao()
+        private bool Gravacao()
         {
             // If any field fails, nothing is written.
-            if (!Verifica_Campos()) return;
+            if (!Verifica_Campos()) return false;
             Recordset TabelaAux = new Recordset();
             int statusNotaReal;
             Recordset NomeTabela = new Recordset()
@@ -657,8 +657,9 @@ namespace PedidoLojas.Net.Telas
             else
             {
                 // An update whose service call returns false ends here.
-                if (!Funcoes.ExecuteService("UPDATE Movimento " + NomeTabela.Update(false) + " where Controle = " + pbControle.ToString(), "GERAL", Guid.NewGuid())) return;
+                if (!Funcoes.ExecuteService("UPDATE Movimento " + NomeTabela.Update(false) + " where Controle = " + pbControle.ToString(), "GERAL", Guid.NewGuid())) return false;
             }
+            return true;
         }
 
         #endregion ROTINAS
