@@ -96,7 +96,7 @@ namespace PedidoLojas.Net.Telas
             // and level, not by Controle.
             txtCodigo.LostFocus += (s, ev) =>
             {
-                var consulta = "SELECT Movimento.Filial, Movimento.Pedido, Movimento.Representante AS Vendedor, ISNULL(Vendedor.Nome, '') AS VendedorNome, " +
+                var consulta = "SELECT Movimento.Controle, Movimento.Filial, Movimento.Pedido, Movimento.Representante AS Vendedor, ISNULL(Vendedor.Nome, '') AS VendedorNome, " +
     "Movimento.Forcli AS Cliente, ISNULL(Forcli.Nome, '') AS ClienteNome, Movimento.FormaPgto, Isnull(CondicoesPgto.NOME, '') as FormaPgtoNome, " +
     "Movimento.ListadePreco as ListaPreco, Isnull(ListaPreco.Nome, '') as ListaPrecoNome, Movimento.DataPedido, Movimento.Natureza, " +
     "OperacoesFiscais.Nome AS NaturezaNome, TipoOperacao.Nome AS TipoOperacaoNome";
@@ -114,6 +114,8 @@ namespace PedidoLojas.Net.Telas
                 consulta = consulta + $" WHERE Movimento.Nivel = 7 AND Movimento.Pedido = {pedido}";
 
                 TblCadastro.OpenService(consulta, "Movimento", "GERAL");
+                // The order found becomes the one the grid lists and GRAVAR updates; a new order loads nothing.
+                if (!TblCadastro.EOF && !pbTipo.Equals("N")) pbControle = TblCadastro.Field<long>("Controle");
 
                 MostrarDados();
             };
