@@ -622,7 +622,7 @@ namespace PedidoLojas.Net.Telas
 						Funcoes.glSql1 = "";
 						Funcoes.glSql1 += " DECLARE @ValorUnit MONEY;";
 						Funcoes.glSql1 += " DECLARE @ListaPromocional MONEY;";
-						Funcoes.glSql1 += $" EXEC BuscaValorUnitario {Funcoes.SoNumeros(txtProduto.Text)}, {fListaDePreco}, '{TextoSql(fTblProduto.Field<string>("Unidade"))}', '{Funcoes.Format(fDataPedido, "yyyy/MM/dd")}', {fTipoEst_TipoOperacao}, 0, {fVendedor}, 0, {fFilial}, {fFormaPgto}, 0, '', '', 0, 0, {NumeroSql(txtQuantidadeCaixa.Text)}, 0, 0, @ValorUnit output;";
+						Funcoes.glSql1 += $" EXEC BuscaValorUnitario {Funcoes.SoNumeros(txtProduto.Text)}, {fListaDePreco}, '{TextoSql(fTblProduto.Field<string>("Unidade"))}', '{Funcoes.Format(fDataPedido, "yyyy/MM/dd")}', {fTipoEst_TipoOperacao}, 0, {fVendedor}, 0, {fFilial}, {fFormaPgto}, 0, '', '', 0, 0, {NumeroSql(txtQuantidadeCaixa.Text)}, 0, 0, 0, @ValorUnit output;";
 						Funcoes.glSql1 += " SELECT ISNULL(@ValorUnit, 0) AS ValorUnitario, ISNULL(@ListaPromocional, 0) AS ListaPromocional;";
 
 						fTbl.OpenService(Funcoes.glSql1, "Produto", "GERAL");
