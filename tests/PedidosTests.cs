@@ -266,6 +266,11 @@ namespace PedidoLojas.Net.Tests
             Mostrar(f);
             f.txtFilial.Text = "1";
             Assert.Equal(new[] { "Confirma dados?", "TIPO OPERAÇÃO Obrigatório!" }, Dialogos.Responder(() => Chamar(f, "CmdGravar_Click"), DialogResult.Yes));
+            Assert.False(f.IsDisposed);
+            // Leaving the price list with the header refused opens no item.
+            FrmPedidoLojasItem item = null;
+            Assert.Equal(new[] { "Confirma Dados ?", "TIPO OPERAÇÃO Obrigatório!" }, Dialogos.Responder<FrmPedidoLojasItem>(() => Chamar(f, "TxtListaPreco_LostFocus"), i => (item = i).Close(), DialogResult.Yes));
+            Assert.Null(item);
             Assert.Equal(contador, Ler("SELECT PedidoVenda FROM CRP0001..Filial WHERE Codigo = 1").Field<int>("PedidoVenda"));
         }
 
