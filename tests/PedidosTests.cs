@@ -275,6 +275,25 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void NumeroDigitadoCarregaOutroPedidoEGravaNele()
+        {
+            Entrar();
+            long primeiro = NovoPedido();
+            long outro = NovoPedido("3");
+            FrmPedidoLojas f = new FrmPedidoLojas { pbTipo = "A", pbControle = primeiro };
+            Mostrar(f);
+            f.txtCodigo.Focus();
+            f.txtCodigo.Text = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + outro).Field<string>("Pedido");
+            f.txtFormaPgto.Focus();
+            Assert.Equal("CARTÃO DE CRÉDITO", f.txtNomeFormaPgto.Text);
+            Assert.Equal(outro, f.pbControle);
+            f.txtFormaPgto.Text = "2";
+            Sim(() => Chamar(f, "CmdGravar_Click"));
+            Assert.Equal(1, Ler("SELECT FormaPgto FROM Movimento WHERE Controle = " + primeiro).Field<int>("FormaPgto"));
+            Assert.Equal(2, Ler("SELECT FormaPgto FROM Movimento WHERE Controle = " + outro).Field<int>("FormaPgto"));
+        }
+
+        [Fact]
         public void ItemEtiquetaDeBalancaProdutoInexistenteEDescontoPeloDireitoDoOperador()
         {
             Entrar();
