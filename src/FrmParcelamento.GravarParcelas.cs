@@ -446,8 +446,7 @@ namespace PedidoLojas.Net
 							fSQL.Add("Terminal", Funcoes.glTerminalCodigo);
 							Funcoes.glCommander.AtribuirDataOperador(fSQL);
 
-							fSQL.Add("Controle", "@Controle", false);
-							fSQL.Add("Valor", fGrid1.Rows[I].Cells["Valor"].Value.ToString(), false);
+							fSQL.Add("Valor", Convert.ToDecimal(fGrid1.Rows[I].Cells["Valor"].Value.ToString()));
 							fSQL.Add("Prazo", fGrid1.Rows[I].Cells["Prazo"].Value.ToString(), false);
 							fSQL.Add("CodigoCartao", fCodigoCartao);
 
