@@ -285,6 +285,7 @@ namespace PedidoLojas.Net
             int w = 0;   
 
             this.fGrid1.Rows.Clear();
+            this.fTotalSeguro = 0;
             if (!this.txtFormaPgto.Existe)
                 return;
 
@@ -605,8 +606,8 @@ namespace PedidoLojas.Net
                     else
                         hValorDoPagto = hvalor + this.fValorSeguro;
 
-                    // fTotalSeguro keeps adding up across runs because this method never resets
-                    // it.
+                    // fTotalSeguro is the insurance of the rows of this run (reset where the grid is
+                    // cleared).
                     this.fTotalSeguro = this.fTotalSeguro + this.fValorSeguro;
 
                     this.fGrid1.Rows.Add(new object[] {hDiasPrazo, fMsg, hDtVencZero.ToString("dd/MM/yyyy"), hValorDoPagto.ToString("#,##0.00")});
