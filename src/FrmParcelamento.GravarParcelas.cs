@@ -735,7 +735,7 @@ namespace PedidoLojas.Net
 					fSQL.Add("Valor", fValorSeguro * TmpParcelas);
 					Funcoes.glCommander.AtribuirDataOperador(fSQL);
 
-					Funcoes.ExecuteServiceID("INSERT INTO TituloParcelas " + fSQL.Insert(), "GERAL");
+					Funcoes.ExecuteServiceID("INSERT INTO NotaSaidaParcela " + fSQL.Insert(), "GERAL");
 				}
 
 				if (fValorGarantia > 0)
@@ -752,7 +752,7 @@ namespace PedidoLojas.Net
 					fSQL.Add("Valor", fValorGarantia);
 					Funcoes.glCommander.AtribuirDataOperador(fSQL);
 
-					Funcoes.ExecuteServiceID("INSERT INTO TituloParcelas " + fSQL.Insert(), "GERAL");
+					Funcoes.ExecuteServiceID("INSERT INTO NotaSaidaParcela " + fSQL.Insert(), "GERAL");
 				}
 
 				if (!Funcoes.glMultiplasFormasPgto && !fExtensaoGarantia && fCtrlMov > 0) Funcoes.ExecuteService("EXEC Exclusao 'CRP0001', 'Titulo', ' WHERE ControleNota > 0 AND ControleNota = " + fCtrlMov + "', 1", "CRP0001");
