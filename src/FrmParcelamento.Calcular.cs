@@ -337,6 +337,7 @@ namespace PedidoLojas.Net
                            this.fDiasPre  = this.fTbl.Field<int>("DiasVctoCartao");
                 
             }
+            hDiasPre = this.fDiasPre;
 
             // An empty mask means no first due date was typed, so one is proposed from the base
             // date plus the first term.
@@ -566,8 +567,8 @@ namespace PedidoLojas.Net
                         hiPlano += hDiasPreO;
 
 
-                    // A zero term with no typed first date falls back to hDiasPre, and hDiasPre is
-                    // never changed from 0 in this method.
+                    // A zero term with no typed first date falls back to hDiasPre, the plan's step
+                    // (fDiasPre: 30, Dias1 or the card's DiasVctoCartao).
                     if (hiPlano > 0 || w == 1)
                     {
                         hMymDiasPre = hiPlano - hMymDiasPreO;
