@@ -40,7 +40,7 @@ namespace PedidoLojas.Net
 				ValorJurosFinanceiro = 0;
 			}
 
-			tbl.OpenService("SELECT ValorAcrescimo, ValorJuroFinanceiro, Terminal, Duplicata, ValorFrete, StatusPedido, TipoOperacaoCod, Nota, Pedido, Representante, ClienteParaFaturamento, Forcli, ComissaoRepres, Origem, Nivel, TipoES, Filial FROM Movimento WHERE Controle = " + fCtrlMov, "Movimento", "GERAL");
+			tbl.OpenService("SELECT ValorAcrescimo, ValorJuroFinanceiro, ValorProdutos, Terminal, Duplicata, ValorFrete, StatusPedido, TipoOperacaoCod, Nota, Pedido, Representante, ClienteParaFaturamento, Forcli, ComissaoRepres, Origem, Nivel, TipoES, Filial FROM Movimento WHERE Controle = " + fCtrlMov, "Movimento", "GERAL");
 			if (!tbl.EOF)
 			{
 				ValorAcrescimoPedido = tbl.Field<decimal>("ValorAcrescimo");
