@@ -290,6 +290,58 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(5, mov.Field<int>("FormaPgto"));
             Assert.Equal(3, mov.Field<int>("Parcelas"));
             Assert.Equal(179.80, mov.Field<double>("ValorNota"), 2);
+
+            // Without receivables (pbGravarTitulo false, as the quick sale opens it when titles are only for finished
+            // orders): the plan is written to the sale's NotaSaidaParcela only.
+            ctrl = CriarVenda();
+            f = AbrirCheckout(ctrl, out venda);
+            f.pbGravarTitulo = false;
+            Nenhuma(Adicionar(f, "5", "179,80"));
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d => Chamar(d, "ConfirmaClick")));
+            Assert.True(venda.pbFinalizou);
+            parc = Ler("SELECT TipoContas, Parcela, Valor, Prazo FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
+            Assert.Equal(new[] { "10:1:59,94:30", "10:2:59,93:60", "10:3:59,93:90" }, Linhas(parc, "TipoContas", "Parcela", "Valor", "Prazo"));
+            Assert.Equal(0, Ler("SELECT Controle FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001").RecordCount);
+
+            // With the keep-day setting on, the first falls Dias1 (30) days on and the next ones a month apart on its day.
+            Assert.True(Funcoes.ExecuteService("UPDATE ConfigRelatorio SET Dado = '1' WHERE Chave = 'PedidoLojasManterDiaParcelamento'", "GERAL", Guid.NewGuid()));
+            Funcoes.BuscarConfiguracoesPedidoLojas();
+            try
+            {
+                ctrl = CriarVenda();
+                f = AbrirCheckout(ctrl, out venda);
+                Nenhuma(Adicionar(f, "5", "179,80"));
+                Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d => Chamar(d, "ConfirmaClick")));
+                parc = Ler("SELECT DataVcto FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
+                Assert.Equal(3, parc.RecordCount);
+                DateTime primeiro = parc.Field<DateTime>("DataVcto").Date;
+                Assert.Equal(DateTime.Today.AddDays(30), primeiro);
+                for (int i = 0; i < 3; i++, parc.MoveNext())
+                    Assert.Equal(primeiro.AddMonths(i), parc.Field<DateTime>("DataVcto").Date);
+            }
+            finally
+            {
+                Funcoes.ExecuteService("UPDATE ConfigRelatorio SET Dado = '0' WHERE Chave = 'PedidoLojasManterDiaParcelamento'", "GERAL", Guid.NewGuid());
+                Funcoes.BuscarConfiguracoesPedidoLojas();
+            }
+
+            // A plan that writes one receivable (Gravar1Parcela): one title instalment of the products' value.
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Gravar1Parcela = 1 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
+            try
+            {
+                ctrl = CriarVenda();
+                f = AbrirCheckout(ctrl, out venda);
+                Nenhuma(Adicionar(f, "5", "179,80"));
+                Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d => Chamar(d, "ConfirmaClick")));
+                Assert.True(venda.pbFinalizou);
+                tit = Ler("SELECT Titulo.Parcelas, Titulo.ValorTitulo, TituloParcelas.Valor FROM Titulo"
+                    + " INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl), "CRP0001");
+                Assert.Equal(1, tit.RecordCount);
+                Assert.Equal(1, tit.Field<int>("Parcelas"));
+                Assert.Equal(179.80, tit.Field<double>("ValorTitulo"), 2);
+                Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
+            }
+            finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Gravar1Parcela = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid()); }
         }
         [Fact]
         public void ParcelamentoComEntradaEJuroELivreAoMes()
@@ -368,6 +420,7 @@ namespace PedidoLojas.Net.Tests
                 Assert.Equal(new[] { 15.0, 30.0 }, new[] { (vctos[1] - vctos[0]).TotalDays, (vctos[2] - vctos[1]).TotalDays });
             }
             finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Dias2 = 0, Dias3 = 0, Entrada = 0 WHERE Codigo = 62", "GERAL", Guid.NewGuid()); }
+
         }
 
         static string[] Linhas(Recordset byTabela, params string[] byColunas)
