@@ -475,7 +475,7 @@ namespace PedidoLojas.Net.Telas
 
                     s += " DECLARE @byVendedor INT";
                     s += " DECLARE @Representante INT";
-                    s += " DECLARE @Comissao INT";
+                    s += " DECLARE @Comissao FLOAT";
                     s += " DECLARE @byPrincipal INT";
                     s += " DECLARE @CtrlPrincipal FLOAT";
                     s += " SET @byVendedor = " + byVendedor.ToString();
@@ -485,8 +485,7 @@ namespace PedidoLojas.Net.Telas
                     s += " SET @CtrlPrincipal = 0";
                     s += " SELECT @Representante = Representante FROM Movimento WHERE Controle = " + byCtrl.ToString();
                     // No commission is looked up when the salesperson is the movement's own
-                    // representative, so the result is 0 for them. @Comissao is INT, so a stored
-                    // percentage like 2.5 comes back as 2.
+                    // representative, so the result is 0 for them.
                     s += " IF @byVendedor<> @Representante BEGIN";
                     s += "     SELECT @Comissao = PercComissao FROM Vendedor WHERE Codigo = " + byVendedor.ToString();
                     s += " END";
@@ -536,9 +535,9 @@ namespace PedidoLojas.Net.Telas
                             mTabela.Add("Controle", "@Controle", false);
                             Funcoes.ExecuteServiceID("INSERT INTO MovimentoVendedor " + mTabela.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
                         }
-                        // Returns the looked-up commission as an int. The final return 0 is
-                        // reached only when the lookup comes back empty.
-                        return fTbl.Field<int>("Comissao");
+                        // Returns the looked-up commission. The final return 0 is reached only
+                        // when the lookup comes back empty.
+                        return fTbl.Field<double>("Comissao");
                     }
                 }
             }
