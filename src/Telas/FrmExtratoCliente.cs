@@ -498,9 +498,8 @@ namespace PedidoLojas.Net.Telas
                     else
                         PagoValor = Funcoes.CDec(fGrid.Rows[i].Cells["SaldoParcela"].Value.ToString()) - Funcoes.CDec(fGrid.Rows[i].Cells["JuroAtraso"].Value.ToString());
 
-                    // The payment is always dated today here, even though the receipt text below
-                    // shows fDataPgto.
-                    GravarPgtoBoleto(fTbl.Field<int>("Codigo"), PagoValor, DateTime.Now.ToString("dd/MM/yyyy"), "", 0, 0, 0, 0, 0, "", 0);
+                    // The payment is dated fDataPgto, the date the slip's interest was reckoned to.
+                    GravarPgtoBoleto(fTbl.Field<int>("Codigo"), PagoValor, fDataPgto.ToString("dd/MM/yyyy"), "", 0, 0, 0, 0, 0, "", 0);
                     if(cmbRecPag.Text == "Receber")
                     {
                         if(chkComprovante.Checked == false)
