@@ -166,11 +166,9 @@ namespace PedidoLojas.Net.Telas
 
         private void CmdAlterarPedido_Click(object sender, EventArgs e)
         {
-            // LiberaCamposControl runs before BloqueiaCampos, so the locked state wins. Only
-            // GRAVAR is added on top of it.
+            // The header is freed as for an order opened to alter, and GRAVAR saves it.
             pbTipo = "A";
             Funcoes.LiberaCamposControl(Controls);
-            BloqueiaCampos();
             cmdGravar.Enabled = true;
             cmdCupom.Enabled = false;
             cmdAlterarPedido.Enabled = false;
