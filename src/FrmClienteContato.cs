@@ -60,8 +60,8 @@ namespace PedidoLojas.Net
             if (sTexto != "")
             {
                 Funcoes.ExecuteService("UPDATE Forcli SET Data = GETDATE(), DataTransmissao = GETDATE(), Fone = '" + sTexto.Replace("'", "''") + "' WHERE Codigo = " + pbCodigo, "GERAL", Guid.NewGuid());
-                Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Codigo = " + pbCodigo + "', 1", "GERAL", Guid.NewGuid());
-                Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Contato', ' WHERE OrigemCodigo = " + pbCodigo + "', 1", "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Codigo = " + pbCodigo + " AND TabelaOrigem = ''Forcli''', 1", "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Contato', ' WHERE OrigemCodigo = " + pbCodigo + " AND OrigemTabela = ''Forcli''', 1", "GERAL", Guid.NewGuid());
                 Funcoes.ExecuteService("EXEC ClienteCriaContato " + pbCodigo + ", 'Forcli', 1", "GERAL", Guid.NewGuid());
                 GridAtualizar();
             }
