@@ -195,6 +195,17 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void AlterarPedidoLiberaOCabecalho()
+        {
+            Entrar();
+            FrmPedidoLojas f = new FrmPedidoLojas { pbTipo = "A", pbControle = NovoPedido() };
+            Mostrar(f);
+            Chamar(f, "CmdAlterarPedido_Click");
+            Assert.Equal(new[] { true, true, true }, new[] { Campo<ComboBox>(f, "cmbTipoOperacao").Enabled, f.txtCliente.Enabled, f.txtFormaPgto.Enabled });
+            f.Close();
+        }
+
+        [Fact]
         public void ItensIncluiAlteraExcluiComTotaisNoCabecalho()
         {
             Entrar();
