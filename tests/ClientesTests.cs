@@ -273,6 +273,9 @@ namespace PedidoLojas.Net.Tests
             int cod = NovaPessoa("CORRIGIR " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper());
             FrmClienteBeta frm = new FrmClienteBeta { pbCodigo = cod, pbTipo = "A" };
             frm.Show();
+            // A seller with the same code has a contact and a phone of its own, which the client's "Corrigir" leaves alone.
+            Funcoes.ExecuteService("INSERT INTO Contato (OrigemTabela, OrigemCodigo, Contato, Fone) VALUES ('Vendedor', '" + cod + "', 'VENDEDOR', '3333-0000')", "GERAL");
+            Funcoes.ExecuteService("INSERT INTO Telefone (TabelaOrigem, Codigo, Contato, Fone) VALUES ('Vendedor', " + cod + ", 'VENDEDOR', '3333-0000')", "GERAL");
             // A country other than the company's takes a phone of any length; a long one shows "Corrigir".
             Campo<TextBox.Net.TextBoxEx>(frm, "txtPais").Text = "249";
             List<string[]> linhas = null;
@@ -300,6 +303,7 @@ namespace PedidoLojas.Net.Tests
             Recordset tbl = Ler("SELECT DDD, Fone FROM Telefone WHERE TabelaOrigem = 'Forcli' AND Codigo = " + cod + " ORDER BY Controle");
             Assert.Equal(new[] { "3333-4444", "99988-7766" }, tbl.DataTable.Rows.Cast<System.Data.DataRow>().Select(r => r["Fone"].ToString()));
             Assert.Equal("51 3333-4444, 51 99988-7766", Campo<TextBox.Net.TextBoxEx>(frm, "txtFone").Text);
+            Assert.Equal(new[] { 1, 1 }, new[] { Ler("SELECT Fone FROM Contato WHERE OrigemTabela = 'Vendedor' AND OrigemCodigo = " + cod).RecordCount, Ler("SELECT Fone FROM Telefone WHERE TabelaOrigem = 'Vendedor' AND Codigo = " + cod).RecordCount });
             frm.Close();
         }
 
