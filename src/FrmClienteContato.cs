@@ -82,13 +82,13 @@ namespace PedidoLojas.Net
             {
                 while (!(tbl.EOF == true))
                 {
-                    Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Codigo = " + tbl.Field<string>("Codigo") + "', 1", "GERAL", Guid.NewGuid());
+                    Funcoes.ExecuteService("EXEC Exclusao 'GERAL', 'Telefone', ' WHERE Codigo = " + tbl.Field<string>("Codigo") + " AND TabelaOrigem = ''Forcli''', 1", "GERAL", Guid.NewGuid());
                     Funcoes.glSql1 = "";
                     Funcoes.glSql1 += " SELECT OrigemCodigo, Contato, DDI, DDD, Fone, Tipo, ContatoTipoCad.Nome";
                     Funcoes.glSql1 += " FROM Contato";
                     Funcoes.glSql1 += " INNER JOIN ContatoTipo ON Contato.Controle = ContatoTipo.ContatoControle";
                     Funcoes.glSql1 += " INNER JOIN ContatoTipoCad ON ContatoTipo.Tipo = ContatoTipoCad.Codigo";
-                    Funcoes.glSql1 += " WHERE Fone <> '' AND OrigemCodigo = " + tbl.Field<string>("Codigo");
+                    Funcoes.glSql1 += " WHERE Fone <> '' AND OrigemTabela = 'Forcli' AND OrigemCodigo = " + tbl.Field<string>("Codigo");
                     tblTel.OpenService(Funcoes.glSql1, "Telefone", "GERAL");
                     while (!(tblTel.EOF == true))
                     {
