@@ -308,6 +308,27 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void RegravarDuplicadosDeixaOsTelefonesDeOutraOrigem()
+        {
+            Entrar();
+            int cod = NovaPessoa("DUPLICADOS " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper());
+            // The client's phone twice; a seller with the same code has a phone and a typed contact of its own.
+            foreach (string origem in new[] { "Forcli", "Forcli", "Vendedor" })
+                Funcoes.ExecuteServiceID("INSERT INTO Telefone (Controle, TabelaOrigem, Codigo, DDD, Fone) VALUES (@Controle, '" + origem + "', " + cod + ", '51', '" + (origem == "Forcli" ? "3333-4444" : "3333-0000") + "')", "GERAL");
+            long contato = Funcoes.ExecuteServiceID("INSERT INTO Contato (Controle, OrigemTabela, OrigemCodigo, Contato, DDD, Fone) VALUES (@Controle, 'Vendedor', '" + cod + "', 'VENDEDOR', '51', '3333-0000')", "GERAL");
+            Funcoes.ExecuteServiceID("INSERT INTO ContatoTipo (Controle, ContatoControle, Tipo) VALUES (@Controle, " + contato + ", '1')", "GERAL");
+            FrmClienteBeta frm = new FrmClienteBeta { pbCodigo = cod, pbTipo = "A" };
+            frm.Show();
+            Telas(() => Campo<Namtuk.MyCommandButtonNET>(frm, "cmdContatos").PerformClick(),
+                (typeof(FrmClienteContato), f => Ativar(f)),
+                (typeof(FrmContato), f => f.Close()),
+                (typeof(FrmClienteContato), f => { Chamar(f, typeof(FrmClienteContato), "CmdRegravarDuplicados_Click", null, EventArgs.Empty); f.Close(); }));
+            Recordset tbl = Ler("SELECT TabelaOrigem, Fone FROM Telefone WHERE Codigo = " + cod);
+            Assert.Equal(new[] { "Vendedor/3333-0000" }, tbl.DataTable.Rows.Cast<System.Data.DataRow>().Select(r => r["TabelaOrigem"] + "/" + r["Fone"]));
+            frm.Close();
+        }
+
+        [Fact]
         public void TelefonesIncluidosAlteradosEExcluidosRefazemOFoneDaPessoa()
         {
             Entrar();
