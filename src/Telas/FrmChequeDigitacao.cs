@@ -1019,6 +1019,7 @@ namespace PedidoLojas.Net.Telas
             this.txtDataVcto.Text = DateTime.Now.ToString("dd/MM/yyyy");
             this.fDataLcto = DateTime.Now;
             this.cmbTipoCheque.SelectedIndex = 0;
+            this.cmbTipoDoc.SelectedIndex = 1;     // CPF
             this.MontarGrid();
 
             this.txtCliente.ListaPesquisa = "FORCLI";
