@@ -1199,7 +1199,7 @@ namespace PedidoLojas.Net.Telas
 
                     this.txtValor.Text = tempTblView.Field<decimal>("Valor").ToString("N2");
                     fTotal = tempTblView.Field<decimal>("Valor");
-                    this.txtDataVcto.Text = tempTblView.Field<DateTime>("Data").ToString("dd/MM/yyyy");
+                    this.txtDataVcto.Text = tempTblView.Field<DateTime>("DataVcto").ToString("dd/MM/yyyy");
                     fDataLcto = tempTblView.Field<DateTime>("Data");
                     lbl.Text = "Titulo: " + tempTblView.Field<string>("Titulo") + "/" + tempTblView.Field<string>("Parcela") + "     Cliente: " + tempTblView.Field<string>("Forcli") + " - " + this.txtNomeCliente.Text;
                     lbl.Refresh();
