@@ -1181,9 +1181,9 @@ namespace PedidoLojas.Net.Telas
                     if (this.txtNomeCliente.Text != "")
                     {
                         // In the installment branch the document type comes from a check already
-                        // stored for this installment. A length of 12 or more counts as a CNPJ.
+                        // stored for this installment. 14 digits count as a CNPJ, formatted or not.
                         // With no stored check the value is an empty string and CPF is chosen.
-                        if (tempTblView.Field<string>("DocumentoCheques").Length >= 12)
+                        if (Funcoes.SoNumeros(tempTblView.Field<string>("DocumentoCheques")).Length == 14)
                         {
                             cmbTipoDoc.SelectedIndex = 0;     // CNPJ
                             txtCliente.Mascara = "__.___.___/____-__";
