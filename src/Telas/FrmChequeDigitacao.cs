@@ -418,10 +418,9 @@ namespace PedidoLojas.Net.Telas
                     fTblCliente.OpenService(bySentenca, "Cheques", "GERAL");
                     if (!fTblCliente.EOF)
                     {
-                        // Situacao 1 marks a blocked issuer. Only the red banner is shown; entry
-                        // is not stopped.
-                        if (Convert.ToInt32(fTblCliente.Field<int>("Situacao")) == 1)
-                            this.lblBloqueado.Visible = true;
+                        // Situacao 1 marks a blocked issuer. Only the red banner is shown, and
+                        // hidden again for any other issuer; entry is not stopped.
+                        this.lblBloqueado.Visible = Convert.ToInt32(fTblCliente.Field<int>("Situacao")) == 1;
 
                         this.txtNomeCliente.Text = fTblCliente.Field<string>("Nome");
                     }
@@ -773,8 +772,7 @@ namespace PedidoLojas.Net.Telas
 
             if (txtCliente.Text != "111.111.111-11")
             {
-                if (Convert.ToInt32(fTblCliente.Field<int>("Situacao")) == 1)
-                    lblBloqueado.Visible = true;
+                lblBloqueado.Visible = Convert.ToInt32(fTblCliente.Field<int>("Situacao")) == 1;
             }
         }
 
