@@ -629,6 +629,21 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(0, Ler("SELECT Controle FROM Cheques WHERE ControleExterno = " + N(ctrl)).RecordCount);
             v.Close();
         }
+
+        [Fact]
+        public void ChequeDePedidoSemClienteEntraNoDocumentoComoCpf()
+        {
+            Entrar();
+            // The quick sale's cheques on an order without a client: no name picks the type, the focus enters the document.
+            FrmChequeDigitacao c = new FrmChequeDigitacao { pbNivel = 1, pbControle = CriarVenda(1, 0) };
+            Nenhuma(Rodar(() => c.ShowDialog(), d =>
+            {
+                Chamar(c, "TxtCliente_GotFocus", c.txtCliente, EventArgs.Empty);
+                Assert.Equal("___.___.___-__", c.txtCliente.Mascara);
+                d.Close();
+            }));
+        }
+
         // ---- the quick sale's finalise
 
         [Fact]
