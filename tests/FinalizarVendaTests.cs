@@ -644,6 +644,19 @@ namespace PedidoLojas.Net.Tests
             }));
         }
 
+        [Fact]
+        public void ChequeDaParcelaVenceNoVencimentoDaParcela()
+        {
+            Entrar();
+            // Instalment 4 of title 5001 (db/10-receber.sql): launched on 10/01/2025, due on 10/05/2025.
+            FrmChequeDigitacao c = new FrmChequeDigitacao { pbControle = 900104 };
+            Nenhuma(Rodar(() => c.ShowDialog(), d =>
+            {
+                Assert.Equal("10/05/2025", c.txtDataVcto.Text);
+                d.Close();
+            }));
+        }
+
         // ---- the quick sale's finalise
 
         [Fact]
