@@ -657,6 +657,25 @@ namespace PedidoLojas.Net.Tests
             }));
         }
 
+        [Fact]
+        public void ChequeDaParcelaComCpfGravadoVoltaComoCpf()
+        {
+            Entrar();
+            // A cheque of customer 1 (CPF 529.982.247-25) written on instalment 3 of title 5001, then the screen opened again.
+            FrmChequeDigitacao c = new FrmChequeDigitacao { pbControle = 900103 };
+            Nenhuma(Rodar(() => c.ShowDialog(), d =>
+            {
+                c.txtCheque.Text = "900103";
+                Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty);
+            }));
+            c = new FrmChequeDigitacao { pbControle = 900103 };
+            Nenhuma(Rodar(() => c.ShowDialog(), d =>
+            {
+                Assert.Equal("2-CPF", Campo<ComboBox>(d, "cmbTipoDoc").Text);
+                Assert.Equal("529.982.247-25", c.txtCliente.Text);
+                d.Close();
+            }));
+        }
         // ---- the quick sale's finalise
 
         [Fact]
