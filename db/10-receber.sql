@@ -40,6 +40,8 @@ INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, Tipo, TipoDocumento, Docume
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0),
     (91, 'ANA DA LIQUIDACAO', 'ANA DA LIQUIDACAO', 0, 2, '123.456.789-09', 'RUA DA PRAIA', '60', 'CENTRO HISTÓRICO', 'PORTO ALEGRE', 4314902, 'RS', 1058,
     '5102', 1, 1, 1, 1, 1000, '2024-01-02', 0, 0);
+-- A blocked cheque issuer (Situacao 1), for the cheque screen's red banner (FrmChequeDigitacao).
+INSERT INTO GERAL.Forcli (Codigo, Nome, RazaoSocial, TipoDocumento, Documento, Situacao) VALUES (92, 'PEDRO BLOQUEADO', 'PEDRO BLOQUEADO', 2, '390.533.447-05', 1);
 -- The sale (order 9009, customer 1, on credit; an exit of operation 1, CFOP 5102, as the quick sale writes it) that
 -- title 9009 comes from: the statement's "Ir Venda" opens it.
 INSERT INTO GERAL.Movimento (Controle, Filial, Nivel, Pedido, Nota, Forcli, TipoES, TipoOperacaoCod, Data, DataPedido, Natureza, StatusPedido,

@@ -645,6 +645,25 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void ChequeDeEmitenteBloqueadoEDepoisDeOutroTiraAFaixa()
+        {
+            Entrar();
+            FrmChequeDigitacao c = new FrmChequeDigitacao { pbNivel = 1, pbControle = CriarVenda() };
+            Nenhuma(Rodar(() => c.ShowDialog(), d =>
+            {
+                // The blocked issuer 92 (db/10-receber.sql), then customer 1, each typed and the document left.
+                Label faixa = Campo<Label>(d, "lblBloqueado");
+                c.txtCliente.Text = "390.533.447-05";
+                Chamar(c, "TxtCliente_LostFocus", c.txtCliente, EventArgs.Empty);
+                Assert.True(faixa.Visible);
+                c.txtCliente.Text = "529.982.247-25";
+                Chamar(c, "TxtCliente_LostFocus", c.txtCliente, EventArgs.Empty);
+                Assert.False(faixa.Visible);
+                d.Close();
+            }));
+        }
+
+        [Fact]
         public void ChequeDaParcelaVenceNoVencimentoDaParcela()
         {
             Entrar();
