@@ -396,7 +396,7 @@ namespace PedidoLojas.Net.Telas
 			}
 			if (pbTipo.Equals("A"))
 			{
-				if (Convert.ToDecimal(txtQuantidadeCaixa.Text) == 0 && Convert.ToDecimal(txtQuantidadeUn.Text) == (decimal)0)
+				if (Funcoes.CDec(txtQuantidadeCaixa.Text) == 0 && Convert.ToDecimal(txtQuantidadeUn.Text) == (decimal)0)
 				{
 					txtValorUnitario.SetaPadrao();
 				}
