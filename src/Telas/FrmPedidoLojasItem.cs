@@ -1631,7 +1631,7 @@ namespace PedidoLojas.Net.Telas
 
 		private void TxtProduto_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			fTecla = Keys.KeyCode;
+			fTecla = (Keys)e.KeyChar;
 			// With "Gravar Itens Direto" checked, typing "j" after a value moves that value to the
 			// quantity and clears the product for the next code.
 			if (e.KeyChar == 'j' && chkGravarDireto.Checked && !txtProduto.Text.Equals(""))
