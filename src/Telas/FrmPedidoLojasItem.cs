@@ -1842,7 +1842,7 @@ namespace PedidoLojas.Net.Telas
 		{
 			cmbRetira.Items.Clear();
 			if (Funcoes.glPedidoLojasConfig.FilialDeposito == "1")
-				fTbl.OpenService($"SELECT Codigo, Apelido FROM Filial ORDER BY Codigo = {Funcoes.glTblEmp.Field<string>("FilialDeposito")}", "Filial", "CRP0001");
+				fTbl.OpenService($"SELECT Codigo, Apelido FROM Filial ORDER BY CASE WHEN Codigo = {Funcoes.glTblEmp.Field<string>("FilialDeposito")} THEN 1 ELSE 0 END", "Filial", "CRP0001");
 			else
 				fTbl.OpenService($"SELECT Codigo, Apelido FROM Filial ORDER BY Codigo", "Filial", "CRP0001");
 			while (!fTbl.EOF)
