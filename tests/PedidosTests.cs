@@ -343,5 +343,27 @@ namespace PedidoLojas.Net.Tests
             }
             finally { Entrar(); }
         }
+
+        [Fact]
+        public void ItemAlteradoComQuantidadeApagadaFicaEmZero()
+        {
+            Entrar();
+            long controle = NovoPedido();
+            Modal<FrmPedidoLojasItem>(() => new FrmPedidoLojasItem { pbTipo = "N", pbControleMov = controle, DelegateComando = () => { } }.ShowDialog(), item =>
+            {
+                Ativar(item);
+                Assert.Empty(Produto(item, "1"));
+                Sim(() => Chamar(item, "CmdGravar_Click"));
+            });
+            long itemControle = Ler("SELECT Controle FROM MovimentoItem WHERE ItemControle = " + controle).Field<long>("Controle");
+            Modal<FrmPedidoLojasItem>(() => new FrmPedidoLojasItem { pbTipo = "A", pbControle = itemControle, pbControleMov = controle }.ShowDialog(), item =>
+            {
+                Ativar(item);
+                TextBoxEx qtde = Campo<TextBoxEx>(item, "txtQuantidadeCaixa");
+                qtde.Focus();
+                qtde.Text = "";
+                Assert.Equal("0", qtde.Text);
+            });
+        }
     }
 }
