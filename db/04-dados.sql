@@ -364,13 +364,15 @@ UPDATE GERAL.ConfigRelatorio SET Dado = '50' WHERE Chave = 'TipoPgtoDinheiro';
 -- The screens read operator permissions up to position 38 (glOperPermissao.Substring(37, 1)).
 UPDATE GERAL.Operador SET Permitir = REPEAT('1', 40) WHERE Codigo = 1;
 
--- Products: 4 of them, unit UN (product 4 also sold by the box of 12), stock and price in branch 1, an EAN-13 each.
+-- Products: 4 of them, unit UN (product 4 also sold by the box of 12), stock and price in branch 1, an EAN-13 each;
+-- product 3's name may be changed on the order's item (AlterarNome).
 INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
     VALUES (1, 'CAMISETA BÁSICA', 'CAM-001', 'UN', 1, '61091000', 0, 0, 100, 1, 0, 0, '', '');
 INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
     VALUES (2, 'CALÇA JEANS', 'CAL-002', 'UN', 1, '62034200', 0, 0, 50, 1, 0, 0, '', '');
 INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
     VALUES (3, 'TÊNIS ESPORTIVO', 'TEN-003', 'UN', 1, '64041100', 0, 0, 30, 1, 0, 0, '', '');
+UPDATE GERAL.Produto SET AlterarNome = 1 WHERE Codigo = 3;
 INSERT INTO GERAL.Produto (Codigo, Nome, Referencia, Unidade, Aliq, NCM, Inativo, Grupo, QuantidadeTotal, ControleEstoque, ControlarNumSerie, BalancaTipo, Categoria, TributacaoICMS)
     VALUES (4, 'MEIA ESPORTIVA', 'MEI-004', 'UN', 1, '61159500', 0, 0, 240, 1, 0, 0, '', '');
 INSERT INTO GERAL.ProdutoFilial (Produto, Filial, PrecoVenda, QuantidadeAtual, EstoqueMinimo, CustoCompra, CustoCompraInformado, CustoMedio, CustoReposicao) VALUES (1, '1', 49.90, 100, 0, 20, 20, 20, 20);

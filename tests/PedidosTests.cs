@@ -345,6 +345,24 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
+        public void EnterNoProdutoDeNomeAlteravelAbreONome()
+        {
+            Entrar();
+            long controle = NovoPedido();
+            Modal<FrmPedidoLojasItem>(() => new FrmPedidoLojasItem { pbTipo = "N", pbControleMov = controle }.ShowDialog(), item =>
+            {
+                Ativar(item);
+                TextBoxEx txt = Campo<TextBoxEx>(item, "txtProduto");
+                txt.Focus();
+                txt.Text = "3";
+                // Enter as the message loop hands it over: its key-down, then its character.
+                Tecla(txt, Keys.Return);
+                Assert.Empty(Dialogos.Responder(() => Teste.Chamar(txt, "ProcessKeyMessage", Message.Create(txt.Handle, 0x102, (IntPtr)13, IntPtr.Zero))));
+                Assert.True(Campo<TextBoxEx>(item, "txtNomeProduto").Enabled);
+            });
+        }
+
+        [Fact]
         public void ItemAlteradoComQuantidadeApagadaFicaEmZero()
         {
             Entrar();
