@@ -335,7 +335,7 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " DECLARE @Msg VARCHAR(MAX)";
             Funcoes.glSql1 += " DECLARE @TipoCupomFiscalCancelado VARCHAR(6)";
             Funcoes.glSql1 += " DECLARE @IndiceNFe INT";
-            Funcoes.glSql1 += " DECLARE @CondPgtoNome INT";
+            Funcoes.glSql1 += " DECLARE @CondPgtoNome VARCHAR(100)";
             Funcoes.glSql1 += " DECLARE @UFRegiao INT";
             Funcoes.glSql1 += " DECLARE @Filial INT";
             Funcoes.glSql1 += " DECLARE @MovCtrl DECIMAL";
