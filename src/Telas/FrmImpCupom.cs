@@ -403,7 +403,7 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " SELECT Movimento.Controle, Movimento.Pedido, ISNULL(Movimento.DocumentoECF, '') AS DocumentoECF, Movimento.Filial, Movimento.PedidoFinalizado, Movimento.Forcli, Movimento.Origem,";
             Funcoes.glSql1 += " ISNULL(Forcli.TipoDocumento, 0) AS TipoDocumento, ISNULL(Forcli.ClassificacaoICMS, 0) AS ClassificacaoICMS, ISNULL(Forcli.Codigo, 0) AS ForcliCodigo, Movimento.ValorProdutos, Movimento.ValorServicos,";
             Funcoes.glSql1 += " Movimento.Representante, ISNULL(Vendedor.Codigo, 0) AS VendedorCodigo, Movimento.FormaPgto, ISNULL(CondicoesPgto.Codigo, 0) AS CondicoesPgtoCodigo, Movimento.Nivel, ISNULL(CondicoesPgto.NaoImpJuroFinECF, 0) AS NaoImpJuroFinECF,";
-            Funcoes.glSql1 += " CondicoesPgto.IndiceFormaPgto, CondicoesPgto.Parcelas, CondicoesPgto.TipoContas, CondicoesPgto.ClienteNaoObrigatorio, Movimento.ValorNota, Movimento.ValotTotalSeguro, Movimento.ValorOutros,";
+            Funcoes.glSql1 += " CondicoesPgto.IndiceFormaPgto, CondicoesPgto.Parcelas, CondicoesPgto.TipoContas, CondicoesPgto.ClienteNaoObrigatorio, Movimento.ValorNota, Movimento.ValorTotalSeguro, Movimento.ValorOutros,";
             Funcoes.glSql1 += " ISNULL(NotaSaidaParcela.Valor, 0) AS NotaSaidaParcelaValor, GETDATE() AS Agora";
             Funcoes.glSql1 += " FROM Movimento";
             Funcoes.glSql1 += " LEFT JOIN Forcli ON Movimento.Forcli = Forcli.Codigo";
