@@ -404,6 +404,8 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " ISNULL(Forcli.TipoDocumento, 0) AS TipoDocumento, ISNULL(Forcli.ClassificacaoICMS, 0) AS ClassificacaoICMS, ISNULL(Forcli.Codigo, 0) AS ForcliCodigo, Movimento.ValorProdutos, Movimento.ValorServicos,";
             Funcoes.glSql1 += " Movimento.Representante, ISNULL(Vendedor.Codigo, 0) AS VendedorCodigo, Movimento.FormaPgto, ISNULL(CondicoesPgto.Codigo, 0) AS CondicoesPgtoCodigo, Movimento.Nivel, ISNULL(CondicoesPgto.NaoImpJuroFinECF, 0) AS NaoImpJuroFinECF,";
             Funcoes.glSql1 += " CondicoesPgto.IndiceFormaPgto, CondicoesPgto.Parcelas, CondicoesPgto.TipoContas, CondicoesPgto.ClienteNaoObrigatorio, Movimento.ValorNota, Movimento.ValorTotalSeguro, Movimento.ValorOutros,";
+            Funcoes.glSql1 += " ISNULL(Forcli.Documento, '') AS Documento, ISNULL((SELECT MAX(Produto.ClienteObrigatorio) FROM MovimentoItem INNER JOIN Produto ON MovimentoItem.Produto = Produto.Codigo WHERE MovimentoItem.ItemControle = Movimento.Controle), 0) AS ClienteObrigatorio,";
+            Funcoes.glSql1 += " Movimento.ValorFrete, Movimento.TipoFretePgto, Movimento.TotalGarantia, Movimento.ValorDesconto, Movimento.ValorAcrescimo,";
             Funcoes.glSql1 += " ISNULL(NotaSaidaParcela.Valor, 0) AS NotaSaidaParcelaValor, GETDATE() AS Agora";
             Funcoes.glSql1 += " FROM Movimento";
             Funcoes.glSql1 += " LEFT JOIN Forcli ON Movimento.Forcli = Forcli.Codigo";
