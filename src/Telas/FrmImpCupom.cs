@@ -910,10 +910,10 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " DECLARE @ValorTipoUm DECIMAL(14,2);";
             Funcoes.glSql1 += " SET @Valor = 0;";
             Funcoes.glSql1 += " SET @ValorTipoUm = 0;";
-            Funcoes.glSql1 += " SELECT @Valor = SUM(Valor) FROM NotaSaidaParcela";
+            Funcoes.glSql1 += " SELECT @Valor = ISNULL(SUM(Valor), 0) FROM NotaSaidaParcela";
             Funcoes.glSql1 += " INNER JOIN TipoContasGeral ON NotaSaidaParcela.TipoContas = TipoContasGeral.Codigo";
             Funcoes.glSql1 += " WHERE SomaDuplicata = 1 AND Controle = " + fTblMovto.Field<string>("Controle") + ";";
-            Funcoes.glSql1 += " SELECT @ValorTipoUm = SUM(Valor) FROM NotaSaidaParcela";
+            Funcoes.glSql1 += " SELECT @ValorTipoUm = ISNULL(SUM(Valor), 0) FROM NotaSaidaParcela";
             Funcoes.glSql1 += " INNER JOIN TipoContasGeral ON NotaSaidaParcela.TipoContas = TipoContasGeral.Codigo";
             Funcoes.glSql1 += " WHERE SomaDuplicata = 0 AND TipoContas = 1 AND Controle = " + fTblMovto.Field<string>("Controle") + ";";
             Funcoes.glSql1 += " SET @Valor = @Valor + @ValorTipoUm;";
