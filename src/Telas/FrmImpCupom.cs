@@ -801,8 +801,8 @@ namespace PedidoLojas.Net.Telas
         }
 
         /// <summary>
-        /// Renumbers items that have a nonzero total as 1, 2, 3… in their current order, so printed
-        /// item numbers have no gaps.
+        /// Renumbers items that have a nonzero total as 1, 2, 3… in their current order, then the
+        /// zero-total items after them, so printed item numbers have no gaps.
         /// </summary>
         private void VerificaNumeracaoItens(double byCtrlMov)
         {
@@ -823,7 +823,7 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " CLOSE crsItem";
             Funcoes.glSql1 += " DEALLOCATE crsItem";
             Funcoes.glSql1 += " DECLARE crsItem CURSOR FOR";
-            Funcoes.glSql1 += " SELECT Controle, Item FROM MovimentoItem WHERE TotalItem = 0 AND ItemControle = 11111 ORDER BY Item";
+            Funcoes.glSql1 += " SELECT Controle, Item FROM MovimentoItem WHERE TotalItem = 0 AND ItemControle = " + byCtrlMov.ToString() + " ORDER BY Item";
             Funcoes.glSql1 += " OPEN crsItem";
             Funcoes.glSql1 += " FETCH NEXT FROM crsItem INTO @CtrlItem, @ItemMovItem";
             Funcoes.glSql1 += " WHILE (@@FETCH_STATUS = 0) BEGIN";
