@@ -486,8 +486,9 @@ namespace PedidoLojas.Net.Telas
             }
 
             // Any of payment indexes 2, 4, 5 or 8 with installments and a nonzero account type
-            // marks the sale as on credit. glAPrazo is shared state and is never cleared here, so
-            // a true value from an earlier order carries over.
+            // marks the sale as on credit. glAPrazo is shared state, so it is cleared first and a
+            // true value from an earlier order does not carry over.
+            Funcoes.glAPrazo = false;
             if (fTblMovto.Field<int>("Parcelas") > 0 && (fTblMovto.Field<int>("IndiceFormaPgto") == 2 || fTblMovto.Field<int>("IndiceFormaPgto") == 4 || fTblMovto.Field<int>("IndiceFormaPgto") == 5 || fTblMovto.Field<int>("IndiceFormaPgto") == 8))
             {
                 if (fTblMovto.Field<int>("TipoContas") > 0) Funcoes.glAPrazo = true;
