@@ -783,7 +783,8 @@ namespace PedidoLojas.Net.Telas
 
         /// <summary>
         /// Reserves the next NFC-e number for this terminal and branch, writes it to both terminal
-        /// tables, and returns it in glCupom. Only terminals with protocol 4 are matched.
+        /// tables, and returns it in glCupom. Only terminals with protocol 4 are matched; with none,
+        /// glCupom stays 0 and neither table is written.
         /// </summary>
         private void AtualizarNumeroCupom(int byFilial)
         {
@@ -792,7 +793,7 @@ namespace PedidoLojas.Net.Telas
             Funcoes.glSql1 += " DECLARE @NFCNota INT SET @NFCNota = 0";
             Funcoes.glSql1 += " SELECT @NFCNota = NFCeNota + 1 FROM PDVTerminal WHERE Protocolo = 4 AND Filial = " + byFilial.ToString() + " AND Codigo = " + Funcoes.glTerminalCodigo.ToString();
             Funcoes.glSql1 += " UPDATE PDVTerminal SET NFCeNota = @NFCNota WHERE Protocolo = 4 AND Filial = " + byFilial.ToString() + " AND Codigo = " + Funcoes.glTerminalCodigo.ToString();
-            Funcoes.glSql1 += " UPDATE PDVTerminalFilial SET NFCeNota = @NFCNota WHERE Filial = " + byFilial.ToString() + " AND Terminal = " + Funcoes.glTerminalCodigo.ToString();
+            Funcoes.glSql1 += " UPDATE PDVTerminalFilial SET NFCeNota = @NFCNota WHERE @NFCNota > 0 AND Filial = " + byFilial.ToString() + " AND Terminal = " + Funcoes.glTerminalCodigo.ToString();
             Funcoes.glSql1 += " SELECT @NFCNota AS Cupom";
             fTbl.OpenService(Funcoes.glSql1, "#temp", "GERAL");
             if (!fTbl.EOF)
