@@ -153,6 +153,35 @@ namespace PedidoLojas.Net.Tests
         private static Recordset Nfce(double byCtrl) =>
             Ler("SELECT MovimentoNFE.*, Movimento.Nota, Movimento.StatusPedido, Movimento.DocumentoECF FROM MovimentoNFE INNER JOIN Movimento ON Movimento.Controle = MovimentoNFE.Controle WHERE MovimentoNFE.Controle = " + byCtrl);
 
+        /// <summary>The warning of the checks below on a terminal whose NFC-e number they cannot read (not on protocol 4).</summary>
+        private const string SemStatus = "Não foi possivel verificar o status do cupom. Feche a janela e tente novamente !";
+
+        /// <summary>
+        /// The checks that the coupon screen runs on an order before its NFC-e (ImprimeCupomNovo), each message box
+        /// answered with byResposta: whether the order passed, and the texts shown.
+        /// </summary>
+        private static (bool, List<string>) Conferir(double byCtrl, DialogResult byResposta = DialogResult.Yes)
+        {
+            FrmImpCupom lista = new FrmImpCupom();
+            bool passou = false;
+            List<string> textos = Dialogos.Responder(() => passou = (bool)Chamar(lista, "ImprimeCupomNovo", new Label(), byCtrl), byResposta);
+            lista.Dispose();
+            return (passou, textos);
+        }
+
+        /// <summary>The installments of a credit sale as the checkout writes them (NotaSaidaParcela, type 10: duplicate).</summary>
+        private static void Parcelas(double byCtrl, params double[] byValores)
+        {
+            Recordset rs = new Recordset();
+            for (int i = 0; i < byValores.Length; i++)
+            {
+                rs.Clear();
+                rs.Add("Controle", byCtrl); rs.Add("Parcela", i + 1); rs.Add("TipoContas", 10); rs.Add("Valor", byValores[i]);
+                Funcoes.glCommander.AtribuirDataOperador(rs);
+                Assert.True(Funcoes.ExecuteService("INSERT INTO NotaSaidaParcela " + rs.Insert(false), "GERAL"));
+            }
+        }
+
         [Fact]
         public void ListaDePedidosAguardandoCupomFiltraMostraPagamentosEImprime()
         {
@@ -410,6 +439,93 @@ namespace PedidoLojas.Net.Tests
                 Funcoes.ExecuteService("UPDATE PDVTerminalFilial SET NFCeTipoEmissao = 1, NFCeContingenciaData = '', NFCeContingenciaDataSaida = '', NFCeContingenciaJustificativa = 'SEM COMUNICACAO COM A SEFAZ' WHERE Terminal = 1 AND Filial = 1", "GERAL");
                 status.Dispose();
             }
+        }
+        [Fact]
+        public void CupomNovoConfereAVendaAVistaEMantemONumeroDaNFCe()
+        {
+            // After an NFC-e of the terminal, a finished cash sale passes the checks run before its own; the first-run
+            // terminal, not on protocol 4, is only told that the coupon's status could not be read, and its branch's NFC-e
+            // number stays as it was.
+            Entrar();
+            FrmVendaRapida venda = new FrmVendaRapida();
+            Usuario(() => venda.ImprimirCupom(VendaFinalizada(1), 1, new Label()));
+            venda.Dispose();
+            int nota = Ler("SELECT NFCeNota FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeNota");
+            var (passou, textos) = Conferir(VendaFinalizada(1));
+            Assert.Equal(new[] { SemStatus }, textos);
+            Assert.True(passou);
+            Assert.Equal(nota, Ler("SELECT NFCeNota FROM PDVTerminalFilial WHERE Terminal = 1 AND Filial = 1").Field<int>("NFCeNota"));
+        }
+
+        [Fact]
+        public void CupomNovoRecusaCondicaoSemIndiceNFe()
+        {
+            // A payment condition without its NFC-e index stops the coupon, naming the condition.
+            Entrar();
+            double ctrl = VendaFinalizada(1);
+            Funcoes.ExecuteService("UPDATE CondicoesPgto SET IndiceNFe = 0 WHERE Codigo = 1", "GERAL");
+            try
+            {
+                var (passou, textos) = Conferir(ctrl);
+                Assert.Equal(new[] { "Condição de pagamento [DINHEIRO] não configurada !\rEntre em contato com o suporte da Dranolix." }, textos);
+                Assert.False(passou);
+            }
+            finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET IndiceNFe = 1 WHERE Codigo = 1", "GERAL"); }
+        }
+
+        [Fact]
+        public void CupomNovoAceitaCrediarioSemEntrada()
+        {
+            // A credit sale in three installments and no down payment: the installments make up the note value.
+            Entrar();
+            double ctrl = VendaFinalizada(5);
+            Parcelas(ctrl, 19.94, 19.93, 19.93);
+            var (passou, textos) = Conferir(ctrl);
+            Assert.Equal(new[] { SemStatus }, textos);
+            Assert.True(passou);
+        }
+
+        [Fact]
+        public void CupomNovoNaoConfereAVendaAVistaComoCrediarioDepoisDeUm()
+        {
+            // The checks of a credit sale, then of a cash sale: this one is not taken for a credit sale (no installments
+            // to compare with its note value).
+            Entrar();
+            double crediario = VendaFinalizada(5);
+            Parcelas(crediario, 19.94, 19.93, 19.93);
+            Assert.True(Conferir(crediario).Item1);
+            var (passou, textos) = Conferir(VendaFinalizada(1));
+            Assert.Equal(new[] { SemStatus }, textos);
+            Assert.True(passou);
+        }
+
+        [Fact]
+        public void CupomNovoComparaAsParcelasComANotaMaisOSeguro()
+        {
+            // An insured credit sale (5,00, freight type 0) whose installments leave the insurance out: the value compared
+            // and shown is the note's plus its insurance, and No stops the coupon.
+            Entrar();
+            double ctrl = VendaFinalizada(5);
+            Funcoes.ExecuteService("UPDATE Movimento SET ValorTotalSeguro = 5 WHERE Controle = " + ctrl, "GERAL");
+            Parcelas(ctrl, 19.94, 19.93, 19.93);
+            var (passou, textos) = Conferir(ctrl, DialogResult.No);
+            Assert.Equal(new[] { "Valor da Nota não é igual ao valor do parcelamento!" + Environment.NewLine + "Valor Nota: 64,80" + Environment.NewLine + "Valor Parcelamento: 59,80" }, textos);
+            Assert.False(passou);
+        }
+
+        [Fact]
+        public void CupomNovoNumeraOBrindeDepoisDosItens()
+        {
+            // A gift (total 0) between the two items: these are numbered 1 and 2 before the coupon, the gift 3.
+            Entrar();
+            double ctrl = VendaFinalizada(1);
+            Funcoes.ExecuteService("UPDATE MovimentoItem SET Item = 3 WHERE Item = 2 AND ItemControle = " + ctrl, "GERAL");
+            Funcoes.ExecuteServiceID("INSERT INTO MovimentoItem (Controle, ItemControle, Item, Produto, Descricao, Quantidade, TotalItem) VALUES (@Controle, " + ctrl + ", 2, 4, 'BRINDE', 1, 0)", "GERAL");
+            Chamar(new FrmImpCupom(), "VerificaNumeracaoItens", ctrl);
+            Recordset itens = Ler("SELECT Descricao, Item FROM MovimentoItem WHERE ItemControle = " + ctrl + " ORDER BY Item");
+            List<string> numeros = new List<string>();
+            for (; !itens.EOF; itens.MoveNext()) numeros.Add(itens.Field<string>("Item") + " " + itens.Field<string>("Descricao"));
+            Assert.Equal(new[] { "1 CAMISETA BÁSICA", "2 MEIA ESPORTIVA", "3 BRINDE" }, numeros);
         }
     }
 }
