@@ -596,7 +596,6 @@ CREATE TABLE GERAL.`Movimento` (
     `ValorServicos` DOUBLE DEFAULT 0,
     `ValorTotalSeguro` DECIMAL(18,4) DEFAULT 0,
     `ValorVale` DOUBLE DEFAULT 0,
-    `ValotTotalSeguro` VARCHAR(255) DEFAULT '',
     `VolumeQtd` DECIMAL(18,4) DEFAULT 0,
     `OperadorAlt` INT DEFAULT 0,
     `DataAlt` DATETIME,
