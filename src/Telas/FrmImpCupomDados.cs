@@ -492,6 +492,10 @@ namespace PedidoLojas.Net.Telas
                 Funcoes.ProcuraCadastroGeral(txtTransportadora);
             });
 
+            // The type starts as the individual one, the default MostraDados also falls back on, so
+            // the document box has a mask if the Enter that opened the form reaches it before the
+            // data loads on Activated.
+            cmbTipoDocumento.SelectedIndex = 1;
             fAtivo = false;
         }
 
