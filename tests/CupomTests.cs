@@ -320,8 +320,10 @@ namespace PedidoLojas.Net.Tests
             double ctrl = VendaFinalizada(1);
             FrmImpCupomDados dados = new FrmImpCupomDados { pbCtrlMov = ctrl, pbForcli = 1 };
             dados.Show();
-            typeof(Form).GetMethod("OnActivated", Todos).Invoke(dados, new object[] { EventArgs.Empty });
             TextBox.Net.TextBoxEx documento = (TextBox.Net.TextBoxEx)typeof(FrmImpCupomDados).GetField("txtDocumento", Todos).GetValue(dados);
+            // The Enter that opened it from the list moves to the document box before the data loads on Activated.
+            typeof(FrmImpCupomDados).GetMethod("txtDocumento_GotFocus", Todos).Invoke(dados, new object[] { documento, EventArgs.Empty });
+            typeof(Form).GetMethod("OnActivated", Todos).Invoke(dados, new object[] { EventArgs.Empty });
             Assert.Equal("529.982.247-25", documento.Text);
             documento.Text = "529.982.247-26";
             Funcoes.glImprimirCupom = false;
