@@ -425,7 +425,7 @@ namespace PedidoLojas.Net
 			{
 				if (tabControl1.SelectedTab == tabPage1)
 				{
-					fTbl.OpenService("SELECT ISNULL(MAX(Parcela), 0) AS Parcela FROM NotaSaidaParcela WHERE Controle = " + fCtrlTitulo, "NotaSaidaParcela", "GERAL");
+					fTbl.OpenService("SELECT ISNULL(MAX(Parcela), 0) AS Parcela FROM NotaSaidaParcela WHERE Controle = " + fCtrlMov, "NotaSaidaParcela", "GERAL");
 
 					Prazo = fTbl.Field<int>("Parcela");
 
@@ -457,7 +457,7 @@ namespace PedidoLojas.Net
 
 				if (tabControl1.SelectedTab == tabPage2)
 				{
-					fTbl.OpenService("SELECT ISNULL(MAX(Parcela), 0) AS Parcela FROM NotaSaidaParcela WHERE Controle = " + fCtrlTitulo, "NotaSaidaParcela", "GERAL");
+					fTbl.OpenService("SELECT ISNULL(MAX(Parcela), 0) AS Parcela FROM NotaSaidaParcela WHERE Controle = " + fCtrlMov, "NotaSaidaParcela", "GERAL");
 
 					Prazo = fTbl.Field<int>("Parcela");
 
