@@ -388,7 +388,7 @@ namespace PedidoLojas.Net
 					{
 						fSQL.Clear();
 						fSQL.Add("ControleTitulo", fCtrlTitulo);
-						fSQL.Add("Parcela", I);
+						fSQL.Add("Parcela", I + 1);
 						fSQL.Add("Portador", PortadorExtenso);
 						fSQL.Add("Situacao", SituaoPortador);
 
