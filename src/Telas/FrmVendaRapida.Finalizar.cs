@@ -455,7 +455,7 @@ namespace PedidoLojas.Net.Telas
 					// identify it within the movement.
 					Funcoes.ExecuteService("UPDATE NotaSaidaParcela SET Parcela = " + vParcela.ToString() + " WHERE Controle = " + byCtrl.ToString() + " AND Parcela = " + fTbl.Field<int>("Parcela").ToString() + " AND TipoContas = " + fTbl.Field<short>("TipoContas").ToString(), "GERAL", Guid.NewGuid());
 
-					if (vFlagParcelasDuplicatas) Funcoes.ExecuteService("UPDATE TituloParcelas SET Parcela = " + vParcela.ToString() + " FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + byCtrl.ToString() + " AND DataVcto = " + Funcoes.DataPesquisa(fTbl.Field<string>("DataVcto") + " AND Tipo = " + fTbl.Field<string>("TipoContas")), "CRP0001", Guid.NewGuid());
+					if (vFlagParcelasDuplicatas) Funcoes.ExecuteService("UPDATE TituloParcelas SET Parcela = " + vParcela.ToString() + " FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + byCtrl.ToString() + " AND DataVcto = " + Funcoes.DataPesquisa(fTbl.Field<string>("DataVcto")) + " AND Tipo = " + fTbl.Field<string>("TipoContas"), "CRP0001", Guid.NewGuid());
 
 					fTbl.MoveNext();
 				}
