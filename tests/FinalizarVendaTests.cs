@@ -302,6 +302,15 @@ namespace PedidoLojas.Net.Tests
             parc = Ler("SELECT TipoContas, Parcela, Valor, Prazo FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela");
             Assert.Equal(new[] { "10:1:59,94:30", "10:2:59,93:60", "10:3:59,93:90" }, Linhas(parc, "TipoContas", "Parcela", "Valor", "Prazo"));
             Assert.Equal(0, Ler("SELECT Controle FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001").RecordCount);
+            // A second plan of the sale (card 3x) numbers its instalments on from the first plan's.
+            ctrl = CriarVenda();
+            f = AbrirCheckout(ctrl, out venda);
+            f.pbGravarTitulo = false;
+            Nenhuma(Adicionar(f, "5", "79,80"));
+            Nenhuma(Adicionar(f, "4", "100,00", d => Chamar(d, "Selecionar")));
+            Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d => Chamar(d, "ConfirmaClick")));
+            parc = Ler("SELECT TipoContas, Parcela FROM NotaSaidaParcela WHERE Controle = " + N(ctrl) + " ORDER BY Parcela, TipoContas");
+            Assert.Equal(new[] { "10:1", "10:2", "10:3", "12:4", "12:5", "12:6" }, Linhas(parc, "TipoContas", "Parcela"));
 
             // With the keep-day setting on, the first falls Dias1 (30) days on and the next ones a month apart on its day.
             Assert.True(Funcoes.ExecuteService("UPDATE ConfigRelatorio SET Dado = '1' WHERE Chave = 'PedidoLojasManterDiaParcelamento'", "GERAL", Guid.NewGuid()));
