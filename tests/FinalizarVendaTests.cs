@@ -250,6 +250,22 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(1, tit.RecordCount);
             Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
             Assert.Equal(1, tit.Field<int>("CodigoOperadoraCartao"));
+
+            // A card plan written as one receivable (Gravar1Parcela) whose operator is a customer: the operator gets its own
+            // title of that value (GravaTituloClienteFaturamento).
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Gravar1Parcela = 1 WHERE Codigo = 4 UPDATE Cartao SET Forcli = 1 WHERE Codigo = 1", "GERAL", Guid.NewGuid()));
+            try
+            {
+                ctrl = CriarVenda();
+                f = AbrirCheckout(ctrl, out venda);
+                Nenhuma(Adicionar(f, "4", "179,80", d => Chamar(d, "Selecionar")));
+                Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d => Chamar(d, "ConfirmaClick")));
+                tit = Ler("SELECT TituloParcelas.Valor FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo"
+                    + " WHERE TituloParcelas.ControleOrigemParcela > 0 AND Titulo.ControleNota = " + N(ctrl), "CRP0001");
+                Assert.Equal(1, tit.RecordCount);
+                Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
+            }
+            finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Gravar1Parcela = 0 WHERE Codigo = 4 UPDATE Cartao SET Forcli = 0 WHERE Codigo = 1", "GERAL", Guid.NewGuid()); }
         }
         // ---- instalments
 
