@@ -778,6 +778,25 @@ namespace PedidoLojas.Net.Tests
                 Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 3 WHERE Codigo = 5", "GERAL", Guid.NewGuid());
                 Funcoes.BuscarConfiguracoesPedidoLojas();
             }
+
+            // Paid by two plans of different duplicate types (plan 5 and card 3, each with one due in 30 days), the sale's
+            // title instalments are renumbered by due date with its NotaSaidaParcela rows.
+            v.pbCtrlMovimento = ctrl = CriarVenda();
+            Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+            Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+            Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+            {
+                if (d is FrmFinalizarVenda f)
+                {
+                    Nenhuma(Adicionar(f, "5", "79,80"));
+                    Nenhuma(Adicionar(f, "3", "100,00", c => Chamar(c, "Selecionar")));
+                    Chamar(f, "Finalizar");
+                }
+                else if (d is FrmParcelamento) Chamar(d, "ConfirmaClick");
+            }));
+            Recordset parc = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Parcela FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo"
+                + " WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY TituloParcelas.Parcela, TituloParcelas.Tipo", "CRP0001");
+            Assert.Equal(new[] { "10:1", "12:2", "10:3", "10:4" }, Linhas(parc, "Tipo", "Parcela"));
             v.Close();
         }
         [Fact]
