@@ -210,7 +210,7 @@ namespace PedidoLojas.Net.Telas
 														+ Funcoes.glTerminalCodigo.ToString() + ", " + fCtrlTitulo.ToString() + ", " + fTbl.Field<long>("ForCliCartao").ToString()
 														+ ", " + fTbl.Field<int>("TipoContasCartao").ToString() + ", " + fTbl.Field<int>("TipoContas").ToString()
 														+ ", " + fTbl.Field<int>("TipoTarifaCartao").ToString() + ", " + fTbl.Field<double>("TaxaCartao").ToString()
-														+ ", " + fTblMov.Field<double>("ValorNota").ToString() + ", 0, 0, ''"
+														+ ", " + fTblMov.Field<double>("ValorNota").ToString(CultureInfo.InvariantCulture) + ", 0, 0, ''"
 														+ ", " + fTbl.Field<int>("CodigoCartao").ToString() + ", " + fTbl.Field<int>("Debito").ToString()
 														+ ", " + fTbl.Field<int>("Credito").ToString(), "GERAL", Guid.NewGuid());
 								}
