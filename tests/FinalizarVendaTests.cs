@@ -797,6 +797,25 @@ namespace PedidoLojas.Net.Tests
             Recordset parc = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Parcela FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo"
                 + " WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY TituloParcelas.Parcela, TituloParcelas.Tipo", "CRP0001");
             Assert.Equal(new[] { "10:1", "12:2", "10:3", "10:4" }, Linhas(parc, "Tipo", "Parcela"));
+
+            // A card paid at once (debit card 2 set without instalments) whose operator is a customer: the operator's
+            // receivable is written last (GravaTituloClienteFaturamento), of the sale's value.
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 0 WHERE Codigo = 2 UPDATE Cartao SET Forcli = 1 WHERE Codigo = 1", "GERAL", Guid.NewGuid()));
+            try
+            {
+                v.pbCtrlMovimento = ctrl = CriarVenda();
+                Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+                Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+                Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+                {
+                    if (!(d is FrmFinalizarVenda f)) return;
+                    Nenhuma(Adicionar(f, "2", "179,80", c => Chamar(c, "Selecionar")));
+                    Chamar(f, "Finalizar");
+                }));
+                parc = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE Controle = (SELECT MAX(Controle) FROM TituloParcelas WHERE ControleOrigemParcela > 0)", "CRP0001");
+                Assert.Equal(new[] { "12:179,80" }, Linhas(parc, "Tipo", "Valor"));
+            }
+            finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 1 WHERE Codigo = 2 UPDATE Cartao SET Forcli = 0 WHERE Codigo = 1", "GERAL", Guid.NewGuid()); }
             v.Close();
         }
         [Fact]
