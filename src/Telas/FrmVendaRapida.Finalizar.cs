@@ -82,7 +82,7 @@ namespace PedidoLojas.Net.Telas
 
 					Funcoes.glSql1 = "";
 					Funcoes.glSql1 += " SELECT CondicoesPgto.Parcelas, CondicoesPgto.IndiceFormaPgto, CondicoesPgto.TipoContas, MovimentoCondicaoPgto.CodigoCartao, MovimentoCondicaoPgto.Valor, MovimentoCondicaoPgto.Troco,";
-					Funcoes.glSql1 += " Cartao.ForCli as ForCliCartao, Cartao.TipoContas as TipoContasCartao, Cartao.TipoTarifa as TipoTarifaCartao, Cartao.Taxa as TaxaCartao, Cartao.Debito, Cartao.Credito, CondicoesPgto.ClienteParaFaturamento";
+					Funcoes.glSql1 += " Cartao.ForCli as ForCliCartao, Cartao.TipoContas as TipoContasCartao, Cartao.TipoTarifa as TipoTarifaCartao, Cartao.Taxa as TaxaCartao, Cartao.Debito, Cartao.Credito, CondicoesPgto.ClienteParaFaturamento, CondicoesPgto.TipoContasClienteParaFaturamento, CondicoesPgto.TipoContasTarifaCartao, CondicoesPgto.PercTarifaCartao";
 					Funcoes.glSql1 += " FROM MovimentoCondicaoPgto";
 					Funcoes.glSql1 += " INNER JOIN CondicoesPgto ON MovimentoCondicaoPgto.CondicaoPgto = CondicoesPgto.Codigo";
 					Funcoes.glSql1 += " LEFT JOIN Cartao on MovimentoCondicaoPgto.CodigoCartao = Cartao.Codigo";
