@@ -225,8 +225,8 @@ namespace PedidoLojas.Net.Telas
 									Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'GERAL', " + Funcoes.glOperCodigo.ToString() + ", "
 														+ Funcoes.glTerminalCodigo.ToString() + ", " + fCtrlTitulo.ToString() + ", " + fTbl.Field<long>("ClienteParaFaturamento").ToString()
 														+ ", " + fTbl.Field<int>("TipoContasClienteParaFaturamento").ToString() + ", " + fTbl.Field<int>("TipoContas").ToString()
-														+ ", " + fTbl.Field<int>("TipoContasTarifaCartao").ToString() + ", " + fTbl.Field<double>("PercTarifaCartao").ToString()
-														+ ", " + fTblMov.Field<double>("ValorNota").ToString() + ", 0, 0, ''"
+														+ ", " + fTbl.Field<int>("TipoContasTarifaCartao").ToString() + ", " + fTbl.Field<double>("PercTarifaCartao").ToString(CultureInfo.InvariantCulture)
+														+ ", " + fTblMov.Field<double>("ValorNota").ToString(CultureInfo.InvariantCulture) + ", 0, 0, ''"
 														+ ", " + fTbl.Field<int>("CodigoCartao").ToString() + ", " + fTbl.Field<int>("Debito").ToString()
 														+ ", " + fTbl.Field<int>("Credito").ToString(), "GERAL", Guid.NewGuid());
 								}
