@@ -101,6 +101,8 @@ namespace PedidoLojas.Net.Telas
 					{
 						do
 						{
+							// The title instalment written for this line, which the billing calls below link to.
+							double ctrlParcela = 0d;
 							// Receivables are written only when enabled, when the origin is not 5,
 							// and when the rule about finalized orders allows this screen to write
 							// them.
@@ -163,7 +165,7 @@ namespace PedidoLojas.Net.Telas
 										}
 										Funcoes.glCommander.AtribuirDataOperador(rstNsp);
 										rstNsp.Add("Controle", "@Controle", false);
-										fCtrlTitulo = Funcoes.ExecuteServiceID("INSERT INTO CRP0001..TituloParcelas " + rstNsp.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+										ctrlParcela = Funcoes.ExecuteServiceID("INSERT INTO CRP0001..TituloParcelas " + rstNsp.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
 									}
 								}
 							}
@@ -196,7 +198,7 @@ namespace PedidoLojas.Net.Telas
 									}
 									Funcoes.glCommander.AtribuirDataOperador(rstNsp);
 
-									fCtrlTitulo = Funcoes.ExecuteServiceID("INSERT INTO GERAL..NotaSaidaParcela " + rstNsp.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
+									Funcoes.ExecuteServiceID("INSERT INTO GERAL..NotaSaidaParcela " + rstNsp.Insert(false).Replace("'@Controle'", "@Controle"), "GERAL", Guid.NewGuid());
 								}
 							}
 
@@ -207,7 +209,7 @@ namespace PedidoLojas.Net.Telas
 								if (fTbl.Field<int>("ForCliCartao") > 0 && fTbl.Field<int>("TipoContasCartao") > 0)
 								{
 									Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'GERAL', " + Funcoes.glOperCodigo.ToString() + ", "
-														+ Funcoes.glTerminalCodigo.ToString() + ", " + fCtrlTitulo.ToString() + ", " + fTbl.Field<long>("ForCliCartao").ToString()
+														+ Funcoes.glTerminalCodigo.ToString() + ", " + ctrlParcela.ToString() + ", " + fTbl.Field<long>("ForCliCartao").ToString()
 														+ ", " + fTbl.Field<int>("TipoContasCartao").ToString() + ", " + fTbl.Field<int>("TipoContas").ToString()
 														+ ", " + fTbl.Field<int>("TipoTarifaCartao").ToString() + ", " + fTbl.Field<double>("TaxaCartao").ToString()
 														+ ", " + fTblMov.Field<double>("ValorNota").ToString(CultureInfo.InvariantCulture) + ", 0, 0, ''"
@@ -223,7 +225,7 @@ namespace PedidoLojas.Net.Telas
 								if (fTbl.Field<int>("ClienteParaFaturamento") > 0 && fTbl.Field<int>("TipoContasClienteParaFaturamento") > 0)
 								{
 									Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'GERAL', " + Funcoes.glOperCodigo.ToString() + ", "
-														+ Funcoes.glTerminalCodigo.ToString() + ", " + fCtrlTitulo.ToString() + ", " + fTbl.Field<long>("ClienteParaFaturamento").ToString()
+														+ Funcoes.glTerminalCodigo.ToString() + ", " + ctrlParcela.ToString() + ", " + fTbl.Field<long>("ClienteParaFaturamento").ToString()
 														+ ", " + fTbl.Field<int>("TipoContasClienteParaFaturamento").ToString() + ", " + fTbl.Field<int>("TipoContas").ToString()
 														+ ", " + fTbl.Field<int>("TipoContasTarifaCartao").ToString() + ", " + fTbl.Field<double>("PercTarifaCartao").ToString(CultureInfo.InvariantCulture)
 														+ ", " + fTblMov.Field<double>("ValorNota").ToString(CultureInfo.InvariantCulture) + ", 0, 0, ''"
