@@ -77,8 +77,8 @@ namespace PedidoLojas.Net.Telas
 					Funcoes.glSql1 += " ORDER BY TipoContas.TipoAcao DESC, Parcela";
 					rstTit.OpenService(Funcoes.glSql1, "#temp", "CRP0001");
 
-					// fCtrlTitulo keeps its earlier value when the movement has no title yet.
-					if (!(rstTit.EOF)) fCtrlTitulo = rstTit.Field<double>("ControleTitulo");
+					// fCtrlTitulo is 0 when the movement has no title yet.
+					fCtrlTitulo = rstTit.EOF ? 0d : rstTit.Field<double>("ControleTitulo");
 
 					Funcoes.glSql1 = "";
 					Funcoes.glSql1 += " SELECT CondicoesPgto.Parcelas, CondicoesPgto.IndiceFormaPgto, CondicoesPgto.TipoContas, MovimentoCondicaoPgto.CodigoCartao, MovimentoCondicaoPgto.Valor, MovimentoCondicaoPgto.Troco,";
