@@ -1106,7 +1106,7 @@ namespace PedidoLojas.Net
 					{
 						do
 						{
-							Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'CRP0001', " + Funcoes.glOperCodigo + ", " + Funcoes.glTerminalCodigo + ", " + fCtrlTitulo + ", " + fTbl.Field<long>("ClienteParaFaturamento") + ", " + fTbl.Field<long>("TipoContasClienteParaFaturamento") + ", " + fTbl.Field<short>("TipoContas") + ", " + fTbl.Field<long>("TipoContasTarifaCartao") + ", " + fTbl.Field<long>("PercTarifaCartao") + ", " + fTbl.Field<decimal>("Valor").ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 0, '', 0, 0, 0", "GERAL");
+							Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'CRP0001', " + Funcoes.glOperCodigo + ", " + Funcoes.glTerminalCodigo + ", " + fCtrlTitulo + ", " + fTbl.Field<long>("ClienteParaFaturamento") + ", " + fTbl.Field<long>("TipoContasClienteParaFaturamento") + ", " + fTbl.Field<short>("TipoContas") + ", " + fTbl.Field<long>("TipoContasTarifaCartao") + ", " + fTbl.Field<decimal>("PercTarifaCartao").ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + fTbl.Field<decimal>("Valor").ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 0, '', 0, 0, 0", "GERAL");
 							fTbl.MoveNext();
 						}
 						while (!(fTbl.EOF));
@@ -1120,7 +1120,7 @@ namespace PedidoLojas.Net
 								fTbl.OpenService("SELECT ValorNota FROM Movimento WHERE Controle = " + fCtrlMov, "Movimento", "GERAL");
 								if (!fTbl.EOF)
 								{
-									Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'CRP0001', " + Funcoes.glOperCodigo + ", " + Funcoes.glTerminalCodigo + ", " + fCtrlTitulo + ", " + txtFormaPgto.Tabela.Field<int>("ClienteParaFaturamento") + ", " + txtFormaPgto.Tabela.Field<int>("TipoContasClienteParaFaturamento") + ", " + txtFormaPgto.Tabela.Field<short>("TipoContas") + ", " + txtFormaPgto.Tabela.Field<int>("TipoContasTarifaCartao") + ", " + txtFormaPgto.Tabela.Field<int>("PercTarifaCartao") + ", " + fTbl.Field<decimal>("ValorNota").ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 0, '', 0, 0, 0", "GERAL");
+									Funcoes.ExecuteService("EXEC GravaTituloClienteFaturamento 'CRP0001', " + Funcoes.glOperCodigo + ", " + Funcoes.glTerminalCodigo + ", " + fCtrlTitulo + ", " + txtFormaPgto.Tabela.Field<int>("ClienteParaFaturamento") + ", " + txtFormaPgto.Tabela.Field<int>("TipoContasClienteParaFaturamento") + ", " + txtFormaPgto.Tabela.Field<short>("TipoContas") + ", " + txtFormaPgto.Tabela.Field<int>("TipoContasTarifaCartao") + ", " + txtFormaPgto.Tabela.Field<decimal>("PercTarifaCartao").ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + fTbl.Field<decimal>("ValorNota").ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 0, '', 0, 0, 0", "GERAL");
 								}
 							}
 						}
