@@ -770,12 +770,28 @@ namespace PedidoLojas.Net.Tests
                 Assert.Equal(1, Ler("SELECT Controle FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001").RecordCount);
                 Recordset tit = Ler("SELECT TituloParcelas.Tipo FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY Tipo", "CRP0001");
                 Assert.Equal(new[] { "10", "50" }, Linhas(tit, "Tipo"));
+
+                // Plan 5 billed to customer 90 with a 2,5% fee of type 60: customer 90's receivable of the sale's value and
+                // its fee are written on the sale's instalment (GravaTituloClienteFaturamento).
+                Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 90, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
+                v.pbCtrlMovimento = ctrl = CriarVenda();
+                Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+                Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+                Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+                {
+                    FrmFinalizarVenda f = (FrmFinalizarVenda)d;
+                    Nenhuma(Adicionar(f, "5", "179,80"));
+                    Chamar(f, "Finalizar");
+                }));
+                tit = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Valor FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.Forcli = 90"
+                    + " AND TituloParcelas.ControleOrigemParcela = (SELECT MAX(Controle) FROM TituloParcelas WHERE ControleTitulo = (SELECT Controle FROM Titulo WHERE Forcli = 1 AND ControleNota = " + N(ctrl) + ")) ORDER BY Tipo", "CRP0001");
+                Assert.Equal(new[] { "10:179,80", "60:4,50" }, Linhas(tit, "Tipo", "Valor"));
             }
             finally
             {
                 Funcoes.ExecuteService("UPDATE ConfigRelatorio SET Dado = '0' WHERE Chave IN ('PedidoLojasGravaPedidoContasReceber', 'PedidoLojasGravaTituloPedidoLojas')", "GERAL", Guid.NewGuid());
                 Funcoes.ExecuteService("UPDATE CondicoesPgto SET TipoContas = 0 WHERE Codigo = 1", "GERAL", Guid.NewGuid());
-                Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 3 WHERE Codigo = 5", "GERAL", Guid.NewGuid());
+                Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 3, ClienteParaFaturamento = 0, TipoContasClienteParaFaturamento = 0, TipoContasTarifaCartao = 0, PercTarifaCartao = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid());
                 Funcoes.BuscarConfiguracoesPedidoLojas();
             }
 
