@@ -767,7 +767,10 @@ namespace PedidoLojas.Net.Tests
                     Nenhuma(Adicionar(f, "5", "79,80"));
                     Chamar(f, "Finalizar");
                 }));
-                Assert.Equal(1, Ler("SELECT Controle FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001").RecordCount);
+                Recordset titulo = Ler("SELECT ValorTitulo FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001");
+                Assert.Equal(1, titulo.RecordCount);
+                // Its value is that of its duplicate lines (plan 5's 79,80), the cash paid left out.
+                Assert.Equal(79.80, titulo.Field<double>("ValorTitulo"), 2);
                 Recordset tit = Ler("SELECT TituloParcelas.Tipo FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY Tipo", "CRP0001");
                 Assert.Equal(new[] { "10", "50" }, Linhas(tit, "Tipo"));
 
@@ -828,7 +831,7 @@ namespace PedidoLojas.Net.Tests
                     Nenhuma(Adicionar(f, "2", "179,80", c => Chamar(c, "Selecionar")));
                     Chamar(f, "Finalizar");
                 }));
-                parc = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE Controle = (SELECT MAX(Controle) FROM TituloParcelas WHERE ControleOrigemParcela > 0)", "CRP0001");
+                parc = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE Controle = (SELECT MAX(Controle) FROM TituloParcelas WHERE CodigoOperadoraCartao > 0)", "CRP0001");
                 Assert.Equal(new[] { "12:179,80" }, Linhas(parc, "Tipo", "Valor"));
             }
             finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 1 WHERE Codigo = 2 UPDATE Cartao SET Forcli = 0 WHERE Codigo = 1", "GERAL", Guid.NewGuid()); }
