@@ -818,7 +818,10 @@ namespace PedidoLojas.Net.Tests
             Assert.Equal(new[] { "10:1", "12:2", "10:3", "10:4" }, Linhas(parc, "Tipo", "Parcela"));
 
             // A card paid at once (debit card 2 set without instalments) whose operator is a customer: the operator's
-            // receivable is written last (GravaTituloClienteFaturamento), of the sale's value.
+            // receivable is written last (GravaTituloClienteFaturamento), of the sale's value. The sale before's titles stay
+            // as they were.
+            string titulos = "SELECT Parcelas, ValorTitulo FROM Titulo WHERE ControleNota = " + N(ctrl) + " ORDER BY Controle";
+            string[] anteriores = Linhas(Ler(titulos, "CRP0001"), "Parcelas", "ValorTitulo");
             Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 0 WHERE Codigo = 2 UPDATE Cartao SET Forcli = 1 WHERE Codigo = 1", "GERAL", Guid.NewGuid()));
             try
             {
@@ -833,6 +836,7 @@ namespace PedidoLojas.Net.Tests
                 }));
                 parc = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE Controle = (SELECT MAX(Controle) FROM TituloParcelas WHERE CodigoOperadoraCartao > 0)", "CRP0001");
                 Assert.Equal(new[] { "12:179,80" }, Linhas(parc, "Tipo", "Valor"));
+                Assert.Equal(anteriores, Linhas(Ler(titulos, "CRP0001"), "Parcelas", "ValorTitulo"));
             }
             finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 1 WHERE Codigo = 2 UPDATE Cartao SET Forcli = 0 WHERE Codigo = 1", "GERAL", Guid.NewGuid()); }
             v.Close();
