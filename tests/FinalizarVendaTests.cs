@@ -367,6 +367,18 @@ namespace PedidoLojas.Net.Tests
                 Assert.Equal(179.80, tit.Field<double>("Valor"), 2);
             }
             finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Gravar1Parcela = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid()); }
+
+            // The plan billed to customer 90 with a 2,5% fee of type 60: the fee on the sale's 179,80 is 4,50.
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 90, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
+            try
+            {
+                f = AbrirCheckout(CriarVenda(), out venda);
+                Nenhuma(Adicionar(f, "5", "179,80"));
+                Nenhuma(Rodar(() => Chamar(f, "Finalizar"), d => Chamar(d, "ConfirmaClick")));
+                tit = Ler("SELECT Valor FROM TituloParcelas WHERE Controle = (SELECT MAX(Controle) FROM TituloParcelas WHERE Tipo = 60)", "CRP0001");
+                Assert.Equal(4.50, tit.Field<double>("Valor"), 2);
+            }
+            finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 0, TipoContasClienteParaFaturamento = 0, TipoContasTarifaCartao = 0, PercTarifaCartao = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid()); }
         }
         [Fact]
         public void ParcelamentoComEntradaEJuroELivreAoMes()
