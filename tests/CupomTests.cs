@@ -476,27 +476,17 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
-        public void CupomNovoAceitaCrediarioSemEntrada()
+        public void CupomNovoAceitaCrediarioSemEntradaENaoConfereAVendaAVistaDepoisComoCrediario()
         {
-            // A credit sale in three installments and no down payment: the installments make up the note value.
-            Entrar();
-            double ctrl = VendaFinalizada(5);
-            Parcelas(ctrl, 19.94, 19.93, 19.93);
-            var (passou, textos) = Conferir(ctrl);
-            Assert.Equal(new[] { SemStatus }, textos);
-            Assert.True(passou);
-        }
-
-        [Fact]
-        public void CupomNovoNaoConfereAVendaAVistaComoCrediarioDepoisDeUm()
-        {
-            // The checks of a credit sale, then of a cash sale: this one is not taken for a credit sale (no installments
-            // to compare with its note value).
+            // A credit sale in three installments and no down payment: the installments make up the note value. Then a
+            // cash sale: it is not taken for a credit sale (no installments to compare with its note value).
             Entrar();
             double crediario = VendaFinalizada(5);
             Parcelas(crediario, 19.94, 19.93, 19.93);
-            Assert.True(Conferir(crediario).Item1);
-            var (passou, textos) = Conferir(VendaFinalizada(1));
+            var (passou, textos) = Conferir(crediario);
+            Assert.Equal(new[] { SemStatus }, textos);
+            Assert.True(passou);
+            (passou, textos) = Conferir(VendaFinalizada(1));
             Assert.Equal(new[] { SemStatus }, textos);
             Assert.True(passou);
         }

@@ -668,7 +668,7 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
-        public void ChequeDePedidoSemClienteEntraNoDocumentoComoCpf()
+        public void ChequeDePedidoSemClienteEntraComoCpfEAFaixaSegueOEmitente()
         {
             Entrar();
             // The quick sale's cheques on an order without a client: no name picks the type, the focus enters the document.
@@ -677,17 +677,7 @@ namespace PedidoLojas.Net.Tests
             {
                 Chamar(c, "TxtCliente_GotFocus", c.txtCliente, EventArgs.Empty);
                 Assert.Equal("___.___.___-__", c.txtCliente.Mascara);
-                d.Close();
-            }));
-        }
 
-        [Fact]
-        public void ChequeDeEmitenteBloqueadoEDepoisDeOutroTiraAFaixa()
-        {
-            Entrar();
-            FrmChequeDigitacao c = new FrmChequeDigitacao { pbNivel = 1, pbControle = CriarVenda() };
-            Nenhuma(Rodar(() => c.ShowDialog(), d =>
-            {
                 // The blocked issuer 92 (db/10-receber.sql), then customer 1, each typed and the document left.
                 Label faixa = Campo<Label>(d, "lblBloqueado");
                 c.txtCliente.Text = "390.533.447-05";
@@ -701,26 +691,15 @@ namespace PedidoLojas.Net.Tests
         }
 
         [Fact]
-        public void ChequeDaParcelaVenceNoVencimentoDaParcela()
+        public void ChequeDaParcelaVenceNoVencimentoEVoltaComCpfGravado()
         {
             Entrar();
-            // Instalment 4 of title 5001 (db/10-receber.sql): launched on 10/01/2025, due on 10/05/2025.
-            FrmChequeDigitacao c = new FrmChequeDigitacao { pbControle = 900104 };
-            Nenhuma(Rodar(() => c.ShowDialog(), d =>
-            {
-                Assert.Equal("10/05/2025", c.txtDataVcto.Text);
-                d.Close();
-            }));
-        }
-
-        [Fact]
-        public void ChequeDaParcelaComCpfGravadoVoltaComoCpf()
-        {
-            Entrar();
-            // A cheque of customer 1 (CPF 529.982.247-25) written on instalment 3 of title 5001, then the screen opened again.
+            // Instalment 3 of title 5001 (db/10-receber.sql): launched on 10/01/2025, due on 10/04/2025. A cheque of
+            // customer 1 (CPF 529.982.247-25) written on it, then the screen opened again.
             FrmChequeDigitacao c = new FrmChequeDigitacao { pbControle = 900103 };
             Nenhuma(Rodar(() => c.ShowDialog(), d =>
             {
+                Assert.Equal("10/04/2025", c.txtDataVcto.Text);
                 c.txtCheque.Text = "900103";
                 Chamar(c, "CmdConfirma_Click", c, EventArgs.Empty);
             }));
