@@ -1193,7 +1193,7 @@ namespace PedidoLojas.Net.Telas
 								{
 									if (MessageBox.Show("Deseja acrescentar o Valor Adicional ?", "Valor Adicional", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 									{
-										fValorTabela += fTblProduto.Field<int>("ValorAdicional");
+										fValorTabela += fTblProduto.Field<decimal>("ValorAdicional");
 									}
 								}
 							}
