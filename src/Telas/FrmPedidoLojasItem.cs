@@ -480,7 +480,7 @@ namespace PedidoLojas.Net.Telas
 
 			// The customer quote is tried first. BuscaValorUnitario runs only if no quote filled
 			// the price.
-			PrecoOrcamentoCliente(cmbUnidade.Text);
+			PrecoOrcamentoCliente(fUnidadeCadastro);
 
 			if (Funcoes.CDec(txtValorUnitario.Text) == 0)
 			{
