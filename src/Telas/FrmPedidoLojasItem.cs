@@ -101,6 +101,8 @@ namespace PedidoLojas.Net.Telas
 		private bool fAtivo = false; 
 		private decimal fPrecoTabela = 0; 
 		private decimal fValorTabela = 0; 
+		// The list button's search over reference and alternative codes, tied by the last ambiguous code.
+		private EventHandler fProcuraReferencia;
 		private int fListaPromocional = 0; 
 		private int fListaDePreco; 
 		private DateTime fDataPedido; 
@@ -769,7 +771,7 @@ namespace PedidoLojas.Net.Telas
 					{
 						// Lista 0 means ProcuraProduto found a single product and returned its
 						// code and EAN. Otherwise a search over reference and alternative codes is
-						// tied to the list button.
+						// tied to the list button, in place of the one an earlier code tied.
 						if (fTbl.Field<int>("Lista") == 0)
 						{
 							txtProduto.Text = fTbl.Field<string>("Produto");
@@ -777,10 +779,12 @@ namespace PedidoLojas.Net.Telas
 						}
 						else
 						{
-							cmdListaProduto.Click += (s, ev) => 
+							cmdListaProduto.Click -= fProcuraReferencia;
+							fProcuraReferencia = (s, ev) => 
 							{
 								Funcoes.ProcuraCadastroGeral(txtProduto, $"Referencia LIKE '%{TextoSql(txtProduto.Text)}%' OR Produto.Codigo IN (SELECT Produto FROM CodigoAlternativo WHERE Obs LIKE '%{TextoSql(txtProduto.Text)}%')", 1, "");
 							};
+							cmdListaProduto.Click += fProcuraReferencia;
 							Lista = true;
 						}
 					}
@@ -874,10 +878,12 @@ namespace PedidoLojas.Net.Telas
 						}
 						else
 						{
-							cmdListaProduto.Click += (s, ev) => 
+							cmdListaProduto.Click -= fProcuraReferencia;
+							fProcuraReferencia = (s, ev) => 
 							{
 								Funcoes.ProcuraCadastroGeral(txtProduto, $"Referencia LIKE '%{TextoSql(txtProduto.Text)}%' OR Produto.Codigo IN (SELECT Produto FROM CodigoAlternativo WHERE Obs LIKE '%{TextoSql(txtProduto.Text)}%')", 1, "");
 							};
+							cmdListaProduto.Click += fProcuraReferencia;
 							Lista = true;
 						}
 					}
