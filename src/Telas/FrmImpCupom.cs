@@ -1290,7 +1290,7 @@ namespace PedidoLojas.Net.Telas
             if (txtCliente.Text != "0" && txtCliente.Text != "") sSql = sSql + " AND Movimento.Forcli = " + Funcoes.SoNumeros(txtCliente.Text, "", false);
             if (cmbStatus.Items.Count > 0)
             {
-                if (cmbStatus.SelectedValue != "0")
+                if (Convert.ToString(cmbStatus.SelectedValue) != "0")
                     sSql = sSql + " AND Movimento.StatusPedido = " + cmbStatus.SelectedValue;
             }
 
