@@ -188,15 +188,22 @@ namespace PedidoLojas.Net.Tests
             Entrar();
             double ctrl = VendaFinalizada(1);
             string pedido = Ler("SELECT Pedido FROM Movimento WHERE Controle = " + ctrl).Field<string>("Pedido");
+            Assert.True(Funcoes.ExecuteService("INSERT INTO StatusPedido (Codigo, Nome, Ordem, Perfil) VALUES ('0', 'TODOS', 9, 0)", "GERAL", Guid.NewGuid()));
             FrmVendaRapida venda = new FrmVendaRapida();
             FrmImpCupom lista = new FrmImpCupom { pbVendaRapida = venda };
             lista.Show();
+            Assert.True(Funcoes.ExecuteService("DELETE FROM StatusPedido WHERE Codigo = '0'", "GERAL", Guid.NewGuid()));
             Usuario(() => typeof(Form).GetMethod("OnActivated", Todos).Invoke(lista, new object[] { EventArgs.Empty }));
             DataGridView grade = ((UserControls.UcGrid)typeof(FrmImpCupom).GetField("ucGrid1", Todos).GetValue(lista)).GetDataGridView();
             Assert.Contains(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["Pedido"].Value.ToString() == pedido);
 
             // The order list filter and F9 leave only that order; the payment button lists its payments.
             ((TextBox.Net.TextBoxEx)typeof(FrmImpCupom).GetField("txtPedido", Todos).GetValue(lista)).Text = pedido + ",";
+            typeof(FrmImpCupom).GetMethod("FrmImpCupom_KeyDown", Todos).Invoke(lista, new object[] { lista, new KeyEventArgs(Keys.F9) });
+            Assert.Equal(1, grade.RowCount);
+            // The status 0 (all orders) sets no status filter.
+            ComboBox status = (ComboBox)typeof(FrmImpCupom).GetField("cmbStatus", Todos).GetValue(lista);
+            status.SelectedValue = "0";
             typeof(FrmImpCupom).GetMethod("FrmImpCupom_KeyDown", Todos).Invoke(lista, new object[] { lista, new KeyEventArgs(Keys.F9) });
             Assert.Equal(1, grade.RowCount);
             Assert.Equal("DINHEIRO", grade.Rows[0].Cells["NomeFormaPgto"].Value);

@@ -75,15 +75,16 @@ namespace PedidoLojas.Net.Tests
             return f;
         }
 
-        /// <summary>The item form's product box typed and left with Enter (its KeyUp moves on); the messages it gave.</summary>
-        static List<string> Produto(FrmPedidoLojasItem f, string byCodigo) => Dialogos.Responder(() =>
+        /// <summary>The item form's product box typed and left with Enter (its KeyUp moves on); the messages it gave,
+        /// answered with byResposta.</summary>
+        static List<string> Produto(FrmPedidoLojasItem f, string byCodigo, DialogResult byResposta = DialogResult.OK) => Dialogos.Responder(() =>
         {
             TextBoxEx txt = Campo<TextBoxEx>(f, "txtProduto");
             txt.Focus();
             txt.Text = byCodigo;
             typeof(FrmPedidoLojasItem).GetField("fTecla", Todos).SetValue(f, Keys.Return);
             typeof(FrmPedidoLojasItem).GetMethod("TxtProduto_KeyUp", Todos).Invoke(f, new object[] { txt, new KeyEventArgs(Keys.Return) });
-        });
+        }, byResposta);
 
         /// <summary>The quantity typed and left for the unit price box (which looks the price up when empty).</summary>
         static void Quantidade(FrmPedidoLojasItem f, string byQtde) => Assert.Empty(Dialogos.Responder(() =>
@@ -323,6 +324,9 @@ namespace PedidoLojas.Net.Tests
                     Assert.Equal(1m, Funcoes.CDec(Campo<TextBoxEx>(item, "txtQuantidadeCaixa").Text));
 
                     Assert.Equal(new[] { "Produto Inexistente !" }, Produto(item, "999999"));
+                    // Each code not found ties the reference search to the list button; a click runs it once, not once per code.
+                    Assert.Equal(new[] { "Produto Inexistente !" }, Produto(item, "888888"));
+                    Assert.Single(Dialogos.Responder<FrmPesquisa>(() => Campo<Button>(item, "cmdListaProduto").PerformClick(), p => p.Close()));
                     Assert.True(Campo<TextBoxEx>(item, "txtPercDesconto").Enabled);
                 });
             }
@@ -342,6 +346,36 @@ namespace PedidoLojas.Net.Tests
                 });
             }
             finally { Entrar(); }
+        }
+
+        [Fact]
+        public void PrecoDoItemSomaOValorAdicionalEBuscaOOrcamentoDaEmbalagem()
+        {
+            Entrar();
+            long controle = NovoPedido();
+            // Product 1 with an additional value of 2,50; a valid quote of customer 1 for product 4 in packs: 2 CX for 180,00.
+            Assert.True(Funcoes.ExecuteService("UPDATE Produto SET ValorAdicional = 2.5 WHERE Codigo = 1; INSERT INTO Movimento (Controle, Pedido, Forcli, Data, Filial) VALUES (990001, 99001, 1, '2025-05-01', 1); INSERT INTO MovimentoItem (Controle, ItemControle, Item, Produto, UN, TotalItem, QuantidadeCaixa, Quantidade) VALUES (990002, 990001, 1, 4, 'CX', 180, 2, 24); INSERT INTO ForcliOrcamentoPreco (ControlePedido, DataValidade, Forcli) VALUES (990001, '2030-01-01', 1)", "GERAL", Guid.NewGuid()));
+            string adicional = Funcoes.glPedidoLojasConfig.ItensValorAdicional;
+            try
+            {
+                Funcoes.glPedidoLojasConfig.ItensValorAdicional = "1";
+                Modal<FrmPedidoLojasItem>(() => new FrmPedidoLojasItem { pbTipo = "N", pbControleMov = controle, DelegateComando = () => { } }.ShowDialog(), item =>
+                {
+                    Ativar(item);
+                    Assert.Equal(new[] { "Deseja acrescentar o Valor Adicional ?" }, Produto(item, "1", DialogResult.Yes));
+                    Assert.Equal(52.4m, Funcoes.CDec(Campo<TextBoxEx>(item, "txtValorUnitario").Text));
+
+                    // A new quantity clears the price, which the price box looks up again: the quote for the pack first.
+                    Assert.Empty(Produto(item, "7899999000121"));
+                    Quantidade(item, "3");
+                    Assert.Equal(90m, Funcoes.CDec(Campo<TextBoxEx>(item, "txtValorUnitario").Text));
+                });
+            }
+            finally
+            {
+                Funcoes.glPedidoLojasConfig.ItensValorAdicional = adicional;
+                Funcoes.ExecuteService("UPDATE Produto SET ValorAdicional = 0 WHERE Codigo = 1; DELETE FROM ForcliOrcamentoPreco WHERE ControlePedido = 990001; DELETE FROM MovimentoItem WHERE ItemControle = 990001; DELETE FROM Movimento WHERE Controle = 990001", "GERAL", Guid.NewGuid());
+            }
         }
 
         [Fact]
