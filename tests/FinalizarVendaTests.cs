@@ -183,6 +183,18 @@ namespace PedidoLojas.Net.Tests
             return Rodar(() => Chamar(byForm, "CmdAdd_Click", byForm, EventArgs.Empty), byDialogo);
         }
 
+        /// <summary>A new sale loaded into the open quick sale, altered and finished (F3), the checkout driven by byCheckout;
+        /// its Controle.</summary>
+        static double Vender(FrmVendaRapida v, Action<Form> byCheckout)
+        {
+            double ctrl = CriarVenda();
+            v.pbCtrlMovimento = ctrl;
+            Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
+            Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
+            Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), byCheckout));
+            return ctrl;
+        }
+
         static Recordset Pagamentos(double byCtrl) =>
             Ler("SELECT CondicaoPgto, Valor, Troco, CodigoCartao, ValorDesconto, ValorAcrescimo FROM MovimentoCondicaoPgto WHERE ItemControle = " + N(byCtrl) + " ORDER BY Controle");
 
@@ -748,16 +760,13 @@ namespace PedidoLojas.Net.Tests
             Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
             try
             {
-                v.pbCtrlMovimento = ctrl = CriarVenda();
-                Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
-                Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
-                Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+                ctrl = Vender(v, d =>
                 {
                     FrmFinalizarVenda f = (FrmFinalizarVenda)d;
                     Nenhuma(Adicionar(f, "1", "100,00"));
                     Nenhuma(Adicionar(f, "5", "79,80"));
                     Chamar(f, "Finalizar");
-                }));
+                });
                 Recordset titulo = Ler("SELECT ValorTitulo FROM Titulo WHERE ControleNota = " + N(ctrl), "CRP0001");
                 Assert.Equal(1, titulo.RecordCount);
                 // Its value is that of its duplicate lines (plan 5's 79,80), the cash paid left out.
@@ -768,15 +777,12 @@ namespace PedidoLojas.Net.Tests
                 // Plan 5 billed to customer 90 with a 2,5% fee of type 60: customer 90's receivable of the sale's value and
                 // its fee are written on the sale's instalment (GravaTituloClienteFaturamento).
                 Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 90, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
-                v.pbCtrlMovimento = ctrl = CriarVenda();
-                Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
-                Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
-                Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+                ctrl = Vender(v, d =>
                 {
                     FrmFinalizarVenda f = (FrmFinalizarVenda)d;
                     Nenhuma(Adicionar(f, "5", "179,80"));
                     Chamar(f, "Finalizar");
-                }));
+                });
                 tit = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Valor FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.Forcli = 90"
                     + " AND TituloParcelas.ControleOrigemParcela = (SELECT MAX(Controle) FROM TituloParcelas WHERE ControleTitulo = (SELECT Controle FROM Titulo WHERE Forcli = 1 AND ControleNota = " + N(ctrl) + ")) ORDER BY Tipo", "CRP0001");
                 Assert.Equal(new[] { "10:179,80", "60:4,50" }, Linhas(tit, "Tipo", "Valor"));
@@ -791,10 +797,7 @@ namespace PedidoLojas.Net.Tests
 
             // Paid by two plans of different duplicate types (plan 5 and card 3, each with one due in 30 days), the sale's
             // title instalments are renumbered by due date with its NotaSaidaParcela rows.
-            v.pbCtrlMovimento = ctrl = CriarVenda();
-            Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
-            Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
-            Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+            ctrl = Vender(v, d =>
             {
                 if (d is FrmFinalizarVenda f)
                 {
@@ -803,7 +806,7 @@ namespace PedidoLojas.Net.Tests
                     Chamar(f, "Finalizar");
                 }
                 else if (d is FrmParcelamento) Chamar(d, "ConfirmaClick");
-            }));
+            });
             Recordset parc = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Parcela FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo"
                 + " WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY TituloParcelas.Parcela, TituloParcelas.Tipo", "CRP0001");
             Assert.Equal(new[] { "10:1", "12:2", "10:3", "10:4" }, Linhas(parc, "Tipo", "Parcela"));
@@ -816,15 +819,12 @@ namespace PedidoLojas.Net.Tests
             Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET Parcelas = 0 WHERE Codigo = 2 UPDATE Cartao SET Forcli = 1 WHERE Codigo = 1", "GERAL", Guid.NewGuid()));
             try
             {
-                v.pbCtrlMovimento = ctrl = CriarVenda();
-                Nenhuma(Rodar(() => Chamar(v, "AtualizarDadosPedido")));
-                Nenhuma(Rodar(() => Chamar(v, "VendaAlterar")));
-                Nenhuma(Rodar(() => Chamar(v, "FinalizarClick"), d =>
+                ctrl = Vender(v, d =>
                 {
                     if (!(d is FrmFinalizarVenda f)) return;
                     Nenhuma(Adicionar(f, "2", "179,80", c => Chamar(c, "Selecionar")));
                     Chamar(f, "Finalizar");
-                }));
+                });
                 parc = Ler("SELECT Tipo, Valor FROM TituloParcelas WHERE Controle = (SELECT MAX(Controle) FROM TituloParcelas WHERE CodigoOperadoraCartao > 0)", "CRP0001");
                 Assert.Equal(new[] { "12:179,80" }, Linhas(parc, "Tipo", "Valor"));
                 Assert.Equal(anteriores, Linhas(Ler(titulos, "CRP0001"), "Parcelas", "ValorTitulo"));
