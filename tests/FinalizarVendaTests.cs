@@ -380,8 +380,9 @@ namespace PedidoLojas.Net.Tests
             }
             finally { Funcoes.ExecuteService("UPDATE CondicoesPgto SET Gravar1Parcela = 0 WHERE Codigo = 5", "GERAL", Guid.NewGuid()); }
 
-            // The plan billed to customer 90 with a 2,5% fee of type 60: the fee on the sale's 179,80 is 4,50.
-            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 90, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
+            // The plan billed to customer 92 (the statement cases read 1, 90 and 91) with a 2,5% fee of type 60: the fee on
+            // the sale's 179,80 is 4,50.
+            Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 92, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
             try
             {
                 f = AbrirCheckout(CriarVenda(), out venda);
@@ -774,16 +775,16 @@ namespace PedidoLojas.Net.Tests
                 Recordset tit = Ler("SELECT TituloParcelas.Tipo FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.ControleNota = " + N(ctrl) + " ORDER BY Tipo", "CRP0001");
                 Assert.Equal(new[] { "10", "50" }, Linhas(tit, "Tipo"));
 
-                // Plan 5 billed to customer 90 with a 2,5% fee of type 60: customer 90's receivable of the sale's value and
+                // Plan 5 billed to customer 92 with a 2,5% fee of type 60: customer 92's receivable of the sale's value and
                 // its fee are written on the sale's instalment (GravaTituloClienteFaturamento).
-                Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 90, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
+                Assert.True(Funcoes.ExecuteService("UPDATE CondicoesPgto SET ClienteParaFaturamento = 92, TipoContasClienteParaFaturamento = 10, TipoContasTarifaCartao = 60, PercTarifaCartao = 2.5 WHERE Codigo = 5", "GERAL", Guid.NewGuid()));
                 ctrl = Vender(v, d =>
                 {
                     FrmFinalizarVenda f = (FrmFinalizarVenda)d;
                     Nenhuma(Adicionar(f, "5", "179,80"));
                     Chamar(f, "Finalizar");
                 });
-                tit = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Valor FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.Forcli = 90"
+                tit = Ler("SELECT TituloParcelas.Tipo, TituloParcelas.Valor FROM Titulo INNER JOIN TituloParcelas ON Titulo.Controle = TituloParcelas.ControleTitulo WHERE Titulo.Forcli = 92"
                     + " AND TituloParcelas.ControleOrigemParcela = (SELECT MAX(Controle) FROM TituloParcelas WHERE ControleTitulo = (SELECT Controle FROM Titulo WHERE Forcli = 1 AND ControleNota = " + N(ctrl) + ")) ORDER BY Tipo", "CRP0001");
                 Assert.Equal(new[] { "10:179,80", "60:4,50" }, Linhas(tit, "Tipo", "Valor"));
             }
