@@ -522,9 +522,7 @@ namespace PedidoLojas.Net.Tests
             Funcoes.ExecuteServiceID("INSERT INTO MovimentoItem (Controle, ItemControle, Item, Produto, Descricao, Quantidade, TotalItem) VALUES (@Controle, " + ctrl + ", 2, 4, 'BRINDE', 1, 0)", "GERAL");
             Chamar(new FrmImpCupom(), "VerificaNumeracaoItens", ctrl);
             Recordset itens = Ler("SELECT Descricao, Item FROM MovimentoItem WHERE ItemControle = " + ctrl + " ORDER BY Item");
-            List<string> numeros = new List<string>();
-            for (; !itens.EOF; itens.MoveNext()) numeros.Add(itens.Field<string>("Item") + " " + itens.Field<string>("Descricao"));
-            Assert.Equal(new[] { "1 CAMISETA BÁSICA", "2 MEIA ESPORTIVA", "3 BRINDE" }, numeros);
+            Assert.Equal(new[] { "1:CAMISETA BÁSICA", "2:MEIA ESPORTIVA", "3:BRINDE" }, Linhas(itens, "Item", "Descricao"));
         }
     }
 }

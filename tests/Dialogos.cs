@@ -92,5 +92,15 @@ namespace PedidoLojas.Net.Tests
             rs.OpenService(bySql, "#temp", byBase);
             return rs;
         }
+
+        /// <summary>The rows of a query, each its columns joined by ':' (numbers with two decimals).</summary>
+        public static string[] Linhas(Recordset byTabela, params string[] byColunas)
+        {
+            List<string> r = new List<string>();
+            for (; !byTabela.EOF; byTabela.MoveNext())
+                r.Add(string.Join(":", byColunas.Select(c => byTabela.DataTable.Columns[c].DataType == typeof(decimal) || byTabela.DataTable.Columns[c].DataType == typeof(double)
+                    ? byTabela.Field<decimal>(c).ToString("0.00") : byTabela.Field<string>(c))));
+            return r.ToArray();
+        }
     }
 }

@@ -473,14 +473,6 @@ namespace PedidoLojas.Net.Tests
 
         }
 
-        static string[] Linhas(Recordset byTabela, params string[] byColunas)
-        {
-            List<string> r = new List<string>();
-            for (; !byTabela.EOF; byTabela.MoveNext())
-                r.Add(string.Join(":", byColunas.Select(c => byTabela.DataTable.Columns[c].DataType == typeof(decimal) || byTabela.DataTable.Columns[c].DataType == typeof(double)
-                    ? byTabela.Field<decimal>(c).ToString("0.00") : byTabela.Field<string>(c))));
-            return r.ToArray();
-        }
         // ---- discount or surcharge, freight, other values; the operator's discount limit
 
         [Fact]
